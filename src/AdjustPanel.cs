@@ -3,7 +3,6 @@ namespace Bradavan {
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using Bradavan.Imaging;
 	
 	/// <summary>
 	/// Summary description for AdjustPanel.

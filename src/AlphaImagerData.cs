@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Collections.Generic;
-using Bradavan.Controls;
-using Bradavan.Imaging;
-using Bradavan.Math;
 
 namespace Bradavan
 {

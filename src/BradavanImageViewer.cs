@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using SlideShow;
 using EditTool;
 
 namespace Bradavan
@@ -242,7 +241,7 @@ namespace Bradavan
 
         private Size OutputSize()
         {
-            frmFileResize Form = CommonVariables.getFileResizeForm(((WeifenLuo.WinFormsUI.DockPane)this.Parent.Parent).DockPanel);
+            frmFileResize Form = CommonVariables.getFileResizeForm(((WeifenLuo.WinFormsUI.Docking.DockPane)this.Parent.Parent).DockPanel);
 
             Size s = new Size();
 

@@ -1,5 +1,4 @@
 using Bradavan;
-using Bradavan.Imaging;
 
 namespace Bradavan
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
-using Bradavan.Imaging;
-using Bradavan.Math;
 
 namespace Bradavan
 {

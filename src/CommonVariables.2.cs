@@ -5,10 +5,8 @@ using System.Linq;
 // ------- AForge Namespaces ------
 using AForge.Imaging;
 using AForge.Imaging.Filters;
-using AForge.Math;
 using AForge.Imaging.Textures;
 using System.Drawing;
-using zrlabs.Yael.BasicFilters;
 namespace Bradavan
 {
     internal partial class CommonVariables
@@ -119,7 +117,7 @@ namespace Bradavan
                 Rectangle rectangle = new Rectangle(0, 0, selectedBitmap.Width, selectedBitmap.Height);
                 // The filter is given the cut-out's full bounds, so every pixel of the selection
                 // is processed.
-                RedEyeRemove redEyeFilter = new RedEyeRemove((float)0.8, true, rectangle);
+                RemoveRedEye redEyeFilter = new RemoveRedEye((float)0.8, true, rectangle);
                 selectedBitmap = redEyeFilter.Apply(selectedBitmap);
                 Graphics test = Graphics.FromImage(image);
                 // The paste uses the rectangle position as stored, without the

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 
 using AForge.Imaging.Filters;
-using Contour = AForge.Imaging.Filters.Contour;
-using Grayscale = AForge.Imaging.Filters.Grayscale;
 using SISThreshold = AForge.Imaging.Filters.SISThreshold;
 using Threshold = AForge.Imaging.Filters.Threshold;
 using FisheyeFilter = ZRLabs.Yael.BasicFilters.FisheyeFilter;
@@ -153,7 +151,7 @@ namespace Bradavan
             {
                 if (PFrameEnabled)
                 {
-                    PolaroidFrameFilter filter = new PolaroidFrameFilter();
+                    BorderFrameFilter filter = new BorderFrameFilter();
                     filter.WithDropShadow = PFrameDropShadow;
                     filter.Caption = PFrameCaption;
                     filter.CaptionColor = PFrameCaptionColor;

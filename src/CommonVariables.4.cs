@@ -1,15 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Bradavan.Windows.Forms;
-using Bradavan.Controls;
-using WeifenLuo.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 using System.Diagnostics;
 using System.Data;
 using ZRLabs.Yael.BasicFilters;
 using AForge.Imaging;
 using AForge.Imaging.Filters;
-using Bradavan.LUtilities;
 
 namespace Bradavan
 {
@@ -436,7 +433,7 @@ namespace Bradavan
                                 CImage myImage = new CImage();
                                 // Works on a copy so the effects never alter the layer's stored
                                 // image.
-                                Bitmap image = new Bitmap((Image)lstWatermarkLayer[i].imageoverlay.image);
+                                Bitmap image = new Bitmap((System.Drawing.Image)lstWatermarkLayer[i].imageoverlay.image);
                                 OvrlayImageEffects(ref image, lstWatermarkLayer[i], adjuster);
                                 float h, v;
 

@@ -2,14 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Bradavan;
-using Bradavan.Commons;
-using Bradavan.Controls;
-using AppComponents;
-using AForge.Math;
 using AForge.Imaging;
 using AForge.Imaging.Filters;
-using FreeImageAPI;
-using zrlabs.Yael.BasicFilters;
 
 namespace Bradavan
 {

@@ -5,18 +5,9 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 
-using Bradavan.Imaging;
-using Bradavan.Imaging.Drawing;
-using Bradavan.Math.Geometry;
-using Bradavan.Math.LinearAlgebra;
-using Bradavan.Imaging.Noise;
-using Bradavan.Imaging.Provider.Noise;
-using Bradavan.Imaging.Filters;
-using Bradavan.Imaging.Filters.ImageQuantization;
-using Bradavan.Imaging.Provider.ImageQuantization;
 using Common;
 
-using WeifenLuo.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace Bradavan
 {
@@ -642,16 +633,16 @@ namespace Bradavan
 
 
         public static bool PixelBrightnessEnable = false; public static int PixelBrightnessValue = 0;
-        public static Bradavan.Imaging.ColorChannel PixelBrightnessChannel = Bradavan.Imaging.ColorChannel.RGB;
+        public static Bradavan.ColorChannel PixelBrightnessChannel = Bradavan.ColorChannel.RGB;
 
         public static bool LightBrightnessEnable = false; public static int LightBrightnessValue = 100;
-        public static Bradavan.Imaging.ColorChannel LightBrightnessChannel = Bradavan.Imaging.ColorChannel.RGB;
+        public static Bradavan.ColorChannel LightBrightnessChannel = Bradavan.ColorChannel.RGB;
 
         public static bool PixelContrastEnable = false; public static int PixelContrastValue = 0;
-        public static Bradavan.Imaging.ColorChannel PixelContrastChannel = Bradavan.Imaging.ColorChannel.RGB;
+        public static Bradavan.ColorChannel PixelContrastChannel = Bradavan.ColorChannel.RGB;
 
         public static bool PixelGammaEnable = false; public static double PixelGammaValue = 1;
-        public static Bradavan.Imaging.ColorChannel PixelGammaChannel = Bradavan.Imaging.ColorChannel.RGB;
+        public static Bradavan.ColorChannel PixelGammaChannel = Bradavan.ColorChannel.RGB;
 
         public static bool HalftoneEnable = false;
 
@@ -675,7 +666,7 @@ namespace Bradavan
         /// Levels start at the full 0 to 255 range of an 8 bit channel.
         /// </summary>
         public static int ColorLevelDown = 0, ColorLevelUp = 255;
-        public static Bradavan.Imaging.ColorChannel ColorLevelChannel = Bradavan.Imaging.ColorChannel.RGB;
+        public static Bradavan.ColorChannel ColorLevelChannel = Bradavan.ColorChannel.RGB;
 
 
 

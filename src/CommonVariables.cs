@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using WeifenLuo.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 
-using Bradavan.Imaging;
 
 namespace Bradavan
 {
@@ -40,68 +39,7 @@ namespace Bradavan
         private static int originalImageWidth;
         private static int originalImageHeight;
         public static Control[] controls;
-        public static List<string> lstFunctions;
-        public static List<string> lstClipartFunctions;
-        public static List<string> lstWatermarkFunctions;
-        public static List<string> lstFrameFunctions;
-        public static float adjuster;
-        public static frmLayersAndImages layersAndImagesForm;
-        public static frmViewer viewerForm;
-        public static frmTextOverlay textoverlayForm;
-        public static frmImageOverlay imageoverlayForm;
-        public static frmSharpnessSoftness SharpnessSoftnessForm;
-        public static frmBlur BlurForm;
-        public static frmColors colorsForm;
-        public static frmExtractColors extractColorsForm;
-        public static frmReplaceColors replaceColorsForm;
-        public static frmImageEffects imageEffectsForm;
-        public static frmStylize stylizeForm;
-        public static frmDistort distortForm;
-        public static frmArtistic artisticForm;
-        public static frmNoise noiseForm;
-        public static frmTransform transformForm;
-        public static frmCustom customForm;
-        public static frmPolaroidFrame polaroidFrameForm;
-        public static frmBorderFrame borderFrameForm;
-        public static frmInnerFrame innerFrameForm;
-        public static frmFrames framesFrom;
-        public static frmFramesCombinations framesCombinationsFrom;
-        public static frmFramesMasks framesMasksFrom;
-        public static frmFramesBorders framesBordersFrom;
-        public static frmCliparts clipartsForm;
-        public static frmClipartsCartoons clipartsCartoonsForm;
-        public static frmClipartsShapes clipartsShapesForm;
-        public static frmClipartsSigns clipartsSignsForm;
-        public static frmClipartsStars clipartsStarsForm;
-        public static frmTextureEffects textureEffectsForm;
-        public static frmFabric fabricForm;
-        public static frmTiles tilesForm;
-        public static frmMaterials materialsForm;
-        public static frmShapes shapesForm;
-        public static frmPattern patternForm;
-        public static frmGeneral generalForm;
-        public static frmWebpages webpageForm;
-        public static frmLightVideo lightvideoForm;
-        public static frm3DBox _3DBoxForm;
-        public static LeftPanel leftPanelForm;
-        public static FiltersEffectsPanel filtersEffectsPanelForm;
-        public static FramesPanel framesPanelForm;
-        public static ImagesPanel imagesPanelForm;
-        public static AdjustPanel AdjustPanelForm;
-        public static EditPanel SetupPanelForm;
-        public static TextureScreenPanel textureScreenPanelForm;
-        static bool Display;
 
-        public static bool ViewBasicLayer = false;
-        public static int ImageAdjuster;
-        public static List<TransDialog> lstCurrentScreens;
-        public static bool BackForward;
-        public static int CurrentFormIndex;
-        public static bool rotateEnable;
-        public static bool moveenable;
-        public static int xMove;
-        public static int yMove;
-        public static int Text;
 
         /// <summary>
         /// Sets the loading indicator's Active and Visible together; any failure, such as a viewer
@@ -309,7 +247,6 @@ namespace Bradavan
         /// Rotates across calls through red, green and blue, so successive colored noise pixels
         /// alter a different channel each time.
         /// </summary>
-        static int colorComponent;
         static void SetColorComponent(ref Color pixelColor)
         {
             try

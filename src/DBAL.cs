@@ -26,7 +26,7 @@ namespace Bradavan
         /// Adds values to a table in the database
         /// </summary>
         /// <param name="arrValues">object that defines the values sent to the stored procedure</param>
-        public static void Add(string Table_name, object[] arrValues)
+        public static void Add(string Table_name, params object[] arrValues)
         {
             OleDbConnection conn = new OleDbConnection(STR_CONNECTION);
             OleDbCommand command = new OleDbCommand();
@@ -70,7 +70,7 @@ namespace Bradavan
         /// Updates values to a table in the database
         /// </summary>
         /// <param name="arrValues">object that defines the values sent to the stored procedure</param>
-        public static void Update(string Table_name, object[] arrValues)
+        public static void Update(string Table_name, params object[] arrValues)
         {
             OleDbConnection conn = new OleDbConnection(STR_CONNECTION);
             OleDbCommand command = new OleDbCommand();
@@ -105,7 +105,7 @@ namespace Bradavan
         /// Deletes values from a table in the database
         /// </summary>
         /// <param name="arrValues">object that defines the values sent to the stored procedure</param>
-        public static void Delete(string Table_name, object[] arrValues)
+        public static void Delete(string Table_name, params object[] arrValues)
         {
             OleDbConnection conn = new OleDbConnection(STR_CONNECTION);
             OleDbCommand command = new OleDbCommand();
@@ -152,7 +152,7 @@ namespace Bradavan
         /// Despite the name, this runs a saved query and returns its first result table through a
         /// data adapter.
         /// </summary>
-        public static DataTable ExecuteNonQuery(string QueryParam, object[] arrValues)
+        public static DataTable ExecuteNonQuery(string QueryParam, params object[] arrValues)
         {
             OleDbConnection conn = new OleDbConnection(STR_CONNECTION);
             OleDbCommand command = new OleDbCommand();

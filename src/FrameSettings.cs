@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
-using Bradavan.Imaging;
 
-using zrlabs.Yael.BasicFilters;
-using BradavanImage = Bradavan.Imaging.Image;
 
 namespace Bradavan
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.ComponentModel;
-using Bradavan.Controls;
-using Bradavan.GUIElements;
 
 namespace Bradavan
 {

@@ -1,5 +1,4 @@
 using System;
-using Bradavan.Math;
 using System.Windows.Forms;
 using System.Security;
 using System.Drawing.Imaging;

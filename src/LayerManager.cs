@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using Bradavan.Imaging;
 using Panel = System.Windows.Forms.Panel;
 
 
@@ -246,7 +245,7 @@ namespace Bradavan
                 checkForImageSetup();
                 // The control is expected to sit two levels below a DockPane. The overlay forms
                 // are looked up through that pane's DockPanel.
-                WeifenLuo.WinFormsUI.DockPane dp = (WeifenLuo.WinFormsUI.DockPane)this.Parent.Parent;
+                WeifenLuo.WinFormsUI.Docking.DockPane dp = (WeifenLuo.WinFormsUI.Docking.DockPane)this.Parent.Parent;
                 frmTextOverlay frmText = CommonVariables.getTextOverlayForm(dp.DockPanel);
                 frmText.CheckAfterDeleteLayers();
 
@@ -345,7 +344,7 @@ namespace Bradavan
                             // The text and watermark forms are found through the DockPanel of the
                             // pane this control sits in. If Parent.Parent is not a DockPane the
                             // cast throws and the catch drops the whole duplicate.
-                            WeifenLuo.WinFormsUI.DockPane dp = (WeifenLuo.WinFormsUI.DockPane)this.Parent.Parent;
+                            WeifenLuo.WinFormsUI.Docking.DockPane dp = (WeifenLuo.WinFormsUI.Docking.DockPane)this.Parent.Parent;
                             frmTextOverlay frmText = CommonVariables.getTextOverlayForm(dp.DockPanel);
                             newLayer.LayerIndex = frmText.getNewIndex(TEXT_VALUE);
 
@@ -370,7 +369,7 @@ namespace Bradavan
                                 CommonVariables.lstWatermarkLayer.Count, WATERMARK_VALUE, 0)];
                             selectedLayer.Copy(newLayer);
 
-                            WeifenLuo.WinFormsUI.DockPane dp = (WeifenLuo.WinFormsUI.DockPane)this.Parent.Parent;
+                            WeifenLuo.WinFormsUI.Docking.DockPane dp = (WeifenLuo.WinFormsUI.Docking.DockPane)this.Parent.Parent;
                             frmImageOverlay frmImage = CommonVariables.getImageOverlayForm(dp.DockPanel);
                             newLayer.LayerIndex = frmImage.getNewIndex(WATERMARK_VALUE);
 
@@ -673,7 +672,7 @@ namespace Bradavan
             {
                 // TEXT
 
-                WeifenLuo.WinFormsUI.DockPane dp = (WeifenLuo.WinFormsUI.DockPane)this.Parent.Parent;
+                WeifenLuo.WinFormsUI.Docking.DockPane dp = (WeifenLuo.WinFormsUI.Docking.DockPane)this.Parent.Parent;
                 frmTextOverlay frmText = CommonVariables.getTextOverlayForm(dp.DockPanel);
                 return frmText.getNewIndex(TEXT_VALUE);
             }
@@ -682,7 +681,7 @@ namespace Bradavan
                 // Image
 
 
-                WeifenLuo.WinFormsUI.DockPane dp = (WeifenLuo.WinFormsUI.DockPane)this.Parent.Parent;
+                WeifenLuo.WinFormsUI.Docking.DockPane dp = (WeifenLuo.WinFormsUI.Docking.DockPane)this.Parent.Parent;
                 frmImageOverlay frmImage = CommonVariables.getImageOverlayForm(dp.DockPanel);
                 return frmImage.getNewIndex(WATERMARK_VALUE);
             }
@@ -746,7 +745,7 @@ namespace Bradavan
                     {
                         if (SL.type == CommonVariables.TEXT_VALUE)
                         {
-                            WeifenLuo.WinFormsUI.DockPane dp = (WeifenLuo.WinFormsUI.DockPane)this.Parent.Parent;
+                            WeifenLuo.WinFormsUI.Docking.DockPane dp = (WeifenLuo.WinFormsUI.Docking.DockPane)this.Parent.Parent;
                             frmTextOverlay frmText = CommonVariables.getTextOverlayForm(dp.DockPanel);
                             // VariablesSetup is called like an event handler with a null sender
                             // and null args, so it must not rely on either.
@@ -754,7 +753,7 @@ namespace Bradavan
                         }
                         else if (SL.type == CommonVariables.WATERMARK_VALUE)
                         {
-                            WeifenLuo.WinFormsUI.DockPane dp = (WeifenLuo.WinFormsUI.DockPane)this.Parent.Parent;
+                            WeifenLuo.WinFormsUI.Docking.DockPane dp = (WeifenLuo.WinFormsUI.Docking.DockPane)this.Parent.Parent;
 
                             frmImageOverlay frmImage = CommonVariables.getImageOverlayForm(dp.DockPanel);
                             frmImage.VariablesSetup(null, null);

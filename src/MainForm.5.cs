@@ -5,9 +5,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 
-using Bradavan.Listran;
-using Bradavan.LockBits;
-using WeifenLuo.WinFormsUI;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace Bradavan
 {
@@ -407,7 +405,7 @@ namespace Bradavan
             // it is docked into BasicDockPanel using the last dock state; otherwise it is only
             // shown again.
             if (CommonVariables.textoverlayForm.DockState == DockState.Unknown )
-                CommonVariables.textoverlayForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.textoverlayForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             else
                 CommonVariables.textoverlayForm.Show();
             // VariablesSetup is called with the add-text-layer button as its sender, so the form
@@ -541,154 +539,154 @@ namespace Bradavan
         /// </summary>
         private  void tilesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.tilesForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.tilesForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void materialsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.materialsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.materialsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void fabricsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.fabricForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.fabricForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void texturesToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            CommonVariables.textureEffectsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.textureEffectsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void shapesToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            CommonVariables.shapesForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.shapesForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void patternsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.patternForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.patternForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void generalToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.generalForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.generalForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void imageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.imageEffectsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.imageEffectsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void stylizeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.stylizeForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.stylizeForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void distortToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.distortForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.distortForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void artisticToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.artisticForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.artisticForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void noiseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.noiseForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.noiseForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void transformToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.transformForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.transformForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void customToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.customForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.customForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void colorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.colorsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.colorsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void sharpnessAndSoftnessToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.SharpnessSoftnessForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.SharpnessSoftnessForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void blurToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.BlurForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.BlurForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void lightAdjustmentsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.lightvideoForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.lightvideoForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void extractColorChannelsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.extractColorsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.extractColorsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void replaceColorChannelsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.replaceColorsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.replaceColorsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void textToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            CommonVariables.textoverlayForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.textoverlayForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
 
         private  void imageOverlayToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            CommonVariables.imageoverlayForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+            CommonVariables.imageoverlayForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
             if (CommonVariables.lstCurrentScreens.Count > 1)
                 CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
         }
@@ -702,7 +700,7 @@ namespace Bradavan
         {
             try
             {
-                CommonVariables.clipartsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.clipartsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
                 if (CommonVariables.lstCurrentScreens.Count > 1)
                     CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
 
@@ -728,7 +726,7 @@ namespace Bradavan
         {
             try
             {
-                CommonVariables.clipartsShapesForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.clipartsShapesForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
                 if (CommonVariables.lstCurrentScreens.Count > 1)
                     CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
 
@@ -747,7 +745,7 @@ namespace Bradavan
         {
             try
             {
-                CommonVariables.clipartsStarsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.clipartsStarsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
                 if (CommonVariables.lstCurrentScreens.Count > 1)
                     CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
 
@@ -766,7 +764,7 @@ namespace Bradavan
         {
             try
             {
-                CommonVariables.clipartsSignsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.clipartsSignsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
                 if (CommonVariables.lstCurrentScreens.Count > 1)
                     CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
 
@@ -785,7 +783,7 @@ namespace Bradavan
         {
             try
             {
-                CommonVariables.clipartsCartoonsForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.clipartsCartoonsForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
                 if (CommonVariables.lstCurrentScreens.Count > 1)
                     CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
 
@@ -807,7 +805,7 @@ namespace Bradavan
         {
             try
             {
-                CommonVariables.framesFrom.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.framesFrom.Show(this.BasicDockPanel, CommonVariables.lastDockState);
                 if (CommonVariables.lstCurrentScreens.Count > 1)
                     CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
 
@@ -830,7 +828,7 @@ namespace Bradavan
         {
             try
             {
-                CommonVariables.innerFrameForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.innerFrameForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
                 if (CommonVariables.lstCurrentScreens.Count > 1)
                     CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
             }
@@ -843,7 +841,7 @@ namespace Bradavan
         {
             try
             {
-                CommonVariables.polaroidFrameForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.polaroidFrameForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
                 if (CommonVariables.lstCurrentScreens.Count > 1)
                     CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
             }
@@ -856,7 +854,7 @@ namespace Bradavan
         {
             try
             {
-                CommonVariables.borderFrameForm.Show(mainForm.BasicDockPanel, CommonVariables.lastDockState);
+                CommonVariables.borderFrameForm.Show(this.BasicDockPanel, CommonVariables.lastDockState);
                 if (CommonVariables.lstCurrentScreens.Count > 1)
                     CommonVariables.lstCurrentScreens[CommonVariables.CurrentFormIndex - 1].Hide();
             }

@@ -18,6 +18,8 @@ namespace Bradavan
             this.strength = _strength;
         }
 
+        public RemoveRedEye(float _strength, bool b, Rectangle rect) : this(_strength) { }
+
         public Bitmap Apply(Bitmap srcImg)
         {
             // Copying through the Image constructor keeps the result the same size as the source;

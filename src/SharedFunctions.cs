@@ -1,5 +1,4 @@
 using System;
-using Bradavan.Math;
 
 namespace Bradavan
 {

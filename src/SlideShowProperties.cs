@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
-using Bradavan.Imaging;
-using Bradavan.Imaging.Common;
 
 namespace Bradavan
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
-using zrlabs.Yael.BasicFilters;
 
 using System.Drawing;
 

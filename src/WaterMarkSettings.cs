@@ -1339,10 +1339,10 @@ namespace Bradavan
             // leaves the list with no selection.
             switch (CommonVariables.lstWatermarkLayer[this.index].WatermarkMotionBlurDirection)
             {
-                case Bradavan.Imaging.Filters.DIRECT_SYS.DIRECT_LEFT:
+                case DIRECT_SYS.DIRECT_LEFT:
                     this.cmbMotionBlurDirection.SelectedIndex = 0;
                     break;
-                case Bradavan.Imaging.Filters.DIRECT_SYS.DIRECT_RIGHT:
+                case DIRECT_SYS.DIRECT_RIGHT:
                     this.cmbMotionBlurDirection.SelectedIndex = 1;
                     break;
             }
@@ -1398,7 +1398,7 @@ namespace Bradavan
             CommonVariables.lstWatermarkLayer[this.index].WatermarkBoxBlurValue = (int)arrList[index++];
             CommonVariables.lstWatermarkLayer[this.index].WatermarkBoxBlur = (bool)arrList[index++];
             CommonVariables.lstWatermarkLayer[this.index].WatermarkMotionBlurValue = (int)arrList[index++];
-            CommonVariables.lstWatermarkLayer[this.index].WatermarkMotionBlurDirection = (Bradavan.Imaging.Filters.DIRECT_SYS)arrList[index++];
+            CommonVariables.lstWatermarkLayer[this.index].WatermarkMotionBlurDirection = (DIRECT_SYS)arrList[index++];
             CommonVariables.lstWatermarkLayer[this.index].WatermarkMotionBlur = (bool)arrList[index++];
         }
 
@@ -1620,10 +1620,10 @@ namespace Bradavan
                 switch (cmbMotionBlurDirection.SelectedIndex)
                 {
                     case 0:
-                        CommonVariables.lstWatermarkLayer[this.index].WatermarkMotionBlurDirection = Bradavan.Imaging.Filters.DIRECT_SYS.DIRECT_LEFT;
+                        CommonVariables.lstWatermarkLayer[this.index].WatermarkMotionBlurDirection = DIRECT_SYS.DIRECT_LEFT;
                         break;
                     case 1:
-                        CommonVariables.lstWatermarkLayer[this.index].WatermarkMotionBlurDirection = Bradavan.Imaging.Filters.DIRECT_SYS.DIRECT_RIGHT;
+                        CommonVariables.lstWatermarkLayer[this.index].WatermarkMotionBlurDirection = DIRECT_SYS.DIRECT_RIGHT;
                         break;
                 }
             }

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradavan.Imaging;
 using Bradavan.Properties;
-using Yael.BasicFilters;
 using System.Data;
 using Common;
 using System.IO;
-using Bradavan.Controls;
 
 namespace Bradavan
 {

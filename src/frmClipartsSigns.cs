@@ -6,11 +6,9 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Bradavan.Controls;
-using Bradavan.Imaging;
 using Bradavan.Properties;
 using WeifenLuo.WinFormsUI.Docking;
-using ClipartLayer = Bradavan.Controls.ClipartLayer;
+using ClipartLayer = Bradavan.ClipartLayer;
 
 #endregion
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Bradavan.Classes;
 using WeifenLuo.WinFormsUI.Docking;
 using Bradavan.Properties;
 

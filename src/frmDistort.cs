@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Bradavan.Controls;
 namespace Bradavan
 {
     public partial class frmDistort : TransDialog

@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Bradavan.Math;
-using Bradavan.Imaging;
-using Bradavan.Imaging.SecurityStego;
-using zrlabs.Yael.BasicFilters;
 
 
 namespace Bradavan

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Common;
-using zrlabs.Yael.BasicFilters;
-using Bradavan.Imaging;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using FreeImageAPI;
-using Bradavan.Controls;
 
 namespace Bradavan
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Common;
 using System.Drawing.Imaging;
-using Bradavan.Imaging;
-using zrlabs.Yael.BasicFilters;
 namespace Bradavan
 {
     public partial class frmImageEffects : TransDialog

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using WeifenLuo.WinFormsUI.Docking;
 
-using Bradavan.Imaging;
 namespace Bradavan
 {
     public class frmNoise:

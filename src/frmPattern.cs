@@ -2,7 +2,6 @@ using Bradavan.Properties;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradavan.Imaging;
 
 namespace Bradavan
 {

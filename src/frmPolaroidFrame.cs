@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Bradavan;
-using Bradavan.Controls;
 
 namespace Bradavan
 {

@@ -672,9 +672,9 @@ namespace Bradavan
             this.uscRSCrop.lstSelectionPoints = ((System.Collections.Generic.List<System.Drawing.PointF>)(resources.GetObject("uscRSCrop.lstSelectionPoints")));
             this.uscRSCrop.Name = "uscRSCrop";
             this.uscRSCrop.RectangleApply = ((System.Drawing.RectangleF)(resources.GetObject("uscRSCrop.RectangleApply")));
-            this.uscRSCrop.selectionType = Bradavan.SelectionType.Rectangle;
+            this.uscRSCrop.selectionType = global::SelectionType.Rectangle;
             this.uscRSCrop.Size = new System.Drawing.Size(866, 676);
-            this.uscRSCrop.sType = Bradavan.SelectionType.Action;
+            this.uscRSCrop.sType = global::SelectionType.Action;
             this.uscRSCrop.TabIndex = 159;
             this.uscRSCrop.ToApply = false;
             // 
@@ -698,9 +698,9 @@ namespace Bradavan
             this.uscRSFill.lstSelectionPoints = ((System.Collections.Generic.List<System.Drawing.PointF>)(resources.GetObject("uscRSFill.lstSelectionPoints")));
             this.uscRSFill.Name = "uscRSFill";
             this.uscRSFill.RectangleApply = ((System.Drawing.RectangleF)(resources.GetObject("uscRSFill.RectangleApply")));
-            this.uscRSFill.selectionType = Bradavan.SelectionType.Rectangle;
+            this.uscRSFill.selectionType = global::SelectionType.Rectangle;
             this.uscRSFill.Size = new System.Drawing.Size(866, 676);
-            this.uscRSFill.sType = Bradavan.SelectionType.Action;
+            this.uscRSFill.sType = global::SelectionType.Action;
             this.uscRSFill.TabIndex = 183;
             this.uscRSFill.ToApply = false;
             // 
@@ -724,9 +724,9 @@ namespace Bradavan
             this.uscRSMagicEreaser.lstSelectionPoints = ((System.Collections.Generic.List<System.Drawing.PointF>)(resources.GetObject("uscRSMagicEreaser.lstSelectionPoints")));
             this.uscRSMagicEreaser.Name = "uscRSMagicEreaser";
             this.uscRSMagicEreaser.RectangleApply = ((System.Drawing.RectangleF)(resources.GetObject("uscRSMagicEreaser.RectangleApply")));
-            this.uscRSMagicEreaser.selectionType = Bradavan.SelectionType.Rectangle;
+            this.uscRSMagicEreaser.selectionType = global::SelectionType.Rectangle;
             this.uscRSMagicEreaser.Size = new System.Drawing.Size(866, 676);
-            this.uscRSMagicEreaser.sType = Bradavan.SelectionType.Action;
+            this.uscRSMagicEreaser.sType = global::SelectionType.Action;
             this.uscRSMagicEreaser.TabIndex = 187;
             this.uscRSMagicEreaser.ToApply = false;
             // 
@@ -751,9 +751,9 @@ namespace Bradavan
             this.uscRSRedEye.MinimumSize = new System.Drawing.Size(200, 200);
             this.uscRSRedEye.Name = "uscRSRedEye";
             this.uscRSRedEye.RectangleApply = ((System.Drawing.RectangleF)(resources.GetObject("uscRSRedEye.RectangleApply")));
-            this.uscRSRedEye.selectionType = Bradavan.SelectionType.Rectangle;
+            this.uscRSRedEye.selectionType = global::SelectionType.Rectangle;
             this.uscRSRedEye.Size = new System.Drawing.Size(866, 676);
-            this.uscRSRedEye.sType = Bradavan.SelectionType.Action;
+            this.uscRSRedEye.sType = global::SelectionType.Action;
             this.uscRSRedEye.TabIndex = 182;
             this.uscRSRedEye.ToApply = false;
             // 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Bradavan;
-using zrlabs.Yael.BasicFilters;
 
 
 namespace Bradavan

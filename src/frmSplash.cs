@@ -6,7 +6,7 @@ namespace Bradavan
     /// <summary>
     ///  Splash Form Controller
     /// </summary>
-    public class frmSplash : Form
+    public class frmSplash : Form, ISplashForm
     {
         public System.Windows.Forms.Label lbStatusInfo;
 
@@ -42,6 +42,11 @@ namespace Bradavan
             }
         }
 
+
+        public void SetStatusInfo(string NewStatusInfo)
+        {
+            StatusInfo = NewStatusInfo;
+        }
 
         /// <summary>
         ///  Cross thread access to Status Label

@@ -3,9 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using Bradavan.Imaging;
-using Bradavan.Math;
-using Bradavan.Controls;
 using Common;
 
 namespace Bradavan

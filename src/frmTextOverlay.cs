@@ -5,9 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Bradavan.Imaging;
-using Bradavan.MathE;
-using Bradavan.Controls;
 using Common;
 
 namespace Bradavan

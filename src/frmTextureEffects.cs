@@ -4,10 +4,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Bradavan.Utility;
-using Bradavan.Imaging;
-using Bradavan.Math;
-using Bradavan.CustomControls;
 
 #endregion
 

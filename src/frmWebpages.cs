@@ -4,10 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using Bradavan.Imaging;
-using Bradavan.Math;
-using Bradavan.Controls;
-using zrlabs.Yael.BasicFilters;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace Bradavan

@@ -8,7 +8,7 @@ namespace Bradavan
     using System.IO;
     using System.Resources;
     using System.Windows.Forms;
-    using WeifenLuo.WinFormsUI;
+    using WeifenLuo.WinFormsUI.Docking;
     #endregion
 
     #region mainForm
@@ -92,7 +92,7 @@ namespace Bradavan
                         // The saved layout names each pane by its persist string, and
                         // ReloadContent turns each name back into the shared form instance. If
                         // loading throws, the catch below rebuilds the default layout instead.
-                        this.BasicDockPanel.LoadFromXml(path, new WeifenLuo.WinFormsUI.DeserializeDockContent(ReloadContent));
+                        this.BasicDockPanel.LoadFromXml(path, new WeifenLuo.WinFormsUI.Docking.DeserializeDockContent(ReloadContent));
                         // After a layout is restored, every pane is hidden and only the viewer,
                         // layers and left panel are shown again. The tool panes stay closed until
                         // they are asked for.
@@ -740,11 +740,11 @@ namespace Bradavan
             // All open panes are closed first, so the default layout starts from an empty dock
             // panel.
             this.closeAllToolStripMenuItem_Click(null, null);
-            CommonVariables.viewerForm.Show(BasicDockPanel, WeifenLuo.WinFormsUI.DockState.DockRight);
+            CommonVariables.viewerForm.Show(BasicDockPanel, WeifenLuo.WinFormsUI.Docking.DockState.DockRight);
             // The layers form docks into the viewer's pane, so the viewer must be shown first. The
             // layers form takes the bottom 0.4 of that pane.
-            CommonVariables.layersAndImagesForm.Show(CommonVariables.viewerForm.Pane, WeifenLuo.WinFormsUI.DockAlignment.Bottom, 0.4);
-            CommonVariables.leftPanelForm.Show(this.BasicDockPanel, WeifenLuo.WinFormsUI.DockState.DockLeft);
+            CommonVariables.layersAndImagesForm.Show(CommonVariables.viewerForm.Pane, WeifenLuo.WinFormsUI.Docking.DockAlignment.Bottom, 0.4);
+            CommonVariables.leftPanelForm.Show(this.BasicDockPanel, WeifenLuo.WinFormsUI.Docking.DockState.DockLeft);
 
 
 
@@ -756,7 +756,7 @@ namespace Bradavan
         /// The persist string is the full type name of a docked form. Any dockable form needs a
         /// branch here, or a saved layout cannot bring it back. Unmatched strings give null.
         /// </summary>
-        public WeifenLuo.WinFormsUI.IDockContent ReloadContent(string persistString)
+        public WeifenLuo.WinFormsUI.Docking.IDockContent ReloadContent(string persistString)
         {
             try
             {

@@ -8,7 +8,6 @@ using System.Drawing.Drawing2D;
 using System.Xml.Serialization;
 
 
-using FreeImageAPI;
 
 
 namespace Bradavan

@@ -5,33 +5,8 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using BasicFilters.Noise;
-using BasicFilters.PerlinNoiseFont;
-using FreeImageAPI;
-using Bradavan.Controls.Lib;
-using Bradavan.Core.Classes;
-using Bradavan.Core.Enumerations;
-using Bradavan.Core.Filters.DistortionEffects;
-using Bradavan.Core.Filters.ImageEnhancement;
-using Bradavan.Core.Filters.ImageEnhancement.Blur;
-using Bradavan.Core.Filters.ImageEnhancement.Noise;
-using Bradavan.Core.Filters.ImageEnhancement.Sharpen;
-using Bradavan.Core.Filters.Stylization;
-using Bradavan.Core.Filters.Stylization.Artistic;
-using Bradavan.Core.Filters.Texture.Perlin;
-using Bradavan.Core.Functions.FunctionBuilder;
-using Bradavan.Core.Functions.FunctionDispatcher;
-using Bradavan.Core.Serialize;
-using Bradavan.Design;
-using Bradavan.Imaging;
-using Bradavan.Imaging.ImageManipulations;
-using Bradavan.Imaging.ImageManipulations.Transforms;
-using Bradavan.Math;
-using Bradavan.Math.Drawing.Fonts.BasicText;
 using Bradavan.Properties;
-using Logarithmic.Transforms;
 using WeifenLuo.WinFormsUI.Docking;
-using zrlabs.Yael.BasicFilters;
 
 namespace Bradavan
 {

@@ -2,12 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using WeifenLuo.WinFormsUI;
-using FreeImageAPI;
+using WeifenLuo.WinFormsUI.Docking;
 using Common;
-using Bradavan.Imaging;
 
-using BradavanMessage = Common.BradavanMessage;
 
 namespace Bradavan
 {
@@ -167,7 +164,7 @@ namespace Bradavan
                     {
                         if (!BasicDockPanel.Panes[i].Contents[j].DockHandler.IsHidden)
                         {
-                            BasicDockPanel.Panes[i].Contents[j].DockHandler.DockState = WeifenLuo.WinFormsUI.DockState.Float;
+                            BasicDockPanel.Panes[i].Contents[j].DockHandler.DockState = WeifenLuo.WinFormsUI.Docking.DockState.Float;
                         }
                     }
                 }
@@ -212,7 +209,7 @@ namespace Bradavan
                 // Hide before Show forces the form to re-dock at the new position instead of
                 // staying in its old pane.
                 toRearrange[0].Hide();
-                toRearrange[0].Show(BasicDockPanel, WeifenLuo.WinFormsUI.DockState.DockRight);
+                toRearrange[0].Show(BasicDockPanel, WeifenLuo.WinFormsUI.Docking.DockState.DockRight);
                 toRearrange[0].Width = this.Width / 2;
                 // Worked example with 5 forms: item 0 docks right at half the form width. Items 1
                 // and 2 go into its pane, each with proportion 1 / 2.5 = 0.4. Item 4 docks left,
@@ -220,19 +217,19 @@ namespace Bradavan
                 for (int i = 1; i <= toRearrange.Count / 2; i++)
                 {
                     toRearrange[i].Hide();
-                    toRearrange[i].Show(toRearrange[0].Pane, WeifenLuo.WinFormsUI.DockAlignment.Left, 1.0 / (toRearrange.Count / 2.0));
+                    toRearrange[i].Show(toRearrange[0].Pane, WeifenLuo.WinFormsUI.Docking.DockAlignment.Left, 1.0 / (toRearrange.Count / 2.0));
                 }
                 // With a single form, index 0 is also the last entry, so it is docked right above
                 // and then moved to the left here.
                 toRearrange[toRearrange.Count - 1].Hide();
-                toRearrange[toRearrange.Count - 1].Show(BasicDockPanel, WeifenLuo.WinFormsUI.DockState.DockLeft);
+                toRearrange[toRearrange.Count - 1].Show(BasicDockPanel, WeifenLuo.WinFormsUI.Docking.DockState.DockLeft);
                 toRearrange[toRearrange.Count - 1].Width = this.Width / 2;
                 // The range runs from Count/2+1 to Count-2. For 1 to 3 forms it is empty, so only
                 // the first and last entries are placed explicitly.
                 for (int i = (toRearrange.Count / 2) + 1; i <= toRearrange.Count - 2; i++)
                 {
                     toRearrange[i].Hide();
-                    toRearrange[i].Show(toRearrange[toRearrange.Count / 2].Pane, WeifenLuo.WinFormsUI.DockAlignment.Left, 1.0 / (toRearrange.Count - (toRearrange.Count / 2.0)));
+                    toRearrange[i].Show(toRearrange[toRearrange.Count / 2].Pane, WeifenLuo.WinFormsUI.Docking.DockAlignment.Left, 1.0 / (toRearrange.Count - (toRearrange.Count / 2.0)));
                 }
 
             }
@@ -272,20 +269,20 @@ namespace Bradavan
                 // This follows the same layout as the vertical tile, with bottom in place of
                 // right, top in place of left and height in place of width.
                 toRearrange[0].Hide();
-                toRearrange[0].Show(BasicDockPanel, WeifenLuo.WinFormsUI.DockState.DockBottom);
+                toRearrange[0].Show(BasicDockPanel, WeifenLuo.WinFormsUI.Docking.DockState.DockBottom);
                 toRearrange[0].Height = this.Height / 2;
                 for (int i = 1; i <= toRearrange.Count / 2; i++)
                 {
                     toRearrange[i].Hide();
-                    toRearrange[i].Show(toRearrange[0].Pane, WeifenLuo.WinFormsUI.DockAlignment.Top, 1.0 / (toRearrange.Count / 2.0));
+                    toRearrange[i].Show(toRearrange[0].Pane, WeifenLuo.WinFormsUI.Docking.DockAlignment.Top, 1.0 / (toRearrange.Count / 2.0));
                 }
                 toRearrange[toRearrange.Count - 1].Hide();
-                toRearrange[toRearrange.Count - 1].Show(BasicDockPanel, WeifenLuo.WinFormsUI.DockState.DockTop);
+                toRearrange[toRearrange.Count - 1].Show(BasicDockPanel, WeifenLuo.WinFormsUI.Docking.DockState.DockTop);
                 toRearrange[toRearrange.Count - 1].Height = this.Height / 2;
                 for (int i = (toRearrange.Count / 2) + 1; i <= toRearrange.Count - 2; i++)
                 {
                     toRearrange[i].Hide();
-                    toRearrange[i].Show(toRearrange[toRearrange.Count / 2].Pane, WeifenLuo.WinFormsUI.DockAlignment.Top, 1.0 / (toRearrange.Count - (toRearrange.Count / 2.0)));
+                    toRearrange[i].Show(toRearrange[toRearrange.Count / 2].Pane, WeifenLuo.WinFormsUI.Docking.DockAlignment.Top, 1.0 / (toRearrange.Count - (toRearrange.Count / 2.0)));
                 }
 
             }
@@ -300,14 +297,14 @@ namespace Bradavan
             {
                 // This toggles between hidden and shown and keeps the menu check mark in step with
                 // the viewer's state.
-                if (CommonVariables.viewerForm.DockState == WeifenLuo.WinFormsUI.DockState.Hidden)
+                if (CommonVariables.viewerForm.DockState == WeifenLuo.WinFormsUI.Docking.DockState.Hidden)
                 {
                     CommonVariables.viewerForm.Show();
                     viewerToolStripMenuItem.Checked = true;
                 }
                 else
                 {
-                    CommonVariables.viewerForm.DockState = WeifenLuo.WinFormsUI.DockState.Hidden;
+                    CommonVariables.viewerForm.DockState = WeifenLuo.WinFormsUI.Docking.DockState.Hidden;
                     viewerToolStripMenuItem.Checked = false;
                 }
             }
@@ -322,14 +319,14 @@ namespace Bradavan
             {
                 // This toggles the layer manager and keeps the menu check mark in step with its
                 // state.
-                if (CommonVariables.layersAndImagesForm.DockState == WeifenLuo.WinFormsUI.DockState.Hidden)
+                if (CommonVariables.layersAndImagesForm.DockState == WeifenLuo.WinFormsUI.Docking.DockState.Hidden)
                 {
                     CommonVariables.layersAndImagesForm.Show();
                     layerManagerToolStripMenuItem.Checked = true;
                 }
                 else
                 {
-                    CommonVariables.layersAndImagesForm.DockState = WeifenLuo.WinFormsUI.DockState.Hidden;
+                    CommonVariables.layersAndImagesForm.DockState = WeifenLuo.WinFormsUI.Docking.DockState.Hidden;
                     layerManagerToolStripMenuItem.Checked = false;
                 }
             }
@@ -343,14 +340,14 @@ namespace Bradavan
             try
             {
                 // Showing restores lastDockState instead of a fixed dock position.
-                if (CommonVariables.lastForm.DockState == WeifenLuo.WinFormsUI.DockState.Hidden)
+                if (CommonVariables.lastForm.DockState == WeifenLuo.WinFormsUI.Docking.DockState.Hidden)
                 {
                     CommonVariables.lastForm.DockState = CommonVariables.lastDockState;
                     homePanelToolStripMenuItem.Checked = true;
                 }
                 else
                 {
-                    CommonVariables.lastForm.DockState = WeifenLuo.WinFormsUI.DockState.Hidden;
+                    CommonVariables.lastForm.DockState = WeifenLuo.WinFormsUI.Docking.DockState.Hidden;
                     homePanelToolStripMenuItem.Checked = false;
                 }
             }

@@ -7,20 +7,10 @@ using System.Runtime.InteropServices;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 
-using FreeImageAPI;
-using zrlabs.yael.imgfilters;
 using Bradavan;
-using Logix;
-using Bradavan.Math;
-using Bradavan.Filter;
-using Bradavan.Editor;
-using Bradavan.Imaging;
-using CSImageAsciiArt;
 
 
 
-using Bradavan.Stylize.Artistic;
-using Bradavan.BrightnessCorrection;
 using WeifenLuo.WinFormsUI.Docking;
 
 using System.IO.IsolatedStorage;
@@ -81,7 +71,7 @@ namespace Bradavan
         public System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
         public System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         public System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel2;        
-        private WeifenLuo.WinFormsUI.DockPanel BasicDockPanel;
+        private WeifenLuo.WinFormsUI.Docking.DockPanel BasicDockPanel;
         private ToolStripMenuItem importToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator2;
 
@@ -310,7 +300,6 @@ namespace Bradavan
         [DllImport("User32.dll", EntryPoint = "LoadBitmap")]
         public static extern IntPtr LoadBitmap(IntPtr hInstance, int lpBitmapName);
         
-        private System.ComponentModel.IContainer components;
         /// <summary>
         /// Standard Windows Forms dispose pattern. When disposing is false the call comes from the
         /// finalizer, and other managed objects may already be finalized, so components is only

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using zrlabs.Yael.BasicFilters;
-using Bradavan.Controls;
-using Bradavan.Controls.Frames;
 using Bradavan.Properties;
 
 namespace Bradavan

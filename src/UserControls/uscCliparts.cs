@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Bradavan.Imaging;
 using System.Data;
 using System.IO;
-using Bradavan.Math;
 namespace Bradavan.UserControls
 {
     public partial class uscCliparts : UserControl
