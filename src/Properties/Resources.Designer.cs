@@ -1,0 +1,246 @@
+namespace Bradavan.Properties {
+
+    /// <summary>
+    /// Strongly-typed access to the bitmaps in Resources.resx.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("Bradavan.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+
+        internal static System.Drawing.Bitmap Arrow3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Arrow3"); } }
+        internal static System.Drawing.Bitmap Art1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Art1"); } }
+        internal static System.Drawing.Bitmap Art2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Art2"); } }
+        internal static System.Drawing.Bitmap Art3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Art3"); } }
+        internal static System.Drawing.Bitmap Art4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Art4"); } }
+        internal static System.Drawing.Bitmap Art5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Art5"); } }
+        internal static System.Drawing.Bitmap Artistic1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Artistic1"); } }
+        internal static System.Drawing.Bitmap Artistic2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Artistic2"); } }
+        internal static System.Drawing.Bitmap Artistic3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Artistic3"); } }
+        internal static System.Drawing.Bitmap Artistic4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Artistic4"); } }
+        internal static System.Drawing.Bitmap Artistic5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Artistic5"); } }
+        internal static System.Drawing.Bitmap Bold { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bold"); } }
+        internal static System.Drawing.Bitmap Bold_Highlight { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bold_Highlight"); } }
+        internal static System.Drawing.Bitmap Bold_Selected { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bold_Selected"); } }
+        internal static System.Drawing.Bitmap Bradavan_logo { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bradavan_logo"); } }
+        internal static System.Drawing.Bitmap Bricks1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks1"); } }
+        internal static System.Drawing.Bitmap Bricks10 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks10"); } }
+        internal static System.Drawing.Bitmap Bricks2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks2"); } }
+        internal static System.Drawing.Bitmap Bricks3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks3"); } }
+        internal static System.Drawing.Bitmap Bricks4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks4"); } }
+        internal static System.Drawing.Bitmap Bricks5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks5"); } }
+        internal static System.Drawing.Bitmap Bricks6 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks6"); } }
+        internal static System.Drawing.Bitmap Bricks7 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks7"); } }
+        internal static System.Drawing.Bitmap Bricks8 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks8"); } }
+        internal static System.Drawing.Bitmap Bricks9 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Bricks9"); } }
+        internal static System.Drawing.Bitmap Center_Alignment { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Center_Alignment"); } }
+        internal static System.Drawing.Bitmap Center_Alignment_Highlight { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Center_Alignment_Highlight"); } }
+        internal static System.Drawing.Bitmap Center_Alignment_Selected { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Center_Alignment_Selected"); } }
+        internal static System.Drawing.Bitmap Ceramic1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ceramic1"); } }
+        internal static System.Drawing.Bitmap Ceramic2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ceramic2"); } }
+        internal static System.Drawing.Bitmap Ceramic3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ceramic3"); } }
+        internal static System.Drawing.Bitmap Ceramic4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ceramic4"); } }
+        internal static System.Drawing.Bitmap Ceramic5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ceramic5"); } }
+        internal static System.Drawing.Bitmap Circle1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Circle1"); } }
+        internal static System.Drawing.Bitmap Circle2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Circle2"); } }
+        internal static System.Drawing.Bitmap Craquelure1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Craquelure1"); } }
+        internal static System.Drawing.Bitmap Craquelure2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Craquelure2"); } }
+        internal static System.Drawing.Bitmap Craquelure3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Craquelure3"); } }
+        internal static System.Drawing.Bitmap Craquelure4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Craquelure4"); } }
+        internal static System.Drawing.Bitmap Craquelure5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Craquelure5"); } }
+        internal static System.Drawing.Bitmap CropSelection_Default { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("CropSelection_Default"); } }
+        internal static System.Drawing.Bitmap CropSelection_Over { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("CropSelection_Over"); } }
+        internal static System.Drawing.Bitmap CropSelection_Select { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("CropSelection_Select"); } }
+        internal static System.Drawing.Bitmap Dots1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Dots1"); } }
+        internal static System.Drawing.Bitmap Dots2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Dots2"); } }
+        internal static System.Drawing.Bitmap Dots3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Dots3"); } }
+        internal static System.Drawing.Bitmap Dots4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Dots4"); } }
+        internal static System.Drawing.Bitmap Dots5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Dots5"); } }
+        internal static System.Drawing.Bitmap Ellipse_Default { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ellipse_Default"); } }
+        internal static System.Drawing.Bitmap Ellipse_Over { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ellipse_Over"); } }
+        internal static System.Drawing.Bitmap Ellipse_Select { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ellipse_Select"); } }
+        internal static System.Drawing.Bitmap Ereaser_Default { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ereaser_Default"); } }
+        internal static System.Drawing.Bitmap Ereaser_Over { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ereaser_Over"); } }
+        internal static System.Drawing.Bitmap Ereaser_Select { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Ereaser_Select"); } }
+        internal static System.Drawing.Bitmap Fill_Default { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Fill_Default"); } }
+        internal static System.Drawing.Bitmap Fill_Over { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Fill_Over"); } }
+        internal static System.Drawing.Bitmap Fill_Select { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Fill_Select"); } }
+        internal static System.Drawing.Bitmap Folder_Back { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Folder_Back"); } }
+        internal static System.Drawing.Bitmap FreeSelection_Default { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("FreeSelection_Default"); } }
+        internal static System.Drawing.Bitmap FreeSelection_Over { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("FreeSelection_Over"); } }
+        internal static System.Drawing.Bitmap FreeSelection_Select { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("FreeSelection_Select"); } }
+        internal static System.Drawing.Bitmap General1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General1"); } }
+        internal static System.Drawing.Bitmap General10 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General10"); } }
+        internal static System.Drawing.Bitmap General2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General2"); } }
+        internal static System.Drawing.Bitmap General3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General3"); } }
+        internal static System.Drawing.Bitmap General4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General4"); } }
+        internal static System.Drawing.Bitmap General5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General5"); } }
+        internal static System.Drawing.Bitmap General6 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General6"); } }
+        internal static System.Drawing.Bitmap General7 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General7"); } }
+        internal static System.Drawing.Bitmap General8 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General8"); } }
+        internal static System.Drawing.Bitmap General9 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("General9"); } }
+        internal static System.Drawing.Bitmap Glass1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Glass1"); } }
+        internal static System.Drawing.Bitmap Glass2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Glass2"); } }
+        internal static System.Drawing.Bitmap Glass3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Glass3"); } }
+        internal static System.Drawing.Bitmap Glass4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Glass4"); } }
+        internal static System.Drawing.Bitmap Glass5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Glass5"); } }
+        internal static System.Drawing.Bitmap Grainy1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Grainy1"); } }
+        internal static System.Drawing.Bitmap Grainy2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Grainy2"); } }
+        internal static System.Drawing.Bitmap Grainy3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Grainy3"); } }
+        internal static System.Drawing.Bitmap Grainy4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Grainy4"); } }
+        internal static System.Drawing.Bitmap Grainy5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Grainy5"); } }
+        internal static System.Drawing.Bitmap HardFabric1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric1"); } }
+        internal static System.Drawing.Bitmap HardFabric10 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric10"); } }
+        internal static System.Drawing.Bitmap HardFabric2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric2"); } }
+        internal static System.Drawing.Bitmap HardFabric3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric3"); } }
+        internal static System.Drawing.Bitmap HardFabric4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric4"); } }
+        internal static System.Drawing.Bitmap HardFabric5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric5"); } }
+        internal static System.Drawing.Bitmap HardFabric6 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric6"); } }
+        internal static System.Drawing.Bitmap HardFabric7 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric7"); } }
+        internal static System.Drawing.Bitmap HardFabric8 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric8"); } }
+        internal static System.Drawing.Bitmap HardFabric9 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HardFabric9"); } }
+        internal static System.Drawing.Bitmap Home_page { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Home_page"); } }
+        internal static System.Drawing.Bitmap Italic { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Italic"); } }
+        internal static System.Drawing.Bitmap Italic_Highlight { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Italic_Highlight"); } }
+        internal static System.Drawing.Bitmap Italic_Selected { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Italic_Selected"); } }
+        internal static System.Drawing.Bitmap LeftPanel { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("LeftPanel"); } }
+        internal static System.Drawing.Bitmap Left_Alignment { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Left_Alignment"); } }
+        internal static System.Drawing.Bitmap Left_Alignment_Highlight { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Left_Alignment_Highlight"); } }
+        internal static System.Drawing.Bitmap Left_Alignment_Selected { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Left_Alignment_Selected"); } }
+        internal static System.Drawing.Bitmap Lines1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Lines1"); } }
+        internal static System.Drawing.Bitmap Lines2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Lines2"); } }
+        internal static System.Drawing.Bitmap Lines3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Lines3"); } }
+        internal static System.Drawing.Bitmap Lines4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Lines4"); } }
+        internal static System.Drawing.Bitmap Lines5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Lines5"); } }
+        internal static System.Drawing.Bitmap Moziac1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Moziac1"); } }
+        internal static System.Drawing.Bitmap Moziac2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Moziac2"); } }
+        internal static System.Drawing.Bitmap Moziac3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Moziac3"); } }
+        internal static System.Drawing.Bitmap Moziac4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Moziac4"); } }
+        internal static System.Drawing.Bitmap Moziac5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Moziac5"); } }
+        internal static System.Drawing.Bitmap Net1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Net1"); } }
+        internal static System.Drawing.Bitmap Net2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Net2"); } }
+        internal static System.Drawing.Bitmap Net3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Net3"); } }
+        internal static System.Drawing.Bitmap Net4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Net4"); } }
+        internal static System.Drawing.Bitmap Net5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Net5"); } }
+        internal static System.Drawing.Bitmap Occasions1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Occasions1"); } }
+        internal static System.Drawing.Bitmap Occasions2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Occasions2"); } }
+        internal static System.Drawing.Bitmap Occasions3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Occasions3"); } }
+        internal static System.Drawing.Bitmap Occasions4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Occasions4"); } }
+        internal static System.Drawing.Bitmap Occasions5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Occasions5"); } }
+        internal static System.Drawing.Bitmap Other1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other1"); } }
+        internal static System.Drawing.Bitmap Other10 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other10"); } }
+        internal static System.Drawing.Bitmap Other2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other2"); } }
+        internal static System.Drawing.Bitmap Other3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other3"); } }
+        internal static System.Drawing.Bitmap Other4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other4"); } }
+        internal static System.Drawing.Bitmap Other5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other5"); } }
+        internal static System.Drawing.Bitmap Other6 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other6"); } }
+        internal static System.Drawing.Bitmap Other7 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other7"); } }
+        internal static System.Drawing.Bitmap Other8 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other8"); } }
+        internal static System.Drawing.Bitmap Other9 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Other9"); } }
+        internal static System.Drawing.Bitmap OtherFabric1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherFabric1"); } }
+        internal static System.Drawing.Bitmap OtherFabric2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherFabric2"); } }
+        internal static System.Drawing.Bitmap OtherFabric3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherFabric3"); } }
+        internal static System.Drawing.Bitmap OtherFabric4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherFabric4"); } }
+        internal static System.Drawing.Bitmap OtherFabric5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherFabric5"); } }
+        internal static System.Drawing.Bitmap OtherShapes1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherShapes1"); } }
+        internal static System.Drawing.Bitmap OtherShapes2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherShapes2"); } }
+        internal static System.Drawing.Bitmap OtherShapes3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherShapes3"); } }
+        internal static System.Drawing.Bitmap OtherShapes4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherShapes4"); } }
+        internal static System.Drawing.Bitmap OtherShapes5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherShapes5"); } }
+        internal static System.Drawing.Bitmap OtherTextures1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherTextures1"); } }
+        internal static System.Drawing.Bitmap OtherTextures2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherTextures2"); } }
+        internal static System.Drawing.Bitmap OtherTextures3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherTextures3"); } }
+        internal static System.Drawing.Bitmap OtherTextures4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherTextures4"); } }
+        internal static System.Drawing.Bitmap OtherTextures5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("OtherTextures5"); } }
+        internal static System.Drawing.Bitmap Papers1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Papers1"); } }
+        internal static System.Drawing.Bitmap Papers2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Papers2"); } }
+        internal static System.Drawing.Bitmap Papers3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Papers3"); } }
+        internal static System.Drawing.Bitmap Papers4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Papers4"); } }
+        internal static System.Drawing.Bitmap Papers5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Papers5"); } }
+        internal static System.Drawing.Bitmap Rectangle_Default { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Rectangle_Default"); } }
+        internal static System.Drawing.Bitmap Rectangle_Select { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Rectangle_Select"); } }
+        internal static System.Drawing.Bitmap Rectangle_over { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Rectangle_over"); } }
+        internal static System.Drawing.Bitmap RedRemoval_Default { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("RedRemoval_Default"); } }
+        internal static System.Drawing.Bitmap RedRemoval_Over { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("RedRemoval_Over"); } }
+        internal static System.Drawing.Bitmap RedRemoval_Select { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("RedRemoval_Select"); } }
+        internal static System.Drawing.Bitmap Right_Alignment { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Right_Alignment"); } }
+        internal static System.Drawing.Bitmap Right_Alignment_Highlight { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Right_Alignment_Highlight"); } }
+        internal static System.Drawing.Bitmap Right_Alignment_Selected { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Right_Alignment_Selected"); } }
+        internal static System.Drawing.Bitmap Rocky1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Rocky1"); } }
+        internal static System.Drawing.Bitmap Rocky2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Rocky2"); } }
+        internal static System.Drawing.Bitmap Rocky3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Rocky3"); } }
+        internal static System.Drawing.Bitmap Rocky4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Rocky4"); } }
+        internal static System.Drawing.Bitmap Rocky5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Rocky5"); } }
+        internal static System.Drawing.Bitmap Sandy1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Sandy1"); } }
+        internal static System.Drawing.Bitmap Sandy2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Sandy2"); } }
+        internal static System.Drawing.Bitmap Sandy3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Sandy3"); } }
+        internal static System.Drawing.Bitmap Sandy4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Sandy4"); } }
+        internal static System.Drawing.Bitmap Sandy5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Sandy5"); } }
+        internal static System.Drawing.Bitmap Seasons1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Seasons1"); } }
+        internal static System.Drawing.Bitmap Seasons2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Seasons2"); } }
+        internal static System.Drawing.Bitmap Seasons3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Seasons3"); } }
+        internal static System.Drawing.Bitmap Seasons4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Seasons4"); } }
+        internal static System.Drawing.Bitmap Seasons5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Seasons5"); } }
+        internal static System.Drawing.Bitmap SelectionZoomIn_Default { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SelectionZoomIn_Default"); } }
+        internal static System.Drawing.Bitmap SelectionZoomIn_Over { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SelectionZoomIn_Over"); } }
+        internal static System.Drawing.Bitmap SelectionZoomIn_Select { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SelectionZoomIn_Select"); } }
+        internal static System.Drawing.Bitmap SelectionZoomOut_Default { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SelectionZoomOut_Default"); } }
+        internal static System.Drawing.Bitmap SelectionZoomOut_Over { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SelectionZoomOut_Over"); } }
+        internal static System.Drawing.Bitmap SelectionZoomOut_Select { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SelectionZoomOut_Select"); } }
+        internal static System.Drawing.Bitmap SoftFabric1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric1"); } }
+        internal static System.Drawing.Bitmap SoftFabric10 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric10"); } }
+        internal static System.Drawing.Bitmap SoftFabric2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric2"); } }
+        internal static System.Drawing.Bitmap SoftFabric3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric3"); } }
+        internal static System.Drawing.Bitmap SoftFabric4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric4"); } }
+        internal static System.Drawing.Bitmap SoftFabric5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric5"); } }
+        internal static System.Drawing.Bitmap SoftFabric6 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric6"); } }
+        internal static System.Drawing.Bitmap SoftFabric7 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric7"); } }
+        internal static System.Drawing.Bitmap SoftFabric8 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric8"); } }
+        internal static System.Drawing.Bitmap SoftFabric9 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("SoftFabric9"); } }
+        internal static System.Drawing.Bitmap Stars1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stars1"); } }
+        internal static System.Drawing.Bitmap Stars2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stars2"); } }
+        internal static System.Drawing.Bitmap Stars3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stars3"); } }
+        internal static System.Drawing.Bitmap Stars4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stars4"); } }
+        internal static System.Drawing.Bitmap Stars5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stars5"); } }
+        internal static System.Drawing.Bitmap Stones1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stones1"); } }
+        internal static System.Drawing.Bitmap Stones2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stones2"); } }
+        internal static System.Drawing.Bitmap Stones3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stones3"); } }
+        internal static System.Drawing.Bitmap Stones4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stones4"); } }
+        internal static System.Drawing.Bitmap Stones5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Stones5"); } }
+        internal static System.Drawing.Bitmap Text { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Text"); } }
+        internal static System.Drawing.Bitmap WaterDrops { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("WaterDrops"); } }
+        internal static System.Drawing.Bitmap Waves1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Waves1"); } }
+        internal static System.Drawing.Bitmap Waves2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Waves2"); } }
+        internal static System.Drawing.Bitmap Waves3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Waves3"); } }
+        internal static System.Drawing.Bitmap Waves4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Waves4"); } }
+        internal static System.Drawing.Bitmap Waves5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Waves5"); } }
+        internal static System.Drawing.Bitmap Wood1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood1"); } }
+        internal static System.Drawing.Bitmap Wood10 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood10"); } }
+        internal static System.Drawing.Bitmap Wood2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood2"); } }
+        internal static System.Drawing.Bitmap Wood3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood3"); } }
+        internal static System.Drawing.Bitmap Wood4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood4"); } }
+        internal static System.Drawing.Bitmap Wood5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood5"); } }
+        internal static System.Drawing.Bitmap Wood6 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood6"); } }
+        internal static System.Drawing.Bitmap Wood7 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood7"); } }
+        internal static System.Drawing.Bitmap Wood8 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood8"); } }
+        internal static System.Drawing.Bitmap Wood9 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Wood9"); } }
+        internal static System.Drawing.Bitmap line { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("line"); } }
+        internal static System.Drawing.Bitmap marbels1 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("marbels1"); } }
+        internal static System.Drawing.Bitmap marbels2 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("marbels2"); } }
+        internal static System.Drawing.Bitmap marbels3 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("marbels3"); } }
+        internal static System.Drawing.Bitmap marbels4 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("marbels4"); } }
+        internal static System.Drawing.Bitmap marbels5 { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("marbels5"); } }
+        internal static System.Drawing.Bitmap tramonto { get { return (System.Drawing.Bitmap)ResourceManager.GetObject("tramonto"); } }
+    }
+}
