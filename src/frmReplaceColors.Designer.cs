@@ -107,7 +107,7 @@ namespace Bradavan
             this.gbxReplaceChannels.Controls.Add(this.chkReplaceBlue);
             this.gbxReplaceChannels.Location = new System.Drawing.Point(8, 80);
             this.gbxReplaceChannels.Name = "gbxReplaceChannels";
-            this.gbxReplaceChannels.Size = new System.Drawing.Size(442, 100);
+            this.gbxReplaceChannels.Size = new System.Drawing.Size(442, 78);
             this.gbxReplaceChannels.TabIndex = 3;
             this.gbxReplaceChannels.TabStop = false;
             this.gbxReplaceChannels.Text = "Replace color channels";
@@ -189,7 +189,7 @@ namespace Bradavan
             this.gbxCMY.Controls.Add(this.chkYellow);
             this.gbxCMY.Controls.Add(this.trbYellow);
             this.gbxCMY.Controls.Add(this.lblYellow);
-            this.gbxCMY.Location = new System.Drawing.Point(8, 186);
+            this.gbxCMY.Location = new System.Drawing.Point(8, 164);
             this.gbxCMY.Name = "gbxCMY";
             this.gbxCMY.Size = new System.Drawing.Size(442, 110);
             this.gbxCMY.TabIndex = 10;
@@ -322,7 +322,7 @@ namespace Bradavan
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(235)))), ((int)(((byte)(239)))));
-            this.ClientSize = new System.Drawing.Size(460, 310);
+            this.ClientSize = new System.Drawing.Size(460, 290);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.gbxReplaceChannels);
             this.Controls.Add(this.gbxCMY);

@@ -72,16 +72,14 @@ namespace Bradavan.UserControls
             // 
             // pnlViewer
             // 
-            this.pnlViewer.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-                        | System.Windows.Forms.AnchorStyles.Left)
-                        | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlViewer.AutoScroll = true;
             this.pnlViewer.BackColor = System.Drawing.Color.Transparent;
             this.pnlViewer.Controls.Add(this.loadingCircle);
             this.pnlViewer.Controls.Add(this.Image);
-            this.pnlViewer.Location = new System.Drawing.Point(2, 3);
+            this.pnlViewer.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlViewer.Location = new System.Drawing.Point(0, 0);
             this.pnlViewer.Name = "pnlViewer";
-            this.pnlViewer.Size = new System.Drawing.Size(514, 218);
+            this.pnlViewer.Size = new System.Drawing.Size(518, 226);
             this.pnlViewer.TabIndex = 5;
             this.pnlViewer.MouseLeave += new System.EventHandler(this.Zoom_MouseLeave);
             this.pnlViewer.MouseEnter += new System.EventHandler(this.Zoom_MouseEnter);
