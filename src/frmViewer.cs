@@ -81,7 +81,7 @@ namespace Bradavan
 			// 
 			// imageViewer
 			// 
-			this.imageViewer.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
+			this.imageViewer.Dock = DockStyle.Fill;
 			this.imageViewer.AutoScroll = true;
 			this.imageViewer.BackColor = System.Drawing.Color.Transparent;
 			this.imageViewer.Location = new System.Drawing.Point(0, -1);

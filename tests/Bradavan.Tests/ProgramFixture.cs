@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -58,7 +59,8 @@ namespace Bradavan.Tests
                     trial.btnContinue.PerformClick();
                     continue;
                 }
-                Dialogs.Add(dialog.Text + ": " + string.Join(" ", AllTexts(dialog)));
+                object message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(dialog);
+                Dialogs.Add(dialog.Text + ": " + message + " " + string.Join(" ", AllTexts(dialog)));
                 if (OnDialog != null)
                     OnDialog(dialog);
                 else

@@ -1,4 +1,8 @@
+using System;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Reflection;
 
 namespace Bradavan.Tests
 {
@@ -11,6 +15,26 @@ namespace Bradavan.Tests
             using (Graphics g = Graphics.FromImage(bitmap))
                 g.Clear(color);
             return bitmap;
+        }
+
+        /// <summary>Saves bitmap as a new PNG file in the temporary folder and returns its path.</summary>
+        public static string SavePng(Bitmap bitmap)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            bitmap.Save(path, ImageFormat.Png);
+            return path;
+        }
+
+        /// <summary>A designer field (control, menu item, dialog) of owner, found by its name.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
         }
     }
 }
