@@ -1754,7 +1754,7 @@ namespace Bradavan
                 VariablesSetup(lblCenterAlignment,null);
 
                 textBox_Overlay_text.Text="Add your text here";
-                button_OverlayTextColor.BackColor=System.Drawing.Color.Red;
+                objTextOverlayLayer.textoverlay.frontcolor = button_OverlayTextColor.BackColor = System.Drawing.Color.Red;
                 pictureBox_OverlayShapeColor.BackColor=System.Drawing.Color.Black;
                 checkBox_Rectangle.Checked=true;
                 checkBox_Ellipse.Checked=false;
@@ -2171,6 +2171,7 @@ namespace Bradavan
             DialogResult result = frm.ShowDialog();
             if (result != DialogResult.OK)
                 return;
+            textBox_Overlay_text.Text = textBox_Overlay_text.Text.Replace(Copyright, "");
             LoadCopyRightText();
         }
 
@@ -2219,9 +2220,10 @@ namespace Bradavan
                 return;
             DataTable dt1 = DBAL.loadXml(Application.StartupPath + "\\OverlayText.xml").Tables[1];
             DataRow dr1 = dt1.Rows[0];
+            string signature = dr1[0].ToString() == "\"\"" ? "My Signature" : dr1[0].ToString();
             // After an OK, the XML is read again and the old signature text in the box is swapped
             // for the newly saved one.
-            textBox_Overlay_text.Text = textBox_Overlay_text.Text.Replace(name, dr1[0].ToString());
+            textBox_Overlay_text.Text = textBox_Overlay_text.Text.Replace(name, signature);
         }
         private void chbCopyRight_CheckedChanged(object sender, EventArgs e)
         {

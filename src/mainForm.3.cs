@@ -110,12 +110,14 @@ namespace Bradavan
                 // innermost one that the image belongs to.
                 object[] category_Sqlparams = new object[] { pd.CategoryPath[pd.CategoryPath.Count - 1], pd.ImageTable };
                 // If the top-level category already exists, the innermost category's id is looked
-                // up so that the duplicate check below searches in the right place. Otherwise
-                // categoryID stays 0 for that check.
+                // up so that the duplicate check below searches in the right place. Otherwise, or
+                // when the innermost category does not exist yet, categoryID stays 0 for that check.
                 if (DBAL.ExecuteNonQuery("CheckExistingCategory", category_Sqlparams).Rows.Count > 0)
                 {
                     category_Sqlparams = new object[] { pd.CategoryPath[0], pd.ImageTable };
-                    categoryID = (int)DBAL.ExecuteNonQuery("getCategoryID", category_Sqlparams).Rows[0][0];
+                    DataTable innermost = DBAL.ExecuteNonQuery("getCategoryID", category_Sqlparams);
+                    if (innermost.Rows.Count > 0)
+                        categoryID = (int)innermost.Rows[0][0];
                 }
 
                 // A package without an image adds nothing: no categories are created and no

@@ -1,15 +1,28 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace Bradavan.Tests
 {
+    [Collection("Program")]
     public class DatabaseTests
     {
+        private readonly ProgramFixture program;
+
+        public DatabaseTests(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
         [Fact]
-        public void WelcomeScreenFlagIsABooleanThatTheWelcomeScreenTurnsOff()
+        public void WelcomeScreenFlagIsABooleanThatTheWelcomeScreensCheckBoxTurnsOff()
         {
             Assert.True((bool)DBAL.ExecuteScaler("Select ShowWelcomeScreen From properties"));
 
-            DBAL.ExecuteNonQuery("update properties set showwelcomescreen = " + false + "");
+            program.Ui(() =>
+            {
+                using (frmWelcomeScreen welcome = new frmWelcomeScreen())
+                    TestImages.Field<CheckBox>(welcome, "chkShow").Checked = true;
+            });
             Assert.False((bool)DBAL.ExecuteScaler("Select ShowWelcomeScreen From properties"));
 
             DBAL.ExecuteNonQuery("update properties set showwelcomescreen = " + true + "");

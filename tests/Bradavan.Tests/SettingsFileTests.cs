@@ -1,24 +1,55 @@
-using System.Collections.Generic;
+using System;
 using System.IO;
-using Bradavan;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Bradavan.Tests
 {
+    [Collection("Program")]
     public class SettingsFileTests
     {
-        [Fact]
-        public void AlphaImagerFileKeepsTheFunctionListThroughSaveAndOpen()
+        private readonly ProgramFixture program;
+
+        public SettingsFileTests(ProgramFixture program)
         {
-            string path = Path.GetTempFileName();
-            AlphaImagerData data = new AlphaImagerData();
-            data.LstFunctions = new List<string> { "GaussianBlurFunction", "FrameBorderFunction" };
+            this.program = program;
+        }
 
-            AlphaSerializer.Serialize(path, data);
-            AlphaImagerData back = AlphaSerializer.Deserialize(path);
+        [Fact]
+        public void SaveAsAlphaImagerFileWritesTheSwitchedOnFunctionsAndTheirSettings()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".alp");
+            bool grayscale = program.Ui(() => CommonVariables.grayscaleenable);
+            bool listed = program.Ui(() => CommonVariables.lstFunctions.Contains("GrayscaleFunction"));
+            program.OnDialog = dialog =>
+            {
+                SaveFileDialog save = (SaveFileDialog)TestImages.Field<CommonDialog>(dialog, "owner");
+                TestImages.Field<ComboBox>(save, "fileNameComboBox").Text = path;
+                TestImages.Field<Button>(save, "openSaveButton").PerformClick();
+            };
+            try
+            {
+                program.Ui(() =>
+                {
+                    CommonVariables.grayscaleenable = true;
+                    CommonVariables.AddFunctionInList("GrayscaleFunction", true);
+                    TestImages.Field<ToolStripMenuItem>(program.Main, "alphaImagerFileToolStripMenuItem").PerformClick();
+                });
 
-            Assert.Equal(data.LstFunctions, back.LstFunctions);
-            File.Delete(path);
+                AlphaImagerData saved = AlphaSerializer.Deserialize(path);
+                Assert.Contains("GrayscaleFunction", saved.LstFunctions);
+                Assert.True(saved.Grayscaleenable);
+            }
+            finally
+            {
+                program.OnDialog = null;
+                program.Ui(() =>
+                {
+                    CommonVariables.AddFunctionInList("GrayscaleFunction", listed);
+                    CommonVariables.grayscaleenable = grayscale;
+                });
+                File.Delete(path);
+            }
         }
     }
 }

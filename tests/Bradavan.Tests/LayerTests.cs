@@ -1,0 +1,243 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Bradavan.Tests
+{
+    /// <summary>
+    /// Text and watermark layers added as the New layer menu adds them, on a grey photo in the
+    /// image list, the layer manager's duplicate and delete, and the text screen's signature and
+    /// copyright editors with OverlayText.xml.
+    /// </summary>
+    [Collection("Program")]
+    public class LayerTests : IDisposable
+    {
+        private static readonly Color Grey = Color.FromArgb(128, 128, 128);
+        private readonly ProgramFixture program;
+        private readonly string photo = TestImages.SavePng(TestImages.Filled(200, 160, Grey));
+        private readonly string mark = TestImages.SavePng(TestImages.Filled(40, 40, Color.Red));
+
+        public LayerTests(ProgramFixture program)
+        {
+            this.program = program;
+            program.Ui(() => program.Main.AddUimageItem(new[] { photo }));
+        }
+
+        public void Dispose()
+        {
+            program.Ui(() =>
+            {
+                CommonVariables.layersAndImagesForm.layerManager1.RemoveAllLayersWithoutWarning();
+                CommonVariables.layersAndImagesForm.layerManager1.panello1.RemoveAll();
+                CommonVariables.textoverlayForm.Hide();
+                CommonVariables.imageoverlayForm.Hide();
+                CommonVariables.frmMain.tsbHome_Click(null, null);
+            });
+            File.Delete(photo);
+            File.Delete(mark);
+        }
+
+        private string[] LayerNames()
+        {
+            return program.Ui(() => CommonVariables.layersAndImagesForm.layerManager1.pnlLayers1.Controls
+                .Cast<SingleLayer>().Select(l => l.LayerName).ToArray());
+        }
+
+        private Bitmap Rendered()
+        {
+            return program.Ui(() => CommonVariables.viewerForm.image);
+        }
+
+        private static bool IsRed(Color c)
+        {
+            return c.R > 200 && c.G < 60 && c.B < 60;
+        }
+
+        private void AddWatermarkLayer()
+        {
+            program.Ui(() =>
+            {
+                TestImages.Field<ToolStripMenuItem>(program.Main, "toolStripMenuItem16").PerformClick();
+                CommonVariables.imageoverlayForm.SetWatermarkImage(mark);
+            });
+        }
+
+        [Fact]
+        public void WatermarkFromAnImageFileMarksThePhotoWhereItSitsAndDeletingItRestoresThePhoto()
+        {
+            AddWatermarkLayer();
+
+            Assert.Contains("Watermark 1", LayerNames());
+            Bitmap marked = Rendered();
+            Assert.True(IsRed(marked.GetPixel(marked.Width / 2, marked.Height / 2)));
+            Assert.Equal(Grey.ToArgb(), marked.GetPixel(2, 2).ToArgb());
+
+            program.Ui(() => TestImages.Field<Button>(CommonVariables.imageoverlayForm, "btnDeleteLayer").PerformClick());
+
+            Assert.DoesNotContain("Watermark 1", LayerNames());
+            Bitmap restored = Rendered();
+            Assert.Equal(Grey.ToArgb(), restored.GetPixel(restored.Width / 2, restored.Height / 2).ToArgb());
+        }
+
+        [Fact]
+        public void WatermarkWidthSliderWithProportionsKeptScalesTheMarkByItsPercent()
+        {
+            AddWatermarkLayer();
+
+            program.Ui(() =>
+            {
+                frmImageOverlay screen = CommonVariables.imageoverlayForm;
+                TestImages.Field<CheckBox>(screen, "chkWatermarkConstrainProportion").Checked = true;
+                TrackBar width = TestImages.Field<TrackBar>(screen, "trbWatermarkWidth");
+                width.Value = 200;
+                typeof(TrackBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(width, new object[] { EventArgs.Empty });
+            });
+
+            // The 40 px mark on the 200 px photo spans a fifth of the photo at 100 %, two fifths at 200 %.
+            Bitmap marked = Rendered();
+            int w = marked.Width, h = marked.Height;
+            Assert.True(IsRed(marked.GetPixel(w / 2 + w * 3 / 20, h / 2)));
+            Assert.True(IsRed(marked.GetPixel(w / 2, h / 2 + h * 3 / 16)));
+            Assert.Equal(Grey.ToArgb(), marked.GetPixel(w / 2 + w / 4, h / 2).ToArgb());
+        }
+
+        [Fact]
+        public void TextLayerDrawsTheTextOfItsTextBoxOnThePhoto()
+        {
+            TextBox text = TestImages.Field<TextBox>(CommonVariables.textoverlayForm, "textBox_Overlay_text");
+            Func<string, int> redPixelsWith = typed => program.Ui(() =>
+            {
+                text.Text = typed;
+                Bitmap drawn = CommonVariables.viewerForm.image;
+                int red = 0;
+                for (int x = 0; x < drawn.Width; x++)
+                    for (int y = 0; y < drawn.Height; y++)
+                        if (IsRed(drawn.GetPixel(x, y)))
+                            red++;
+                return red;
+            });
+            program.Ui(() => TestImages.Field<ToolStripMenuItem>(program.Main, "textToolStripMenuItem").PerformClick());
+
+            Assert.Contains("Text 1", LayerNames());
+            Assert.Equal(0, redPixelsWith(""));
+            Assert.True(redPixelsWith("MMMM") > 20);
+        }
+
+        [Fact]
+        public void LayerManagerDuplicatesTheSelectedLayerAsAnOwnLayerAndDeletesIt()
+        {
+            AddWatermarkLayer();
+            LayerManager manager = program.Ui(() => CommonVariables.layersAndImagesForm.layerManager1);
+
+            program.Ui(() =>
+            {
+                TestImages.Field<ToolStripButton>(manager, "tsbDuplicateLayer").PerformClick();
+                TestImages.Field<NumericUpDown>(CommonVariables.imageoverlayForm, "nudWatermarkMoveSpeed").Value = 50;
+                TestImages.Field<Button>(CommonVariables.imageoverlayForm, "btnWatermarkRight").PerformClick();
+            });
+
+            Assert.Contains("Copy 1 of Watermark 1", LayerNames());
+            Bitmap two = Rendered();
+            Assert.True(IsRed(two.GetPixel(two.Width / 2, two.Height / 2)));
+            Assert.True(IsRed(two.GetPixel(two.Width * 3 / 4, two.Height / 2)));
+
+            program.Ui(() => TestImages.Field<ToolStripButton>(manager, "tsbRemoveLayer").PerformClick());
+
+            Assert.DoesNotContain("Copy 1 of Watermark 1", LayerNames());
+            Assert.Contains("Watermark 1", LayerNames());
+            Bitmap one = Rendered();
+            Assert.True(IsRed(one.GetPixel(one.Width / 2, one.Height / 2)));
+            Assert.Equal(Grey.ToArgb(), one.GetPixel(one.Width * 3 / 4, one.Height / 2).ToArgb());
+        }
+
+        /// <summary>
+        /// Adds a text layer through the New layer menu, runs edit with the text screen, answering
+        /// the editor dialog of type TDialog with answer, and puts OverlayText.xml back afterwards.
+        /// </summary>
+        private void WithTextScreen<TDialog>(Action<TDialog> answer, Action<frmTextOverlay> edit) where TDialog : Form
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OverlayText.xml");
+            string saved = File.ReadAllText(file);
+            program.OnDialog = dialog =>
+            {
+                if (dialog is TDialog)
+                    answer((TDialog)dialog);
+                else
+                    dialog.Close();
+            };
+            try
+            {
+                program.Ui(() =>
+                {
+                    TestImages.Field<ToolStripMenuItem>(program.Main, "textToolStripMenuItem").PerformClick();
+                    edit(CommonVariables.textoverlayForm);
+                });
+            }
+            finally
+            {
+                program.OnDialog = null;
+                File.WriteAllText(file, saved);
+            }
+        }
+
+        private string TextBoxText()
+        {
+            return program.Ui(() => TestImages.Field<TextBox>(CommonVariables.textoverlayForm, "textBox_Overlay_text").Text);
+        }
+
+        private static string StoredXml(int table)
+        {
+            return DBAL.loadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "OverlayText.xml")).Tables[table].Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void EditedSignatureIsWrittenToOverlayTextXmlAndShownInTheTextBoxAndAClearedOneAsThePlaceholder()
+        {
+            string[] answers = { "Jane Roe", "" };
+            int asked = 0;
+            string stored = null, shown = null, storedAfterClearing = null;
+            WithTextScreen<EditSignature>(dialog =>
+            {
+                TestImages.Field<TextBox>(dialog, "txtSignature").Text = answers[asked++];
+                TestImages.Field<Button>(dialog, "btnOK").PerformClick();
+            }, screen =>
+            {
+                TestImages.Field<CheckBox>(screen, "chkSignature").Checked = true;
+                Button edit = TestImages.Field<Button>(screen, "btnEditSignature");
+                edit.PerformClick();
+                stored = StoredXml(1);
+                shown = TestImages.Field<TextBox>(screen, "textBox_Overlay_text").Text;
+                edit.PerformClick();
+                storedAfterClearing = StoredXml(1);
+            });
+
+            Assert.Equal("Jane Roe", stored);
+            Assert.Equal("Jane Roe", shown);
+            Assert.Equal("\"\"", storedAfterClearing);
+            Assert.Equal("My Signature", TextBoxText());
+        }
+
+        [Fact]
+        public void EditedCopyrightOwnerIsWrittenToOverlayTextXmlAndReplacesTheCopyrightInTheTextBox()
+        {
+            string stored = null;
+            WithTextScreen<Edit_Copy_Right>(dialog =>
+            {
+                TestImages.Field<TextBox>(dialog, "txtCopyRight").Text = "Jane Roe";
+                TestImages.Field<Button>(dialog, "btnOK").PerformClick();
+            }, screen =>
+            {
+                TestImages.Field<CheckBox>(screen, "chbCopyRight").Checked = true;
+                TestImages.Field<Button>(screen, "btnEditCopyRight").PerformClick();
+                stored = StoredXml(0);
+            });
+
+            Assert.Equal("Jane Roe", stored);
+            Assert.Equal("Copyright \u00a9 Jane Roe All Rights Reserved", TextBoxText());
+        }
+    }
+}
