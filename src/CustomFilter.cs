@@ -66,12 +66,13 @@ namespace Bradavan
                 {
                     byte* pTwo = basicPtr;
                     
-                     // The pixel at (x, y) is the top-left of the window, not its centre; samples
-                     // past the right or bottom edge are replaced by the pixel itself.
-                     if (x + j >= bwidth | y + i >= bheight)
+                     // The window is centred on (x, y); samples outside the image are replaced
+                     // by the pixel itself.
+                     int sx = x + j - m_iBlock / 2, sy = y + i - m_iBlock / 2;
+                     if (sx < 0 | sy < 0 | sx >= bwidth | sy >= bheight)
                         pTwo = basicPtr + GetBits(x, y);
                      else
-                        pTwo = basicPtr + GetBits(x + j, y + i);
+                        pTwo = basicPtr + GetBits(sx, sy);
 
                     nR += pTwo[0] * m_pElement[index];
                     nG += pTwo[1] * m_pElement[index];

@@ -105,8 +105,7 @@ namespace Bradavan
             }
         }
         /// <summary>
-        /// The window covers (x..x+2, y..y+2), anchored at the pixel's top-left rather than
-        /// centred. Rows past the bottom are skipped.
+        /// The window is centred on (x, y); samples past the edges take the nearest edge pixel.
         /// </summary>
         private unsafe void ProcessPixel(int x, int y, byte* pPixel, byte* basicPtr)
         {
@@ -117,12 +116,8 @@ namespace Bradavan
             {
                 for (int j = 0; j < 3; j++)
                 {
-                    if (y + i > bheight - 1)
-                    {
-                        break;
-                    }
-
-                    g = GetGrayscale(basicPtr + GetBits(x + j, y + i));
+                    g = GetGrayscale(basicPtr + GetBits(Math.Min(Math.Max(x + j - 1, 0), bwidth - 1),
+                                                        Math.Min(Math.Max(y + i - 1, 0), bheight - 1)));
                     temp += m_Weights[i][j] * g;
                 }
             }

@@ -75,7 +75,7 @@ namespace Bradavan
                 for(int xx = 0; xx < m_iBlock; xx++, i++)
                 {
                 	
-                	int kkk = GetBits(x+xx,y+yy);
+                	int kkk = GetBits(Math.Min(Math.Max(x+xx-m_iBlock/2,0),bwidth-1),Math.Min(Math.Max(y+yy-m_iBlock/2,0),bheight-1));
                 	// layer pointer
 	    			byte* pLayer = basicPtr +kkk;
 	    			
@@ -166,7 +166,7 @@ namespace Bradavan
 			
 			
 			// do the job
-			for ( int y = 0; y < bheight-3; y++ )
+			for ( int y = 0; y < bheight; y++ )
 			{
 				for ( int x = 0; x < bwidth; x ++, dst += 4 )
 				{

@@ -27,7 +27,18 @@ namespace Bradavan
             Splasher.Show(typeof(frmSplash));
             mainForm form = new mainForm();
             Splasher.Close();
-            Application.Run(form);
+            // Under Mono, Application.Exit from a modal dialog (the trial screen's Cancel) ends
+            // only the dialog's loop; the main loop is ended here once it idles without its form.
+            ApplicationContext context = new ApplicationContext(form);
+            Application.Idle += delegate
+            {
+                if (form.IsDisposed && context.MainForm != null)
+                {
+                    context.MainForm = null;
+                    Application.ExitThread();
+                }
+            };
+            Application.Run(context);
             GC.KeepAlive(instanceLock);
         }
 

@@ -591,6 +591,7 @@ namespace Bradavan
                     openFromPath = true;
                     OpenPath();
                 }
+                regkey.Close();
             }
             catch (Exception ex)
             {
