@@ -40,8 +40,8 @@ namespace Bradavan.Tests
         }
 
         /// <summary>
-        /// Runs action with the program, recording the message of every message box it shows
-        /// (Mono's message box draws its text, so program.Dialogs does not hold it).
+        /// Runs action with the program and returns the message of every message box it shows,
+        /// alone and in order (program.Dialogs also holds captions and button texts).
         /// </summary>
         public static List<string> Messages(ProgramFixture program, Action action)
         {
