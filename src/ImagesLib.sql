@@ -41,7 +41,8 @@ INSERT INTO SavedQueries (Name, SQL) VALUES
     ('Insert_Shapes', 'INSERT INTO Shapes (Shape, CategoryID) VALUES (@Shape, @CategoryID)'),
     ('Insert_Stars', 'INSERT INTO Stars (Star, CategoryID) VALUES (@Star, @CategoryID)'),
     ('Insert_Signs', 'INSERT INTO Signs (Sign, CategoryID) VALUES (@Sign, @CategoryID)'),
-    ('Insert_Cartoons', 'INSERT INTO Cartoons (Cartoon, CategoryID) VALUES (@Cartoon, @CategoryID)');
+    ('Insert_Cartoons', 'INSERT INTO Cartoons (Cartoon, CategoryID) VALUES (@Cartoon, @CategoryID)'),
+    ('Update_destinationfolder', 'UPDATE destinationfolder SET folder = @folder');
 
 INSERT INTO properties (ShowWelcomeScreen) VALUES (True);
 INSERT INTO destinationfolder (folder) VALUES ('');

@@ -76,7 +76,7 @@ namespace Bradavan
         }
 
         /// <summary>
-        /// Called on the UI thread with the UImage after each file the batch writes.
+        /// Called on the UI thread with the UImage after each file the batch writes, until Stop.
         /// </summary>
         public EventHandler workfinished_delegate
         {
@@ -576,7 +576,10 @@ namespace Bradavan
                         case "ico":
                             Size iconSize = settings.IconSize.IsEmpty
                                 ? new Size(Math.Min(image.Width, 256), Math.Min(image.Height, 256)) : settings.IconSize;
-                            SaveFreeImage(iconSize == image.Size ? image : Scale(image, iconSize), FREE_IMAGE_FORMAT.FIF_ICO, 32, path, FREE_IMAGE_SAVE_FLAGS.DEFAULT);
+                            Bitmap icon = new Bitmap(Math.Max(iconSize.Width, iconSize.Height), Math.Max(iconSize.Width, iconSize.Height), PixelFormat.Format32bppArgb);
+                            using (Graphics g = Graphics.FromImage(icon))
+                                g.DrawImage(iconSize == image.Size ? image : Scale(image, iconSize), new Rectangle((icon.Width - iconSize.Width) / 2, (icon.Height - iconSize.Height) / 2, iconSize.Width, iconSize.Height));
+                            SaveFreeImage(icon, FREE_IMAGE_FORMAT.FIF_ICO, 32, path, FREE_IMAGE_SAVE_FLAGS.DEFAULT);
                             break;
                         case "ppm": SaveFreeImage(Flatten(image, settings), FREE_IMAGE_FORMAT.FIF_PPM, 24, path, FREE_IMAGE_SAVE_FLAGS.PNM_SAVE_ASCII); break;
                         case "ppmraw": SaveFreeImage(Flatten(image, settings), FREE_IMAGE_FORMAT.FIF_PPMRAW, 24, path, FREE_IMAGE_SAVE_FLAGS.PNM_SAVE_RAW); break;
@@ -593,7 +596,7 @@ namespace Bradavan
             try
             {
                 if (workfinishedHandler != null)
-                    OnUiThread(workfinishedHandler, uimage, EventArgs.Empty);
+                    OnUiThread(new MethodInvoker(delegate { if (!stopping) workfinishedHandler(uimage, EventArgs.Empty); }));
             }
             catch (Exception) { }
         }

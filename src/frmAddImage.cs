@@ -45,6 +45,12 @@ namespace Bradavan
 
         private void btnApply_Click(object sender, EventArgs e)
         {
+            try
+            {
+                DBAL.Update("destinationfolder", textBox_DestinationPath.Text);
+                CommonVariables.DestinationPath = textBox_DestinationPath.Text + "\\";
+            }
+            catch (Exception) { }
             Close();
         }
 

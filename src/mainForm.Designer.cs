@@ -1439,7 +1439,6 @@ namespace Bradavan
             // 
             // tsbResume
             // 
-            this.tsbResume.Enabled = false;
             this.tsbResume.Visible = false;
             this.tsbResume.Name = "tsbResume";
             this.tsbResume.Text = "Resume";

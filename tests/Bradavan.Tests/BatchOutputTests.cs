@@ -33,7 +33,9 @@ namespace Bradavan.Tests
         {
             program.Ui(() =>
             {
+                CommonVariables.layersAndImagesForm.layerManager1.panello1.Stop();
                 TestImages.Field<CheckBox>(CommonVariables.destinationFormatsForm, "chkEnable").Checked = false;
+                TestImages.Field<CheckBox>(CommonVariables.destinationFormatsForm, "chkICO").Checked = false;
                 TestImages.Field<CheckBox>(CommonVariables.fileResizeForm, "chkEnable").Checked = false;
                 CommonVariables.fileResizeForm.radioButton_Percent.Checked = true;
                 CommonVariables.fileResizeForm.numericUpDown_Perc.Value = 100;
@@ -64,6 +66,25 @@ namespace Bradavan.Tests
             program.Ui(() => MainField<ToolStripMenuItem>("startToolStripMenuItem").PerformClick());
             Assert.False(program.Ui(() => MainField<ToolStripButton>("tsbGo").Enabled));
             ProgramFixture.WaitFor(() => program.Ui(() => MainField<ToolStripButton>("tsbGo").Enabled));
+        }
+
+        /// <summary>Toolbar Go, then the given toolbar button a second later, while the first photo is written.</summary>
+        private Thread GoThen(string button)
+        {
+            return program.Ui(() =>
+            {
+                Click("tsbGo");
+                Thread.Sleep(1000);
+                Click(button);
+                return TestImages.Field<Thread>(CommonVariables.layersAndImagesForm.layerManager1.panello1, "worker");
+            });
+        }
+
+        /// <summary>Clicks a toolbar button as a user can: only while it is not greyed out.</summary>
+        private void Click(string button)
+        {
+            Assert.True(MainField<ToolStripButton>(button).Enabled, button + " is greyed out");
+            MainField<ToolStripButton>(button).PerformClick();
         }
 
         private string[] Written()
@@ -181,6 +202,77 @@ namespace Bradavan.Tests
             program.Ui(() => MainField<ToolStripMenuItem>("removeProceededToolStripMenuItem").PerformClick());
 
             Assert.Equal(new[] { list[1], list[2] }, PhotoFolder.List(program));
+        }
+
+        [Fact]
+        public void TheOutputFolderAppliedOnItsScreenIsTheRowTheNextStartReads()
+        {
+            folder = new PhotoFolder(TestImages.Filled(40, 30, Grey));
+            folder.AddTo(program);
+            string pathBefore = CommonVariables.DestinationPath;
+            program.OnDialog = dialog => TestImages.Field<Button>(dialog, "btnApply").PerformClick();
+            try
+            {
+                program.Ui(() => MainField<ToolStripMenuItem>("folderOutputToolStripMenuItem").PerformClick());
+
+                Assert.Equal(output, DBAL.ExecuteScaler("Select folder from destinationfolder"));
+                Assert.Equal(output + "\\", CommonVariables.DestinationPath);
+            }
+            finally
+            {
+                program.OnDialog = null;
+                DBAL.ExecuteNonQuery("update destinationfolder set folder = ''");
+                CommonVariables.DestinationPath = pathBefore;
+            }
+        }
+
+        [Fact]
+        public void ToolbarResumeAfterToolbarPauseFinishesTheRun()
+        {
+            folder = new PhotoFolder(TestImages.Filled(400, 300, Grey), TestImages.Filled(400, 300, Grey));
+            folder.AddTo(program);
+            Thread worker = GoThen("tsbPause");
+
+            program.Ui(() => Click("tsbResume"));
+
+            Assert.True(worker.Join(20000));
+            Assert.Equal(new[] { "photo1.png", "photo2.png" }, Written());
+            Assert.Equal("Job done", program.Ui(() => program.Main.toolStripStatusLabel1.Text));
+        }
+
+        [Fact]
+        public void ToolbarStopWhileAFileIsWrittenLeavesTheAbortedStatusAndAnEmptyBar()
+        {
+            folder = new PhotoFolder(TestImages.Filled(400, 300, Grey), TestImages.Filled(400, 300, Grey));
+            folder.AddTo(program);
+
+            Assert.True(GoThen("tsbStop").Join(20000));
+
+            Assert.Single(Written());
+            Assert.Equal(new object[] { "Work aborted by user", "Job done", 0 }, program.Ui(() => new object[]
+                { program.Main.toolStripStatusLabel2.Text, program.Main.toolStripStatusLabel1.Text, MainField<ToolStripProgressBar>("toolStripProgressBar1").Value }));
+        }
+
+        [Fact]
+        public void IconsOfACustomSizeThatIsNotSquareShowThePhotoCentredOnASquareCanvas()
+        {
+            folder = new PhotoFolder(TestImages.Filled(400, 300, Grey));
+            folder.AddTo(program);
+            program.Ui(() =>
+            {
+                Check(CommonVariables.destinationFormatsForm, "chkEnable");
+                Check(CommonVariables.destinationFormatsForm, "chkICO");
+                TestImages.Field<RadioButton>(CommonVariables.destinationFormatsForm, "rdbCustom").Checked = true;
+                TestImages.Field<NumericUpDown>(CommonVariables.destinationFormatsForm, "nudWidth").Value = 32;
+                TestImages.Field<NumericUpDown>(CommonVariables.destinationFormatsForm, "nudHeight").Value = 20;
+            });
+
+            RunBatch();
+
+            Bitmap icon = new Icon(Path.Combine(output, "photo1.ico")).ToBitmap();
+            Assert.Equal(new Size(32, 32), icon.Size);
+            Assert.Equal(0, icon.GetPixel(16, 3).A);
+            Assert.Equal(Grey.ToArgb(), icon.GetPixel(16, 24).ToArgb());
         }
     }
 }
