@@ -77,6 +77,11 @@ namespace Bradavan
 
             g.DrawRectangle(p, 0, 0, image.Width + _borderWidth - 1, image.Height + _borderHeight - 1);
 
+            StringFormat format = new StringFormat();
+            format.Alignment = format.LineAlignment = StringAlignment.Center;
+            g.DrawString(Caption, new Font(FontFamily.GenericSansSerif, _borderHeight / 4f, GraphicsUnit.Pixel), new SolidBrush(CaptionColor),
+                new RectangleF(0, image.Height + _borderHeight / 2, image.Width + _borderWidth, _borderHeight / 2), format);
+
             if (WithDropShadow)
             {
                 DropShadowFilter drp = new DropShadowFilter();

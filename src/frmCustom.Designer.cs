@@ -176,7 +176,7 @@ namespace Bradavan
             this.gbxCustomFilter.Enabled = false;
             this.gbxCustomFilter.Location = new System.Drawing.Point(24, 100);
             this.gbxCustomFilter.Name = "gbxCustomFilter";
-            this.gbxCustomFilter.Size = new System.Drawing.Size(426, 180);
+            this.gbxCustomFilter.Size = new System.Drawing.Size(426, 204);
             this.gbxCustomFilter.TabIndex = 4;
             this.gbxCustomFilter.TabStop = false;
             // 
@@ -596,7 +596,7 @@ namespace Bradavan
             // lblCustomFilterDivisorCaption
             // 
             this.lblCustomFilterDivisorCaption.AutoSize = true;
-            this.lblCustomFilterDivisorCaption.Location = new System.Drawing.Point(330, 48);
+            this.lblCustomFilterDivisorCaption.Location = new System.Drawing.Point(6, 176);
             this.lblCustomFilterDivisorCaption.Name = "lblCustomFilterDivisorCaption";
             this.lblCustomFilterDivisorCaption.Size = new System.Drawing.Size(44, 13);
             this.lblCustomFilterDivisorCaption.TabIndex = 32;
@@ -604,7 +604,7 @@ namespace Bradavan
             // 
             // nudCustomFilterDivisor
             // 
-            this.nudCustomFilterDivisor.Location = new System.Drawing.Point(330, 64);
+            this.nudCustomFilterDivisor.Location = new System.Drawing.Point(68, 174);
             this.nudCustomFilterDivisor.Maximum = 10000;
             this.nudCustomFilterDivisor.Minimum = 1;
             this.nudCustomFilterDivisor.Name = "nudCustomFilterDivisor";
@@ -616,7 +616,7 @@ namespace Bradavan
             // lblCustomFilterBaisCaption
             // 
             this.lblCustomFilterBaisCaption.AutoSize = true;
-            this.lblCustomFilterBaisCaption.Location = new System.Drawing.Point(330, 100);
+            this.lblCustomFilterBaisCaption.Location = new System.Drawing.Point(150, 176);
             this.lblCustomFilterBaisCaption.Name = "lblCustomFilterBaisCaption";
             this.lblCustomFilterBaisCaption.Size = new System.Drawing.Size(35, 13);
             this.lblCustomFilterBaisCaption.TabIndex = 34;
@@ -624,7 +624,7 @@ namespace Bradavan
             // 
             // nudCustomFilterBais
             // 
-            this.nudCustomFilterBais.Location = new System.Drawing.Point(330, 116);
+            this.nudCustomFilterBais.Location = new System.Drawing.Point(192, 174);
             this.nudCustomFilterBais.Maximum = 255;
             this.nudCustomFilterBais.Minimum = new decimal(new int[] {
             255,

@@ -87,6 +87,7 @@ namespace Bradavan
             this.txtWatermarkPath = new System.Windows.Forms.TextBox();
             this.btnBrowseWatermark = new System.Windows.Forms.Button();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.panel2 = new System.Windows.Forms.Panel();
             this.ToolTip = new System.Windows.Forms.ToolTip(this.components);
             this.groupBox2.SuspendLayout();
             this.pnlWatermarkSetup.SuspendLayout();
@@ -1006,6 +1007,13 @@ namespace Bradavan
             this.openFileDialog1.Filter = "Image files|*.bmp;*.gif;*.jpg;*.jpeg;*.png;*.tif;*.tiff|All files|*.*";
             this.openFileDialog1.Title = "Select watermark image";
             // 
+            // panel2
+            // 
+            this.panel2.Location = new System.Drawing.Point(0, 365);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(497, 21);
+            this.panel2.TabIndex = 193;
+            // 
             // frmImageOverlay
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -1014,6 +1022,7 @@ namespace Bradavan
             this.ClientSize = new System.Drawing.Size(497, 500);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.pnlWatermarkSetup);
+            this.Controls.Add(this.panel2);
             this.Name = "frmImageOverlay";
             this.TabText = "Image Overlay";
             this.Text = "Image Overlay";
@@ -1131,5 +1140,6 @@ namespace Bradavan
         private System.Windows.Forms.Button btnBrowseWatermark;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.ToolTip ToolTip;
+        private System.Windows.Forms.Panel panel2;
     }
 }

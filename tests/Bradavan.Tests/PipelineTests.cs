@@ -107,6 +107,18 @@ namespace Bradavan.Tests
             });
         }
 
+        /// <summary>Sets a text box of screen, as typing does.</summary>
+        public void Write(object screen, string name, string text)
+        {
+            program.Ui(() =>
+            {
+                TextBox box = TestImages.Field<TextBox>(screen, name);
+                string before = box.Text;
+                box.Text = text;
+                undo.Add(() => box.Text = before);
+            });
+        }
+
         public void Dispose()
         {
             program.OnDialog = null;
@@ -286,6 +298,22 @@ namespace Bradavan.Tests
         }
 
         [Fact]
+        public void OilPaintingAtTheSlidersFirstStepPaintsOverALonePixel()
+        {
+            Bitmap picture = TestImages.Filled(40, 30, Color.Black);
+            picture.SetPixel(20, 15, Color.White);
+            using (PipelinePhoto photo = new PipelinePhoto(program, picture))
+            {
+                photo.Open("artisticToolStripMenuItem");
+                photo.Tick(CommonVariables.artisticForm, "chkOilPainting");
+
+                Assert.True(photo.Listed("OilPaintingFunction"));
+                Assert.Equal(1, program.Ui(() => TestImages.Field<TrackBar>(CommonVariables.artisticForm, "trbOilPainting").Value));
+                Assert.Equal(Color.Black.ToArgb(), photo.Shown.GetPixel(20, 15).ToArgb());
+            }
+        }
+
+        [Fact]
         public void PerlinCloudsShadeAWhitePhotoUnevenlyDownToThePreservedLevel()
         {
             using (PipelinePhoto photo = new PipelinePhoto(program, TestImages.Filled(60, 40, Color.White)))
@@ -343,12 +371,13 @@ namespace Bradavan.Tests
         }
 
         [Fact]
-        public void PolaroidFrameDrawsTheBorderColourRoundThePhotoShrunkInsideIt()
+        public void PolaroidFrameDrawsTheBorderColourRoundThePhotoShrunkInsideItAndTheCaptionBelow()
         {
             using (PipelinePhoto photo = new PipelinePhoto(program, TestImages.Filled(120, 80, Color.Blue)))
             {
                 photo.Open("polaroidFrameToolStripMenuItem");
                 photo.Tick(CommonVariables.polaroidFrameForm, "chkPolaroid");
+                photo.Write(CommonVariables.polaroidFrameForm, "txtCaption", "Holiday");
 
                 Assert.True(photo.Listed("PolaroidFrameFunction"));
                 Bitmap shown = photo.Shown;
@@ -357,6 +386,9 @@ namespace Bradavan.Tests
                 Assert.True(edge.R > 150 && edge.B < 100, edge.ToString());
                 Assert.Equal(Color.Blue.ToArgb(), shown.GetPixel(60, 40).ToArgb());
                 Assert.NotEqual(Color.Blue.ToArgb(), shown.GetPixel(60, 5).ToArgb());
+                Func<int, bool> turquoise = y => Enumerable.Range(0, 120).Select(x => shown.GetPixel(x, y)).Any(c => c.A > 128 && c.G > 150 && c.B > 150 && c.R < 130);
+                Assert.Contains(Enumerable.Range(60, 20), y => turquoise(y));
+                Assert.DoesNotContain(Enumerable.Range(0, 60), y => turquoise(y));
             }
         }
 

@@ -194,6 +194,31 @@ namespace Bradavan.Tests
             }
         }
 
+        [Fact]
+        public void DivisorOffsetAndNewLayerCanBeReachedAtTheDockedWidth()
+        {
+            using (PipelinePhoto photo = new PipelinePhoto(program, Dot()))
+            {
+                photo.Open("customToolStripMenuItem");
+
+                Assert.True(program.Ui(() => Reachable(CommonVariables.customForm, "nudCustomFilterDivisor") && Reachable(CommonVariables.customForm, "nudCustomFilterBais")));
+
+                photo.Open("imageOverlayToolStripMenuItem");
+
+                Assert.True(program.Ui(() => Reachable(CommonVariables.imageoverlayForm, "btnAddWatermarkLayer")));
+            }
+        }
+
+        /// <summary>True when no parent inside screen cuts the control off and screen shows it or scrolls to it.</summary>
+        private static bool Reachable(Form screen, string name)
+        {
+            Control control = TestImages.Field<Control>(screen, name);
+            for (; control.Parent != screen; control = control.Parent)
+                if (!control.Parent.ClientRectangle.Contains(control.Bounds))
+                    return false;
+            return control.Right <= screen.ClientSize.Width || screen.HorizontalScroll.Visible;
+        }
+
         private static void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)

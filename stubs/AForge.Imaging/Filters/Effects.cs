@@ -95,8 +95,8 @@ namespace AForge.Imaging.Filters
     }
 
     /// <summary>
-    /// Oil painting: in a brushSize x brushSize window around each pixel the intensities are sorted into
-    /// 20 levels; the pixel takes the mean colour of the most frequent level. Alpha is kept.
+    /// Oil painting: in a window reaching brushSize pixels each way around each pixel the intensities are
+    /// sorted into 20 levels; the pixel takes the mean colour of the most frequent level. Alpha is kept.
     /// </summary>
     public class OilPainting : IFilter
     {
@@ -114,7 +114,7 @@ namespace AForge.Imaging.Filters
             int width = src.Width, height = src.Height;
             int bpp = Pixels.BytesPerPixel(src.PixelFormat);
             int colors = Math.Min(bpp, 3);
-            int radius = brushSize / 2;
+            int radius = brushSize;
             Bitmap dst = Pixels.Create(width, height, src.PixelFormat);
 
             BitmapData sd = Pixels.Lock(src, ImageLockMode.ReadOnly);
