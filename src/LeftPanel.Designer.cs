@@ -29,7 +29,7 @@ namespace Bradavan
             // 
             // mtbPhotoCirculation
             // 
-            this.mtbPhotoCirculation.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.mtbPhotoCirculation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.mtbPhotoCirculation.BackColor = System.Drawing.Color.Transparent;
             this.mtbPhotoCirculation.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("mtbPhotoCirculation.BackgroundImage")));
             this.mtbPhotoCirculation.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -48,7 +48,7 @@ namespace Bradavan
             // 
             // mtbFrameBorder
             // 
-            this.mtbFrameBorder.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.mtbFrameBorder.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.mtbFrameBorder.BackColor = System.Drawing.Color.Transparent;
             this.mtbFrameBorder.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("mtbFrameBorder.BackgroundImage")));
             this.mtbFrameBorder.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -67,7 +67,7 @@ namespace Bradavan
             // 
             // mtbText
             // 
-            this.mtbText.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.mtbText.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.mtbText.BackColor = System.Drawing.Color.Transparent;
             this.mtbText.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("mtbText.BackgroundImage")));
             this.mtbText.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -86,7 +86,7 @@ namespace Bradavan
             // 
             // mtbTextures
             // 
-            this.mtbTextures.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.mtbTextures.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.mtbTextures.BackColor = System.Drawing.Color.Transparent;
             this.mtbTextures.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("mtbTextures.BackgroundImage")));
             this.mtbTextures.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -105,7 +105,7 @@ namespace Bradavan
             // 
             // mtbFilters
             // 
-            this.mtbFilters.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.mtbFilters.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.mtbFilters.BackColor = System.Drawing.Color.Transparent;
             this.mtbFilters.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("mtbFilters.BackgroundImage")));
             this.mtbFilters.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -124,7 +124,7 @@ namespace Bradavan
             // 
             // mtbColorAdjust
             // 
-            this.mtbColorAdjust.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.mtbColorAdjust.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.mtbColorAdjust.BackColor = System.Drawing.Color.Transparent;
             this.mtbColorAdjust.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("mtbColorAdjust.BackgroundImage")));
             this.mtbColorAdjust.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace Bradavan
@@ -44,6 +46,28 @@ namespace Bradavan
             base.OnVisibleChanged(e);
             if (Visible && DockPanel != null && Type.GetType("Mono.Runtime") != null)
                 OnEnter(e);
+        }
+
+        /// <summary>
+        /// Mono makes a docked form's windows anew when the dock panel moves it into another pane
+        /// or a floating window, and stacks the new windows of overlapping controls the wrong way
+        /// up (the image list's empty panels over its thumbnails, the home panel's icons over
+        /// their texts); each control is put back in its place.
+        /// </summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (IsHandleCreated)
+                Restack(this);
+        }
+
+        private static void Restack(Control control)
+        {
+            foreach (Control child in new ArrayList(control.Controls))
+            {
+                child.SendToBack();
+                Restack(child);
+            }
         }
     }
 }

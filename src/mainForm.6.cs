@@ -267,10 +267,10 @@ namespace Bradavan
                     return;
 
                 // This follows the same layout as the vertical tile, with bottom in place of
-                // right, top in place of left and height in place of width.
+                // right and top in place of left; each side takes half the dock panel's height.
                 toRearrange[0].Hide();
                 toRearrange[0].Show(BasicDockPanel, WeifenLuo.WinFormsUI.Docking.DockState.DockBottom);
-                toRearrange[0].Height = this.Height / 2;
+                BasicDockPanel.DockBottomPortion = 0.5;
                 for (int i = 1; i <= toRearrange.Count / 2; i++)
                 {
                     toRearrange[i].Hide();
@@ -278,7 +278,7 @@ namespace Bradavan
                 }
                 toRearrange[toRearrange.Count - 1].Hide();
                 toRearrange[toRearrange.Count - 1].Show(BasicDockPanel, WeifenLuo.WinFormsUI.Docking.DockState.DockTop);
-                toRearrange[toRearrange.Count - 1].Height = this.Height / 2;
+                BasicDockPanel.DockTopPortion = 0.5;
                 for (int i = (toRearrange.Count / 2) + 1; i <= toRearrange.Count - 2; i++)
                 {
                     toRearrange[i].Hide();

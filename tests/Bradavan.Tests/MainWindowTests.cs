@@ -192,5 +192,19 @@ namespace Bradavan.Tests
             program.Ui(() => Screens.Click("restoreDefaultsToolStripMenuItem"));
             Assert.Equal(new[] { "LeftPanel", "frmLayersAndImages", "frmViewer" }, program.Ui(() => Screens.ShownNames()).OrderBy(n => n, StringComparer.Ordinal));
         }
+
+        [Fact]
+        public void TileHorizontalGivesEachSideHalfTheWindowAndRestoreDefaultsDrawsTheHomePanelAndThumbnailsAgain()
+        {
+            photo = Screens.LoadPhoto(program);
+
+            program.Ui(() => Screens.Click("tileHorizontalToolStripMenuItem"));
+            int[] sides = program.Ui(() => new[] { DockState.DockTop, DockState.DockBottom }.Select(s => Screens.Dock.DockWindows[s].Height * 100 / Screens.Dock.Height).ToArray());
+            Assert.All(sides, percent => Assert.InRange(percent, 45, 55));
+
+            program.Ui(() => Screens.Click("restoreDefaultsToolStripMenuItem"));
+            Assert.All(program.Ui(() => CommonVariables.leftPanelForm.Controls.OfType<MainTabButton>().Select(b => b.Visible && b.Width > 0).ToArray()), Assert.True);
+            ProgramFixture.WaitFor(() => program.Ui(() => Screens.OnScreen(CommonVariables.layersAndImagesForm.layerManager1.panello1, Screens.PhotoColor)));
+        }
     }
 }

@@ -29,6 +29,22 @@ namespace Bradavan.Tests
             return Dock.Contents.Select(c => (DockContent)c.DockHandler.Form).Where(Shown).Select(f => f.Name).ToArray();
         }
 
+        /// <summary>True when the screen shows color somewhere inside the control: it is drawn, and on top.</summary>
+        public static bool OnScreen(Control control, Color color)
+        {
+            Rectangle area = Rectangle.Intersect(control.RectangleToScreen(control.ClientRectangle), Screen.PrimaryScreen.Bounds);
+            using (Bitmap shot = new Bitmap(area.Width, area.Height))
+            {
+                using (Graphics g = Graphics.FromImage(shot))
+                    g.CopyFromScreen(area.Location, Point.Empty, area.Size);
+                for (int y = 0; y < shot.Height; y += 2)
+                    for (int x = 0; x < shot.Width; x += 2)
+                        if (shot.GetPixel(x, y).ToArgb() == color.ToArgb())
+                            return true;
+            }
+            return false;
+        }
+
         public static void Click(string menuItem)
         {
             TestImages.Field<ToolStripItem>(CommonVariables.frmMain, menuItem).PerformClick();
