@@ -156,9 +156,12 @@ namespace Bradavan.Tests
                 Process.BeginErrorReadLine();
             }
 
+            private IntPtr screen;
+
+            /// <summary>A window of this run's screen (the one WaitForWindow found), by its name.</summary>
             public IntPtr Window(string name)
             {
-                return X11.Find(name);
+                return X11.Find(name, screen);
             }
 
             public void WaitForWindow(string name)
@@ -166,7 +169,10 @@ namespace Bradavan.Tests
                 ProgramFixture.WaitFor(() =>
                 {
                     Assert.False(Process.HasExited, "the program ended before showing \"" + name + "\": " + Output);
-                    return Window(name) != IntPtr.Zero;
+                    IntPtr found = Window(name);
+                    if (found != IntPtr.Zero)
+                        screen = X11.TopLevel(found);
+                    return found != IntPtr.Zero;
                 }, 90000);
             }
 
@@ -223,14 +229,15 @@ namespace Bradavan.Tests
                 }
             }
 
-            public static IntPtr Find(string name)
+            /// <summary>The first window named name under top, or on the whole display when top is zero.</summary>
+            public static IntPtr Find(string name, IntPtr top)
             {
                 return WithDisplay(display =>
                 {
                     IntPtr old = XSetErrorHandler(ignoreErrors);
                     try
                     {
-                        return Find(display, XDefaultRootWindow(display), name);
+                        return Find(display, top != IntPtr.Zero ? top : XDefaultRootWindow(display), name);
                     }
                     finally
                     {
@@ -265,6 +272,25 @@ namespace Bradavan.Tests
                         return found;
                 }
                 return IntPtr.Zero;
+            }
+
+            /// <summary>The top-level window (a child of the root) that holds window.</summary>
+            public static IntPtr TopLevel(IntPtr window)
+            {
+                return WithDisplay(display =>
+                {
+                    IntPtr root, parent, children;
+                    int count;
+                    while (XQueryTree(display, window, out root, out parent, out children, out count) != 0 && parent != root)
+                    {
+                        if (children != IntPtr.Zero)
+                            XFree(children);
+                        window = parent;
+                    }
+                    if (children != IntPtr.Zero)
+                        XFree(children);
+                    return window;
+                });
             }
 
             /// <summary>
