@@ -710,11 +710,15 @@ namespace Bradavan
 				pd.Document = printDocument1;
 				// The extended Windows XP-style print dialog is used instead of the older one.
 				pd.UseEXDialog = true;
+				// Mono's dialog wraps the document's print controller on OK; the one it found is
+				// put back after printing, so a later preview can put its own on.
+				PrintController controller = printDocument1.PrintController;
 				if (DialogResult.OK == pd.ShowDialog())
 				{
 					// The document name is set only after OK and is used as the spooler job name.
 					printDocument1.DocumentName = "Printing";
 					printDocument1.Print();
+					printDocument1.PrintController = controller;
 				}
 			}
 			catch (Exception ex)
@@ -751,7 +755,12 @@ namespace Bradavan
 				printPreviewDialog1.FindForm().WindowState = FormWindowState.Maximized;
 				// The page is sent to the printer only when the preview dialog returns OK, and it
 				// is printed with printDocument1's current settings.
-				if (DialogResult.OK == printPreviewDialog1.ShowDialog())
+				// Mono's preview leaves its own print controller on the document; the one it found
+				// is put back before anything is printed.
+				PrintController controller = printDocument1.PrintController;
+				DialogResult result = printPreviewDialog1.ShowDialog();
+				printDocument1.PrintController = controller;
+				if (DialogResult.OK == result)
 				{
 					printDocument1.DocumentName = "Printing photos";
 					printDocument1.Print();

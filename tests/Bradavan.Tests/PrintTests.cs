@@ -21,30 +21,23 @@ namespace Bradavan.Tests
         private readonly ProgramFixture program;
         private readonly PhotoFolder folder = new PhotoFolder(TestImages.Filled(400, 300, Color.Red), TestImages.Filled(300, 200, Color.Blue));
         private readonly PrintDocument document;
-        private readonly PrintController controllerBefore;
         private readonly PageSettings pageBefore;
 
         public PrintTests(ProgramFixture program)
         {
             this.program = program;
             document = program.Ui(() => TestImages.Field<PrintDocument>(program.Main, "printDocument1"));
-            controllerBefore = program.Ui(() => document.PrintController);
             pageBefore = program.Ui(() => (PageSettings)document.DefaultPageSettings.Clone());
             folder.AddTo(program);
         }
 
         /// <summary>
-        /// Puts back printDocument1's print controller (Mono's print dialog and preview leave their
-        /// own on it, see README, Printing) and page settings, and empties the image list.
+        /// Puts back printDocument1's page settings and empties the image list.
         /// </summary>
         public void Dispose()
         {
             program.OnDialog = null;
-            program.Ui(() =>
-            {
-                document.PrintController = controllerBefore;
-                document.DefaultPageSettings = pageBefore;
-            });
+            program.Ui(() => document.DefaultPageSettings = pageBefore);
             PhotoFolder.RemoveAll(program);
             folder.Dispose();
         }
@@ -92,17 +85,21 @@ namespace Bradavan.Tests
             return folder.Replace("${HOME}", home).Replace("${USER}", user);
         }
 
+        private static string[] Pdfs()
+        {
+            string folder = CupsPdfFolder();
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0];
+        }
+
         /// <summary>Runs print and returns the text of the PDF that cups-pdf then writes.</summary>
         private static string Printed(Action print)
         {
-            string folder = CupsPdfFolder();
-            Func<string[]> pdfs = () => Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0];
-            string[] before = pdfs();
+            string[] before = Pdfs();
             print();
             string text = null;
             ProgramFixture.WaitFor(() =>
             {
-                string pdf = pdfs().Except(before).FirstOrDefault();
+                string pdf = Pdfs().Except(before).FirstOrDefault();
                 text = pdf == null ? null : File.ReadAllText(pdf, Encoding.GetEncoding("ISO-8859-1"));
                 if (text == null || !text.TrimEnd().EndsWith("%%EOF"))
                     return false;
@@ -123,20 +120,15 @@ namespace Bradavan.Tests
             return new Size(int.Parse(box.Groups[1].Value), int.Parse(box.Groups[2].Value));
         }
 
-        [Fact]
-        public void PrintWritesBothPhotosOnOnePortraitPage()
+        /// <summary>The sizes of the images on the printed page, smallest first.</summary>
+        private static IEnumerable<string> Photos(string pdf)
         {
-            string pdf = Printed(() => Click("printToolStripMenuItem", Ok));
-
-            Assert.Equal(1, Pages(pdf));
-            Size page = MediaBox(pdf);
-            Assert.True(page.Height > page.Width, page.ToString());
             var images = Regex.Matches(pdf, @"/Subtype\s*/Image[^>]*?/Width (\d+)\s*/Height (\d+)").Cast<Match>();
-            Assert.Equal(new[] { "300x200", "400x300" }, images.Select(m => m.Groups[1] + "x" + m.Groups[2]).OrderBy(s => s));
+            return images.Select(m => m.Groups[1] + "x" + m.Groups[2]).OrderBy(s => s);
         }
 
-        [Fact]
-        public void PrintPreviewShowsBothPhotosStackedOnThePage()
+        /// <summary>File > Print preview: the page as the preview draws it, then the preview is closed.</summary>
+        private Bitmap Preview()
         {
             Bitmap shown = null;
             Click("printPreviewToolStripMenuItem", dialog =>
@@ -146,12 +138,51 @@ namespace Bradavan.Tests
                 preview.DrawToBitmap(shown, new Rectangle(Point.Empty, preview.Size));
                 dialog.Close();
             });
+            return shown;
+        }
 
-            Func<Color, int[]> rows = color => Enumerable.Range(0, shown.Height).Where(y => Enumerable.Range(0, shown.Width).Any(x => shown.GetPixel(x, y).ToArgb() == color.ToArgb())).ToArray();
-            int[] red = rows(Color.Red), blue = rows(Color.Blue);
+        /// <summary>The rows of the drawn preview that hold the colour.</summary>
+        private static int[] Rows(Bitmap shown, Color color)
+        {
+            return Enumerable.Range(0, shown.Height).Where(y => Enumerable.Range(0, shown.Width).Any(x => shown.GetPixel(x, y).ToArgb() == color.ToArgb())).ToArray();
+        }
+
+        [Fact]
+        public void PrintWritesBothPhotosOnOnePortraitPage()
+        {
+            string pdf = Printed(() => Click("printToolStripMenuItem", Ok));
+
+            Assert.Equal(1, Pages(pdf));
+            Size page = MediaBox(pdf);
+            Assert.True(page.Height > page.Width, page.ToString());
+            Assert.Equal(new[] { "300x200", "400x300" }, Photos(pdf));
+        }
+
+        [Fact]
+        public void PrintPreviewShowsBothPhotosStackedOnThePage()
+        {
+            Bitmap shown = Preview();
+
+            int[] red = Rows(shown, Color.Red), blue = Rows(shown, Color.Blue);
             Assert.NotEmpty(red);
             Assert.NotEmpty(blue);
             Assert.True(red.Max() < blue.Min() || blue.Max() < red.Min(), "the photos overlap");
+        }
+
+        [Fact]
+        public void PreviewAndPrintInEitherOrderInOneSessionEachShowOrPrintTheirPageOnce()
+        {
+            string[] before = Pdfs();
+            for (int round = 0; round < 2; round++)
+            {
+                Bitmap shown = Preview();
+                Assert.NotEmpty(Rows(shown, Color.Red));
+                string pdf = Printed(() => Click("printToolStripMenuItem", Ok));
+                Assert.Equal(new[] { "300x200", "400x300" }, Photos(pdf));
+            }
+
+            // cups-pdf writes the jobs in order, so a page the preview sent unasked is there by now.
+            Assert.Empty(Pdfs().Except(before));
         }
 
         [Fact]
