@@ -637,7 +637,9 @@ namespace Bradavan
                 else
                 {
                     this.setparentprogressbarval(dados);
-                    this.setparentstriplabel2("Processing... please wait");
+                    // While the batch is paused (Resume on) the strip keeps PauseWork's text.
+                    if (!this.resumeToolStripMenuItem.Enabled)
+                        this.setparentstriplabel2("Processing... please wait");
                     CUtilitties utils = new CUtilitties();
                     // The image number comes from whole-number division of the work done. With 7
                     // of 12 units done and 3 formats, 7 / 3 = 2, so the label reads "Image 3/4".

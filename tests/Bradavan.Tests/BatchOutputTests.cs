@@ -254,6 +254,19 @@ namespace Bradavan.Tests
         }
 
         [Fact]
+        public void ToolbarPauseWhileAFileIsWrittenKeepsTheSuspendedStatusUntilResume()
+        {
+            folder = new PhotoFolder(TestImages.Filled(400, 300, Grey), TestImages.Filled(400, 300, Grey));
+            folder.AddTo(program);
+            Thread worker = GoThen("tsbPause");
+            ProgramFixture.WaitFor(() => program.Ui(() => program.Main.toolStripStatusLabel1.Text.EndsWith(" processed")));
+
+            Assert.Equal("Work suspended. Click resume to continue", program.Ui(() => program.Main.toolStripStatusLabel2.Text));
+            program.Ui(() => Click("tsbResume"));
+            Assert.True(worker.Join(20000));
+        }
+
+        [Fact]
         public void IconsOfACustomSizeThatIsNotSquareShowThePhotoCentredOnASquareCanvas()
         {
             folder = new PhotoFolder(TestImages.Filled(400, 300, Grey));
