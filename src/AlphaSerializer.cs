@@ -51,6 +51,10 @@ namespace Bradavan
 				MessageBox.Show(se.StackTrace, se.Message, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return myProps;
 			}
+			finally
+			{
+				strmR.Close();
+			}
 		}
 	}
 }
