@@ -29,11 +29,11 @@ namespace Bradavan
 
             // caclculate movement coefficient
             double move_coef = m_nFreq * Math.PI / 10 / bwidth;
+            m_ShiftDown.Clear();
             for (int i = 0; i < bwidth; i++)
             {
                 double down_delta = (1 - Math.Cos(i * move_coef)) * m_fDelta / 2;
-                // m_ShiftDown is never cleared, so a second run appends more values and indexing
-                // by x keeps reading the first run.
+                // m_ShiftDown is cleared before each run, so indexing by x reads this run's values.
                 m_ShiftDown.Add(down_delta);
             }
         }
