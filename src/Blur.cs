@@ -66,9 +66,9 @@ namespace Bradavan {
 						b += (c & 0xff) * weight;
 						if(alpha) {
 							n = ((c >> 24) & 0xff);
-							r /= 255 * n;
-							g /= 255 * n;
-							b /= 255 * n;
+							r -= ((c >> 16) & 0xff) * weight * (255 - n) / 255.0;
+							g -= ((c >> 8) & 0xff) * weight * (255 - n) / 255.0;
+							b -= (c & 0xff) * weight * (255 - n) / 255.0;
 							a += n * weight;
 						}
 						mul += weight;
@@ -77,6 +77,11 @@ namespace Bradavan {
 					g /= mul;
 					b /= mul;
 					a /= mul;
+					if(alpha && a > 0) {
+						r *= 255 / a;
+						g *= 255 / a;
+						b *= 255 / a;
+					}
 
 					byte nr = (byte)Math.Round(r);
 					byte ng = (byte)Math.Round(g);
@@ -126,9 +131,9 @@ namespace Bradavan {
 						b += (c & 0xff) * weight;
 						if(alpha) {
 							n = ((c >> 24) & 0xff);
-							r /= 255 * n;
-							g /= 255 * n;
-							b /= 255 * n;
+							r -= ((c >> 16) & 0xff) * weight * (255 - n) / 255.0;
+							g -= ((c >> 8) & 0xff) * weight * (255 - n) / 255.0;
+							b -= (c & 0xff) * weight * (255 - n) / 255.0;
 							a += n * weight;
 						}
 						mul += weight;
@@ -137,6 +142,11 @@ namespace Bradavan {
 					g /= mul;
 					b /= mul;
 					a /= mul;
+					if(alpha && a > 0) {
+						r *= 255 / a;
+						g *= 255 / a;
+						b *= 255 / a;
+					}
 
 					byte nr = (byte)Math.Round(r);
 					byte ng = (byte)Math.Round(g);
