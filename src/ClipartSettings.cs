@@ -82,10 +82,11 @@ namespace Bradavan
             lblBrightness.Text = (trbBrightness.Value = (int)lstCliparts[index].ClipartPixelBrightnessValue).ToString();
 
             arrList.Add(lstCliparts[index].ClipartPixelBrightnessChannel);
-            rdbPixelBrightnessRGB.Checked = lstCliparts[index].ClipartPixelBrightnessChannel == ColorChannel.RGB;
-            rdbPixelBrightnessRed.Checked = lstCliparts[index].ClipartPixelBrightnessChannel == ColorChannel.Red;
-            rdbPixelBrightnessGreen.Checked = lstCliparts[index].ClipartPixelBrightnessChannel == ColorChannel.Green;
-            rdbPixelBrightnessBlue.Checked = lstCliparts[index].ClipartPixelBrightnessChannel == ColorChannel.Blue;
+            ColorChannel brightnessChannel = lstCliparts[index].ClipartPixelBrightnessChannel;
+            rdbPixelBrightnessRGB.Checked = brightnessChannel == ColorChannel.RGB;
+            rdbPixelBrightnessRed.Checked = brightnessChannel == ColorChannel.Red;
+            rdbPixelBrightnessGreen.Checked = brightnessChannel == ColorChannel.Green;
+            rdbPixelBrightnessBlue.Checked = brightnessChannel == ColorChannel.Blue;
 
             arrList.Add(lstCliparts[index].ClipartPixelBrightness);
             chkPixelBrightness.Checked = lstCliparts[index].ClipartPixelBrightness;
@@ -96,10 +97,11 @@ namespace Bradavan
             lblPixelContrastValue.Text = (trbPixelContrastValue.Value = (int)lstCliparts[index].ClipartPixelContrastValue).ToString();
 
             arrList.Add(lstCliparts[index].ClipartPixelContrastChannel);
-            rdbPixelContrastRGB.Checked = lstCliparts[index].ClipartPixelContrastChannel == ColorChannel.RGB;
-            rdbPixelContrastRed.Checked = lstCliparts[index].ClipartPixelContrastChannel == ColorChannel.Red;
-            rdbPixelContrastGreen.Checked = lstCliparts[index].ClipartPixelContrastChannel == ColorChannel.Green;
-            rdbPixelContrastBlue.Checked = lstCliparts[index].ClipartPixelContrastChannel == ColorChannel.Blue;
+            ColorChannel contrastChannel = lstCliparts[index].ClipartPixelContrastChannel;
+            rdbPixelContrastRGB.Checked = contrastChannel == ColorChannel.RGB;
+            rdbPixelContrastRed.Checked = contrastChannel == ColorChannel.Red;
+            rdbPixelContrastGreen.Checked = contrastChannel == ColorChannel.Green;
+            rdbPixelContrastBlue.Checked = contrastChannel == ColorChannel.Blue;
 
             arrList.Add(lstCliparts[index].ClipartPixelContrast);
             chkPixelContrast.Checked = lstCliparts[index].ClipartPixelContrast;
@@ -550,7 +552,11 @@ namespace Bradavan
         void ClipartSettings_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (!Apply)
+            {
+                CommonVariables.lstClipartFunctions = lstFunctions;
                 this.CheckControlsApply();
+                lstCliparts[index].ClipartSample = CommonVariables.ClipartAdjustment(new Bitmap(lstCliparts[index].clipart), lstCliparts[index], 1f);
+            }
             else
                 lstCliparts[index].ClipartSample = new Bitmap(picClipart.Image);
         }
