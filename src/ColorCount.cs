@@ -46,6 +46,7 @@ namespace Bradavan
             ProcessFilter(dstImageData);
 
             dstImage.UnlockBits(dstImageData);
+            dstImage.Dispose();
             srcImg.UnlockBits(srcImageData);
 
             return m_nCount;
