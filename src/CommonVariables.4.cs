@@ -303,8 +303,8 @@ namespace Bradavan
                 for (int i = 0; i < layersAndImagesForm.layerManager1.panello1.Controls.Count; i++)
                     if ((UImage)layersAndImagesForm.layerManager1.panello1.Controls[i] == uip)
                     {
-                        if (((UImage)layersAndImagesForm.layerManager1.panello1.Controls[i]).selected)
-                            changed = false;
+                        if (!((UImage)layersAndImagesForm.layerManager1.panello1.Controls[i]).selected)
+                            changed = true;
                         ((UImage)layersAndImagesForm.layerManager1.panello1.Controls[i]).selected = true;
                         position = i;
                     }
@@ -488,7 +488,10 @@ namespace Bradavan
                                     // The two-source blend filters below take the result of
                                     // equalImages. A null result skips the blend and leaves
                                     // original unchanged.
+                                    Bitmap resized = image;
                                     image = equalImages(original, image, h, v);
+                                    if (resized != null && resized != image)
+                                        resized.Dispose();
 
                                     // Mode names are matched exactly, including case and spaces.
                                     // An unknown name leaves original unchanged.
@@ -965,7 +968,9 @@ namespace Bradavan
                             // Rotation is applied every time, including at angle 0. The third
                             // argument of false asks Rotate to enlarge the canvas, so the size can
                             // change before the resize.
+                            Bitmap unrotated = image;
                             image = new Rotate(lstClipartsLayer[i].rotateClipart, InterpolationMethod.Bilinear, false).Apply(image);
+                            unrotated.Dispose();
 
                             ClipartsEffects(ref image, lstClipartsLayer[i], adjuster);
                             image = ClipartAdjustment(image, lstClipartsLayer[i],adjuster);
@@ -988,7 +993,7 @@ namespace Bradavan
                           }
                             // "Watermark" mode draws through overlayClipart using the stored size
                             // and position and then disposes the working image. In the blend modes
-                            // the working image is not disposed here.
+                            // the working image is disposed after the blend.
                             if (lstClipartsLayer[i].clipart2SourcesText == "Watermark")
                             {
                                  try
@@ -1004,7 +1009,10 @@ namespace Bradavan
                             else
                             {
                                 // A null result from equalImages skips every blend below.
+                                Bitmap working = image;
                                 image = equalImages(original, image, h, v);
+                                if (working != null && working != image)
+                                    working.Dispose();
 
                                 if (lstClipartsLayer[i].clipart2SourcesText == "Merge")
                                 {
@@ -1045,6 +1053,8 @@ namespace Bradavan
                                     if (image != null)
                                         original = new Morph(image, lstClipartsLayer[i].clipartMorphValue).Apply(original);
                                 }
+                                if (image != null)
+                                    image.Dispose();
                             }
                         }
                     }
@@ -1085,7 +1095,9 @@ namespace Bradavan
                                 image = new Bitmap(lstShapesLayer[i].ClipartSample);
                                 // Rotation is applied every time and can enlarge the canvas before
                                 // the resize.
+                                Bitmap unrotated = image;
                                 image = new Rotate(lstShapesLayer[i].rotateClipart, InterpolationMethod.Bilinear, false).Apply(image);
+                                unrotated.Dispose();
 
                                 ClipartsEffects(ref image, lstShapesLayer[i], adjuster);
                                 image = ClipartAdjustment(image, lstShapesLayer[i],adjuster);
@@ -1103,7 +1115,7 @@ namespace Bradavan
                                 v += point.Y;
                             }
 
-                            // This disposes only in "Watermark" mode, after overlayClipart has
+                            // In "Watermark" mode this disposes after overlayClipart has
                             // drawn onto original.
                             if (lstShapesLayer[i].clipart2SourcesText == "Watermark")
                             {
@@ -1125,7 +1137,10 @@ namespace Bradavan
 
                                 // A null result from equalImages skips every blend below and
                                 // leaves original unchanged.
+                                Bitmap working = image;
                                 image = equalImages(original, image, h, v);
+                                if (working != null && working != image)
+                                    working.Dispose();
 
                                 if (lstShapesLayer[i].clipart2SourcesText == "Merge")
                                 {
@@ -1166,6 +1181,8 @@ namespace Bradavan
                                     if (image != null)
                                         original = new Morph(image, lstShapesLayer[i].clipartMorphValue).Apply(original);
                                 }
+                                if (image != null)
+                                    image.Dispose();
                             }
                         }
                     }
