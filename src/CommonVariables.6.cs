@@ -269,6 +269,7 @@ namespace Bradavan
                 // cropped or offset so that its centre, shifted by x and y, sits under the frame's
                 // centre.
                 gsrc.DrawImage(bitSrc1, new RectangleF(dst_x, dst_y, bltmp.Width, bltmp.Height), new RectangleF(src_x, src_y, bltmp.Width, bltmp.Height), GraphicsUnit.Pixel);
+                bitSrc1.Dispose();
 
                 //Check for background color
                 if (backgroundEnable)
