@@ -315,7 +315,8 @@ namespace Bradavan
                     if (((Application.OpenForms[i].Name != "frmViewer") &
                         (Application.OpenForms[i].Name != "frmLayersAndImages") &
                         (Application.OpenForms[i].Name != frm.Name) &
-                        (Application.OpenForms[i].Name != "mainForm")))
+                        (Application.OpenForms[i].Name != "mainForm") &
+                        (ReloadContent(Application.OpenForms[i].Name) != null)))
                         ReloadContent(Application.OpenForms[i].Name).DockHandler.Hide();
                 frm.Show();
             }
@@ -334,7 +335,8 @@ namespace Bradavan
                         if (((Application.OpenForms[i].Name != "LeftPanel") &
                             (Application.OpenForms[i].Name != "frmViewer") &
                             (Application.OpenForms[i].Name != "frmLayersAndImages") &
-                            (Application.OpenForms[i].Name != "mainForm")) & (Application.OpenForms[i].Name != ""))
+                            (Application.OpenForms[i].Name != "mainForm")) & (Application.OpenForms[i].Name != "") &
+                            (ReloadContent(Application.OpenForms[i].Name) != null))
                             ReloadContent(Application.OpenForms[i].Name).DockHandler.Hide();
             }
             catch (Exception) { }
