@@ -90,15 +90,15 @@ namespace Bradavan
 							
 							if( currPixel.B-srcPixel.B > BForUse )
 							{
-								BForUse = currPixel.B;
+								BForUse = currPixel.B-srcPixel.B;
 							}
 							if( currPixel.G-srcPixel.G > GForUse )
 							{
-								GForUse = currPixel.G;
+								GForUse = currPixel.G-srcPixel.G;
 							}
 							if( currPixel.R-srcPixel.R > RForUse )
 							{
-								RForUse = currPixel.R;
+								RForUse = currPixel.R-srcPixel.R;
 							}
 							
 						}
