@@ -18,6 +18,7 @@ namespace Bradavan
 
         protected unsafe override void OnEnterProcess(byte* basicPtr)
         {
+            m_ColIndex.Clear();
             for (int x = 0; x < bwidth; x++)
             {
                 double R = bwidth/2.0;
@@ -28,8 +29,8 @@ namespace Bradavan
         }
 
         /// <summary>
-        /// m_ColIndex is appended on every OnEnterProcess without clearing, so only the first
-        /// bwidth entries are used.
+        /// m_ColIndex is rebuilt on every OnEnterProcess, so it holds bwidth entries for the
+        /// current image.
         /// </summary>
         protected override bool calc_undistorted_coord(int x, int y, ref double un_x, ref double un_y)
         {
