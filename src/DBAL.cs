@@ -215,6 +215,13 @@ namespace Bradavan
             command = new OleDbCommand(Statement);
             command.CommandType = CommandType.Text;
             command.Connection = conn;
+
+            for (int i = 0; i < arrValues.Length; i++)
+            {
+                OleDbParameter param = new OleDbParameter();
+                param.Value = arrValues[i];
+                command.Parameters.Add(param);
+            }
             adap.SelectCommand = command;
 
             try
