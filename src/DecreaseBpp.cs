@@ -17,6 +17,7 @@ namespace Bradavan
         ulong dstBiBitCount = 0;
         ulong srcClrImportant = 0;
         ulong dstClrImportant = 0;
+        byte[] palette = new byte[1024];
 
         /// <summary>
         /// biClrUsed is 2, 16 or 256 for the indexed depths 1, 4 and 8, and 0 for every other
@@ -98,6 +99,15 @@ namespace Bradavan
             dstImg.UnlockBits(dstData);
             srcImg.UnlockBits(srcData);
 
+            // Indexed depths using the standard palette take their colours from the palette table.
+            if (biClrUsed != 0 && ppal.Name == "0")
+            {
+                ColorPalette pal = dstImg.Palette;
+                for (int i = 0; i < pal.Entries.Length && i < (int)biClrUsed; i++)
+                    pal.Entries[i] = Color.FromArgb(palette[i * 4 + 2], palette[i * 4 + 1], palette[i * 4]);
+                dstImg.Palette = pal;
+            }
+
             // The Bitmap(Image) constructor makes a new 32bpp ARGB bitmap from the converted
             // image.
             return (new Bitmap(dstImg));
@@ -105,7 +115,7 @@ namespace Bradavan
 
         /// <summary>
         /// Writes every destination pixel from the locked source, choosing a palette index for
-        /// indexed depths and writing raw BGRA bytes for the others.
+        /// indexed depths and writing direct colour bytes for the others.
         /// </summary>
         unsafe private void ProcessFilter(BitmapData srcData, BitmapData dstData)
         {
@@ -160,8 +170,15 @@ namespace Bradavan
             }
             else
             {
-                SetStdPalette(dstBasicPtr);
+                fixed (byte* pal = palette)
+                    SetStdPalette(pal);
             }
+
+            // Working copy of the source colours, so that error passed to a neighbour is kept
+            // until that neighbour is written.
+            int[] work = errordiffusion ? new int[srcData.Width * srcData.Height] : null;
+            for (int k = 0; errordiffusion && k < work.Length; k++)
+                work[k] = ((int*)srcBasicPtr)[k];
 
             // Dummy error diffusion dithering
             for (long y = 0; y < srcData.Height; y++)
@@ -174,20 +191,29 @@ namespace Bradavan
                     {
                         //-- Without error diffusion, set color and continue...
                         srcPtr = srcBasicPtr + GetBits(srcData.Width, (int)x, (int)y);
-                        dstPtr = dstRowPtr + GetBits(dstData.Width, (int)x, (int)y);
+                        dstPtr = dstRowPtr + GetDstOffset(dstData, (int)x, (int)y);
                         BlindSetPixelColor(x, y, srcPtr, dstPtr, Color.FromArgb(srcPtr[3], srcPtr[2], srcPtr[1], srcPtr[0]));
                     }
                     else
                     {
                         //-- Error diffusion
                         srcPtr = srcBasicPtr + GetBits(srcData.Width, (int)x, (int)y);
-                        cSrc = Color.FromArgb(srcPtr[3], srcPtr[2], srcPtr[1], srcPtr[0]);
-                        dstPtr = dstRowPtr + GetBits(dstData.Width, (int)x, (int)y);
+                        cSrc = Color.FromArgb(work[y * srcData.Width + x]);
+                        dstPtr = dstRowPtr + GetDstOffset(dstData, (int)x, (int)y);
                         BlindSetPixelColor(x, y, srcPtr, dstPtr, cSrc);
 
-                        // The colour just written to the destination is read back so the
+                        // The colour the destination now holds is worked out so the
                         // difference from the source can be measured.
-                        cDst = Color.FromArgb(dstPtr[3], dstPtr[2], dstPtr[1], dstPtr[0]);
+                        if (biClrUsed != 0)
+                        {
+                            fixed (byte* pal = palette)
+                            {
+                                int o = GetNearestIndex(pal, cSrc) * 4;
+                                cDst = Color.FromArgb(pal[o + 2], pal[o + 1], pal[o]);
+                            }
+                        }
+                        else
+                            cDst = dstBiBitCount == 16 ? Color.FromArgb(cSrc.R & 0xF8, cSrc.G & 0xF8, cSrc.B & 0xF8) : cSrc;
 
                         // Computes error
                         diffR = (long)cSrc.R - (long)cDst.R;
@@ -199,15 +225,15 @@ namespace Bradavan
                         if (x + 1 < srcData.Width)
                         {
                             srcPtr = srcBasicPtr + GetBits(srcData.Width, (int)(x + 1), (int)(y));
-                            cSrc = Color.FromArgb(srcPtr[3], srcPtr[2], srcPtr[1], srcPtr[0]);
+                            cSrc = Color.FromArgb(work[y * srcData.Width + x + 1]);
                             // Integer division truncates toward zero (e.g. -5 * 7 / 16 = -2), and
-                            // the result is clamped to 0..255. The three-argument FromArgb sets
-                            // alpha to 255.
-                            cSrc = Color.FromArgb(
+                            // the result is clamped to 0..255. The pixel keeps its own alpha.
+                            cSrc = Color.FromArgb(cSrc.A,
                                 (byte)Math.Min(255, Math.Max(0, cSrc.R + diffR * 7 / 16)),
                                 (byte)Math.Min(255, Math.Max(0, cSrc.G + diffG * 7 / 16)),
                                 (byte)Math.Min(255, Math.Max(0, cSrc.B + diffB * 7 / 16)));
-                            dstPtr = dstRowPtr + GetBits(dstData.Width, (int)(x + 1), (int)(y));
+                            work[y * srcData.Width + x + 1] = cSrc.ToArgb();
+                            dstPtr = dstRowPtr + GetDstOffset(dstData, (int)(x + 1), (int)(y));
                             BlindSetPixelColor(x + 1, y, srcPtr, dstPtr, cSrc);
                         }
 
@@ -232,12 +258,13 @@ namespace Bradavan
                                 continue;
 
                             srcPtr = srcBasicPtr + GetBits(srcData.Width, (int)(x + i), (int)(y + 1));
-                            cSrc = Color.FromArgb(srcPtr[3], srcPtr[2], srcPtr[1], srcPtr[0]);
-                            cSrc = Color.FromArgb(
+                            cSrc = Color.FromArgb(work[(y + 1) * srcData.Width + x + i]);
+                            cSrc = Color.FromArgb(cSrc.A,
                                 (byte)Math.Min(255, Math.Max(0, cSrc.R + diffR * mult / 16)),
                                 (byte)Math.Min(255, Math.Max(0, cSrc.G + diffG * mult / 16)),
                                 (byte)Math.Min(255, Math.Max(0, cSrc.B + diffB * mult / 16)));
-                            dstPtr = dstRowPtr + GetBits(dstData.Width, (int)(x + i), (int)(y + 1));
+                            work[(y + 1) * srcData.Width + x + i] = cSrc.ToArgb();
+                            dstPtr = dstRowPtr + GetDstOffset(dstData, (int)(x + i), (int)(y + 1));
                             BlindSetPixelColor(x + i, y + 1, srcBasicPtr, dstPtr, cSrc);
                         }
                     }
@@ -251,15 +278,27 @@ namespace Bradavan
             // palette index.
             if (biClrUsed != 0)
             {
-                BlindSetPixelIndex(x, y, dstPtr, GetNearestIndex(srcBasicPtr, c));
+                fixed (byte* pal = palette)
+                    BlindSetPixelIndex(x, y, dstPtr, GetNearestIndex(pal, c));
             }
             else
             {
-                // Direct colour is stored in B, G, R, A byte order, matching the 32bpp layout.
-                dstPtr[0] = c.B;
-                dstPtr[1] = c.G;
-                dstPtr[2] = c.R;
-                dstPtr[3] = c.A;
+                // Direct colour is stored as 5-5-5 bits at 16bpp, B, G, R at 24bpp and B, G, R, A
+                // at 32bpp.
+                if (dstBiBitCount == 16)
+                {
+                    int v = ((c.R >> 3) << 10) | ((c.G >> 3) << 5) | (c.B >> 3);
+                    dstPtr[0] = (byte)v;
+                    dstPtr[1] = (byte)(v >> 8);
+                }
+                else
+                {
+                    dstPtr[0] = c.B;
+                    dstPtr[1] = c.G;
+                    dstPtr[2] = c.R;
+                    if (dstBiBitCount == 32)
+                        dstPtr[3] = c.A;
+                }
             }
         }
 
@@ -476,6 +515,11 @@ namespace Bradavan
             // This is a byte offset at 4 bytes per pixel with no row padding, e.g. width 10, x 3,
             // y 2 gives (20 + 3) * 4 = 92.
             return (width * y + x) * 4;
+        }
+
+        private int GetDstOffset(BitmapData data, int x, int y)
+        {
+            return y * data.Stride + (int)((ulong)x * dstBiBitCount / 8);
         }
     }
 }
