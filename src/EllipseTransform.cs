@@ -183,10 +183,10 @@ namespace Bradavan
         float f2 = dy - f;
         float f3 = 1 - dx - f2;
 
-        Color clrTL = GetPixelColorWithOverflow(xIntPart, yIntPart, width, height, Color.FromArgb(0, 0, 0, 0));
-        Color clrTR = GetPixelColorWithOverflow(xIntPart + 1, yIntPart, width, height, Color.FromArgb(0, 0, 0, 0));
-        Color clrBL = GetPixelColorWithOverflow(xIntPart, yIntPart + 1, width, height, Color.FromArgb(0, 0, 0, 0));
-        Color clrBR = GetPixelColorWithOverflow(xIntPart + 1, yIntPart + 1, width, height, Color.FromArgb(0, 0, 0, 0));
+        Color clrTL = GetSourcePixelColor(xIntPart, yIntPart, width, height, Color.FromArgb(0, 0, 0, 0), basicSrcPtr);
+        Color clrTR = GetSourcePixelColor(xIntPart + 1, yIntPart, width, height, Color.FromArgb(0, 0, 0, 0), basicSrcPtr);
+        Color clrBL = GetSourcePixelColor(xIntPart, yIntPart + 1, width, height, Color.FromArgb(0, 0, 0, 0), basicSrcPtr);
+        Color clrBR = GetSourcePixelColor(xIntPart + 1, yIntPart + 1, width, height, Color.FromArgb(0, 0, 0, 0), basicSrcPtr);
 
         Color clr = Color.FromArgb((byte)(f3 * clrTL.A + f1 * clrTR.A + f2 * clrBL.A + f * clrBR.A),
          (byte)(f3 * clrTL.R + f1 * clrTR.R + f2 * clrBL.R + f * clrBR.R),
@@ -203,6 +203,13 @@ namespace Bradavan
         else _rtnClr = Color.FromArgb(0, 255, 255, 255);
 
         return _rtnClr;
+       }
+
+       private unsafe Color GetSourcePixelColor(int x, int y, int width, int height, Color rplColor, byte* basicSrcPtr)
+       {
+        if (!SharedFunctions.IsInside(x, y, width, height)) return rplColor;
+        byte* p = basicSrcPtr + GetBits(width, x, y);
+        return Color.FromArgb(*(p + Pixel.A), *(p + Pixel.R), *(p + Pixel.G), *(p + Pixel.B));
        }
        #endregion
     }
