@@ -50,6 +50,11 @@ namespace Bradavan
         private Image m_CurrentImage = null;
 
         /// <summary>
+        /// Guards m_CurrentImage, m_ImageStream and m_DisplayRectangle between the worker and the UI thread.
+        /// </summary>
+        private readonly object m_ImageLock = new object();
+
+        /// <summary>
         /// Alpha of the back-colour overlay drawn over the picture: 255 hides it and 0 shows it
         /// fully. Fade.In counts down by 5 and Fade.Out counts up by 5, so a full fade takes 51
         /// ticks and lands exactly on 0 or 255. Starting at 255 makes the first fade-out finish on
@@ -101,6 +106,8 @@ namespace Bradavan
         {
             //Initiates components
             InitializeComponent();
+            //Makes a new strings list
+            m_ImageFilePaths = new List<string>();
             //Inserts values to the image slideshow if they are more than 0
             if (m_ImageFilePath.Count != 0)
             {
@@ -210,14 +217,17 @@ namespace Bradavan
             }
 
             // Re-centre the picture for the new client size.
-            if ( m_CurrentImage != null )
+            lock ( m_ImageLock )
             {
-                // Example: a 1920-wide client and an 800-wide image give x = 560. An image larger
-                // than the client gets a negative offset and is cropped evenly on both sides.
-                int locationX = ( ClientSize.Width - m_CurrentImage.Width ) / 2;
-                int locationY = ( ClientSize.Height - m_CurrentImage.Height ) / 2;
-                m_DisplayRectangle = new Rectangle( locationX, locationY,
-                                                    m_CurrentImage.Width, m_CurrentImage.Height );
+                if ( m_CurrentImage != null )
+                {
+                    // Example: a 1920-wide client and an 800-wide image give x = 560. An image larger
+                    // than the client gets a negative offset and is cropped evenly on both sides.
+                    int locationX = ( ClientSize.Width - m_CurrentImage.Width ) / 2;
+                    int locationY = ( ClientSize.Height - m_CurrentImage.Height ) / 2;
+                    m_DisplayRectangle = new Rectangle( locationX, locationY,
+                                                        m_CurrentImage.Width, m_CurrentImage.Height );
+                }
             }
         }
 
@@ -231,14 +241,17 @@ namespace Bradavan
             // m_Alpha. That overlay is what actually fades.
             base.OnPaint( e );
 
-            //checks the current image
-            if ( m_CurrentImage != null )
+            lock ( m_ImageLock )
             {
-                //Draws the image into the screen
-                e.Graphics.DrawImage( m_CurrentImage, m_DisplayRectangle, 0, 0,
-                                      m_CurrentImage.Width, m_CurrentImage.Height, GraphicsUnit.Pixel );
-                //Fills out the rectangle by the specified "alpha" color and size of the current window
-                e.Graphics.FillRectangle( new SolidBrush( Color.FromArgb( m_Alpha, BackColor ) ), ClientRectangle );
+                //checks the current image
+                if ( m_CurrentImage != null )
+                {
+                    //Draws the image into the screen
+                    e.Graphics.DrawImage( m_CurrentImage, m_DisplayRectangle, 0, 0,
+                                          m_CurrentImage.Width, m_CurrentImage.Height, GraphicsUnit.Pixel );
+                    //Fills out the rectangle by the specified "alpha" color and size of the current window
+                    e.Graphics.FillRectangle( new SolidBrush( Color.FromArgb( m_Alpha, BackColor ) ), ClientRectangle );
+                }
             }
         }
 
@@ -274,6 +287,8 @@ namespace Bradavan
             {
                 //Stops the background worker
                 Stop();
+                //Stop closes the form, so the show is not run again
+                return;
             }
             //Runs the background worker with some parameters
             backgroundWorkerSlideShow.RunWorkerAsync( m_ImageFilePaths );
@@ -297,11 +312,11 @@ namespace Bradavan
                 backgroundWorkerSlideShow.CancelAsync();
                 //changes the window state to normal
                 WindowState = FormWindowState.Normal;
-                //shows the window taskbar again
-                HandleTaskBar.showTaskBar();
                 //sets the cancell member variable as true
                 m_Cancel = true;
             }
+            //shows the window taskbar again
+            HandleTaskBar.showTaskBar();
             //closes the slideshow
             Close();
         }
@@ -334,24 +349,44 @@ namespace Bradavan
                 //Waits for a signal to be finished
                 m_FinishEvent.WaitOne();
 
-                //Checks the memmorystream for preventing memory leaking
-                if ( m_ImageStream != null )
+                //Loads the new image into its own stream first, so the shown image stays intact
+                MemoryStream newImageStream = null;
+                Image newImage = null;
+                try
                 {
-                    //Unloads previous streams and images that has been set the new image inside it
-                    m_ImageStream.Dispose();
-                    //Clears the former memorystream
-                    m_ImageStream = null;
+                    //Reads the new image as a filestream
+                    using ( FileStream fileStream = File.Open( strFilePath, FileMode.Open, FileAccess.Read ) )
+                    {
+                        //initializes a bytes reader for the filestream
+                        byte[] imageBytes = new byte[fileStream.Length];
+                        //Reads the data of the file
+                        fileStream.Read( imageBytes, 0, imageBytes.Length );
+                        //creates a memory stream for the current image
+                        newImageStream = new MemoryStream( imageBytes );
+                    }
+                    //Creates a image from the new stream
+                    newImage = Image.FromStream( newImageStream );
+                }
+                catch ( Exception )
+                {
+                    //Skips a file that can not be read as an image
+                    if ( newImageStream != null )
+                    {
+                        newImageStream.Dispose();
+                    }
+                    continue;
                 }
 
-                //Reads the new image as a filestream
-                using ( FileStream fileStream = File.Open( strFilePath, FileMode.Open, FileAccess.Read ) )
+                lock ( m_ImageLock )
                 {
-                    //initializes a bytes reader for the filestream
-                    byte[] imageBytes = new byte[fileStream.Length];
-                    //Reads the data of the file
-                    fileStream.Read( imageBytes, 0, imageBytes.Length );
-                    //creates a memory stream for the current image
-                    m_ImageStream = new MemoryStream( imageBytes );
+                    //Checks the memmorystream for preventing memory leaking
+                    if ( m_ImageStream != null )
+                    {
+                        //Unloads previous streams and images that has been set the new image inside it
+                        m_ImageStream.Dispose();
+                        //Clears the former memorystream
+                        m_ImageStream = null;
+                    }
 
                     //Checks the current image for the new image
                     if ( m_CurrentImage != null )
@@ -362,8 +397,8 @@ namespace Bradavan
                         m_CurrentImage = null;
                     }
 
-                    //Creates a image from the new stream
-                    m_CurrentImage = Image.FromStream( m_ImageStream );
+                    m_ImageStream = newImageStream;
+                    m_CurrentImage = newImage;
 
                     //Gets the location of the image for displaying
                     int locationX = ( ClientSize.Width - m_CurrentImage.Width ) / 2;
