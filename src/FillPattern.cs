@@ -69,7 +69,7 @@ namespace Bradavan {
 				pPixel[2] = FClamp0255(pPixel[2] - nTerm);
 			}
 			else {
-				CombineAlphaPixel(pPixel, Color.FromArgb(pPixel[0]), cSrcPix, (byte)m_nAlpha);
+				CombineAlphaPixel(pPixel, Color.FromArgb(pPixel[3], pPixel[2], pPixel[1], pPixel[0]), cSrcPix, (byte)m_nAlpha);
 			}
 		}
 		
@@ -180,12 +180,13 @@ namespace Bradavan {
 		#region Process
 		private unsafe void ProcessFilter(BitmapData data)
 		{
-			// The image size becomes the tile area, and DrawBitmap replaces m_pPattern with a
+			// The image size becomes the tile area, and DrawBitmap replaces tiledPattern with a
 			// tiled bitmap of this size.
 			bwidth = data.Width;
 			bheight = data.Height;
 			
-			DrawBitmap(ref m_pPattern);
+			Bitmap tiledPattern = m_pPattern;
+			DrawBitmap(ref tiledPattern);
 			BitmapData patternData = backupImage.LockBits(new Rectangle(0, 0, bwidth, bheight),
 			                                              ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
 
@@ -194,7 +195,7 @@ namespace Bradavan {
 			byte *ptrTextura = (byte *) patternData.Scan0.ToPointer();
 
 			// lock pattern data
-			BitmapData dataPtrn = m_pPattern.LockBits(
+			BitmapData dataPtrn = tiledPattern.LockBits(
 				new Rectangle(0, 0, bwidth, bheight),
 				ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
 
@@ -214,7 +215,7 @@ namespace Bradavan {
 			}
              
             //aici pun imaginea la loc
-			m_pPattern.UnlockBits(dataPtrn);
+			tiledPattern.UnlockBits(dataPtrn);
 			backupImage.UnlockBits(patternData);
 		}
 		#endregion
@@ -241,8 +242,7 @@ namespace Bradavan {
 				i = 0;	
 			}
 			
-			// The original pattern reference is replaced, so a second Apply tiles the already
-			// tiled bitmap.
+			// The passed pattern reference is replaced with the tiled bitmap.
 			m_pPattern = bimap;
 		}
 	}
