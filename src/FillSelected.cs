@@ -87,6 +87,10 @@ namespace Bradavan
                 ptStart = new Point(0, ptStart.Y);
             if (ptStart.Y < 0)
                 ptStart = new Point(ptStart.X, 0);
+            if (ptStart.X >= srcData.Width)
+                ptStart = new Point(srcData.Width - 1, ptStart.Y);
+            if (ptStart.Y >= srcData.Height)
+                ptStart = new Point(ptStart.X, srcData.Height - 1);
 
             // Offset is (width * y + x) * 4 using pixel width, not stride; for example x 3, y 2,
             // width 10 gives byte 92.
@@ -109,14 +113,15 @@ namespace Bradavan
             while (stack.Count > 0)
             {
                 // Pop point from stack
-                this.ptStart = stack.Dequeue();
+                Point ptCur = stack.Dequeue();
                 // Move
                 for (int i = 0; i < 4; i++)
                 {
-                    int x = ptStart.X + pts[i].X;
-                    int y = ptStart.Y + pts[i].Y;
+                    int x = ptCur.X + pts[i].X;
+                    int y = ptCur.Y + pts[i].Y;
                     // Points is inside rectangle
-                    if (this.IsInsideRectangle(x, y, this.rectangle))
+                    if (this.IsInsideRectangle(x, y, this.rectangle) &&
+                        x >= 0 && y >= 0 && x < srcData.Width && y < srcData.Height)
                     {
                         pSrcImage = pSrcImageStart + GetBits(x, y, srcData.Width);
                         pDstImage = pDstImageStart + GetBits(x, y, dstData.Width);
