@@ -106,10 +106,13 @@ namespace Bradavan
 			bheight = data.Height;
 			byte* src = (byte*)data.Scan0.ToPointer();
 			byte* dst = (byte*)data.Scan0.ToPointer();
+			byte[] copy = new byte[bwidth * bheight * 4];
 
 			// 运算大量的浮点数, 一次计算9个(3x3空间) , 怎能不慢 !!!
+			fixed (byte* pCopy = copy)
 			for (int b = 0; b <= m_nBias; b++)
 			{
+				System.Runtime.InteropServices.Marshal.Copy(data.Scan0, copy, 0, copy.Length);
 				// Runs m_nBias + 1 passes. Each pass starts at row 1, since bwidth ints is one
 				// row; the +4 before and after each row skip columns 0 and width-1, leaving a
 				// one-pixel border so the 3x3 window stays inside the image.
@@ -119,7 +122,7 @@ namespace Bradavan
 					dst += 4; //pointers are addresed in bytes so +4 to move to the next pixel
 					for (int x = 1; x < bwidth - 1; x++, dst += 4)
 					{
-						Color c = Convolve(src, x, y, m_kernel, 0, false);
+						Color c = Convolve(pCopy, x, y, m_kernel, 0, false);
 						//这破名字写的竟然是按 BGR 顺序 !!!
 						*(dst + 0) = c.B;
 						*(dst + 1) = c.G;
