@@ -101,7 +101,7 @@ namespace Bradavan
         {
            
             BitmapData bmData = srcImg.LockBits(new Rectangle(0, 0, srcImg.Width, srcImg.Height),
-                ImageLockMode.ReadOnly, srcImg.PixelFormat);            
+                ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);            
 
             // Only pixels listed in lstPoints keep their alpha; all other pixels become 0, so the
             // fill spreads through them.
