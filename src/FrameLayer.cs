@@ -593,6 +593,7 @@ namespace Bradavan
             objFrame.xFrameMove = this.xFrameMove;
             objFrame.yFrameMove = this.yFrameMove;
             objFrame.FrameType = this.FrameType;
+            objFrame.autoFit = this.autoFit;
 
             // Each effect switch is copied together with its parameters, so the target applies the
             // same effect with the same settings.
