@@ -101,20 +101,22 @@ namespace Bradavan
             arrList.Add(lstFrames[index].FramePixelBrightnessChannel);
             // Exactly one channel button is set to true. Radio buttons in the same panel clear
             // each other.
-            this.rdbPixelBrightnessRGB.Checked = lstFrames[index].FramePixelBrightnessChannel == ColorChannel.RGB;
-            this.rdbPixelBrightnessRed.Checked = lstFrames[index].FramePixelBrightnessChannel == ColorChannel.Red;
-            this.rdbPixelBrightnessGreen.Checked = lstFrames[index].FramePixelBrightnessChannel == ColorChannel.Green;
-            this.rdbPixelBrightnessBlue.Checked = lstFrames[index].FramePixelBrightnessChannel == ColorChannel.Blue;
+            ColorChannel brightnessChannel = lstFrames[index].FramePixelBrightnessChannel;
+            this.rdbPixelBrightnessRGB.Checked = brightnessChannel == ColorChannel.RGB;
+            this.rdbPixelBrightnessRed.Checked = brightnessChannel == ColorChannel.Red;
+            this.rdbPixelBrightnessGreen.Checked = brightnessChannel == ColorChannel.Green;
+            this.rdbPixelBrightnessBlue.Checked = brightnessChannel == ColorChannel.Blue;
             arrList.Add(lstFrames[index].FramePixelBrightness);
             this.chkPixelBrightness.Checked = lstFrames[index].FramePixelBrightness;
 
             arrList.Add(lstFrames[index].FramePixelContrastValue);
             this.lblPixelContrastValue.Text = (this.trbPixelContrastValue.Value = (int)lstFrames[index].FramePixelContrastValue).ToString();
             arrList.Add(lstFrames[index].FramePixelContrastChannel);
-            this.rdbPixelContrastRGB.Checked = lstFrames[index].FramePixelContrastChannel == ColorChannel.RGB;
-            this.rdbPixelContrastRed.Checked = lstFrames[index].FramePixelContrastChannel == ColorChannel.Red;
-            this.rdbPixelContrastGreen.Checked = lstFrames[index].FramePixelContrastChannel == ColorChannel.Green;
-            this.rdbPixelContrastBlue.Checked = lstFrames[index].FramePixelContrastChannel == ColorChannel.Blue;
+            ColorChannel contrastChannel = lstFrames[index].FramePixelContrastChannel;
+            this.rdbPixelContrastRGB.Checked = contrastChannel == ColorChannel.RGB;
+            this.rdbPixelContrastRed.Checked = contrastChannel == ColorChannel.Red;
+            this.rdbPixelContrastGreen.Checked = contrastChannel == ColorChannel.Green;
+            this.rdbPixelContrastBlue.Checked = contrastChannel == ColorChannel.Blue;
             arrList.Add(lstFrames[index].FramePixelContrast);
             this.chkPixelContrast.Checked = lstFrames[index].FramePixelContrast;
 
@@ -195,12 +197,13 @@ namespace Bradavan
             arrList.Add(lstFrames[index].FrameMotionBlur);
             this.chkMotionBlur.Checked = lstFrames[index].FrameMotionBlur;
 
+            int flipValue = lstFrames[index].FrameFlipValue;
             arrList.Add(lstFrames[index].FrameFlipValue);
-            // The stored flip value is used directly as the combo index: 0 Horz, 1 Vert, 2 Both. A
-            // value outside 0 to 2 throws.
-            this.cmbFlip.SelectedIndex = lstFrames[index].FrameFlipValue;
             arrList.Add(lstFrames[index].FrameFlip);
             this.chkFlip.Checked = lstFrames[index].FrameFlip;
+            // The stored flip value is used directly as the combo index: 0 Horz, 1 Vert, 2 Both. A
+            // value outside 0 to 2 throws.
+            this.cmbFlip.SelectedIndex = flipValue;
         }
         /// <summary>
         /// Writes the arrList snapshot back into the layer, undoing every live edit made in the
@@ -555,7 +558,7 @@ namespace Bradavan
         private void btnCancel_Click(object sender, System.EventArgs e)
         {
             // Puts the list copied on load back in place, undoing function toggles made while the
-            // dialog was open. No other close path does this.
+            // dialog was open. FormClosed does the same for every close without Apply.
             CommonVariables.lstFrameFunctions = lstFunctions;
             Apply = false;
             Close();
@@ -574,6 +577,8 @@ namespace Bradavan
             {
                 // Every non-Apply close restores the layer's settings from the snapshot.
                 CheckControlsApply();
+                CommonVariables.lstFrameFunctions = lstFunctions;
+                lstFrames[index].FrameSample = CommonVariables.FrameAdjustment(new Bitmap(lstFrames[index].Frame), lstFrames[index], 1f);
             }
         }
         #endregion
