@@ -111,13 +111,18 @@ namespace Bradavan
                 ftp.UseBinary = true;
 
                 ftp.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
-                FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
-                Stream responseStream = response.GetResponseStream();
+                using (FtpWebResponse response = (FtpWebResponse)ftp.GetResponse())
+                using (Stream responseStream = response.GetResponseStream())
+                {
 
                 // Each download adds 100 / Progress_value to the bar; that divisor must not be 0.
                 int temp = 100 / progressForm.Progress_value;
-                progressForm.progressBar1.Value = progressForm.progressBar1.Value + temp;
-                return new Bitmap(responseStream);
+                progressForm.Invoke((MethodInvoker)delegate { progressForm.progressBar1.Value = progressForm.progressBar1.Value + temp; });
+                MemoryStream imageStream = new MemoryStream();
+                responseStream.CopyTo(imageStream);
+                imageStream.Position = 0;
+                return new Bitmap(imageStream);
+                }
 
             }
             catch (Exception)
