@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Runtime.InteropServices;
 
 namespace Bradavan
 {
@@ -41,10 +42,11 @@ namespace Bradavan
 			bwidth  = data.Width;
 			bheight = data.Height;
 			byte *pPixel = (byte*)data.Scan0.ToPointer( );
-			// Reads come from the same buffer that is written, so windows to the left and above
-			// already hold blurred values.
-			byte *pPixelOri = (byte*)data.Scan0.ToPointer( );
+			// Reads come from a copy of the buffer taken before any pixel is written.
+			byte[] original = new byte[data.Stride * bheight];
+			Marshal.Copy( data.Scan0, original, 0, original.Length );
 			Color Col = Color.FromArgb( 0,0,0,0 );
+			fixed ( byte *pPixelOri = original )
 			for ( int y = 0 ; y < bheight ; ++y )
 				for ( int x = 0 ; x < bwidth ; ++x,pPixel += 4 ) 
 				{
