@@ -28,7 +28,7 @@ namespace Bradavan
 
                 //Make all pixels, besides the transparent color, into visible pixels.
                 int alpha = default(int);
-                if (!NewColor.Equals(TransparentColor))
+                if (NewColor.ToArgb() != TransparentColor.ToArgb())
                 {
                     alpha = 255;
                 }
