@@ -35,7 +35,7 @@ namespace Bradavan
         {
             Rectangle rect = new Rectangle(0, 0, srcImg.Width, srcImg.Height);
 
-            BitmapData src = srcImg.LockBits(rect, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+            BitmapData src = srcImg.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
 
             // process filter
             ProcessFilter(src);
