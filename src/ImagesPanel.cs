@@ -122,7 +122,7 @@ namespace Bradavan
                 case "Cartoons":
                     CommonVariables.clipartsCartoonsForm.Show(this.DockPanel, this.DockState);
                     this.Hide();
-                    L = CommonVariables.clipartsCartoonsForm.getSelectedIndex(CommonVariables.clipartsSignsForm.TableID);
+                    L = CommonVariables.clipartsCartoonsForm.getSelectedIndex(CommonVariables.clipartsCartoonsForm.TableID);
                     if (L != -1)
                     {
                         CommonVariables.clipartsCartoonsForm.CartoonsLayerClick_delegate(CommonVariables.layersAndImagesForm.layerManager1.pnlLayers1.getSingleLayer(L), null);
