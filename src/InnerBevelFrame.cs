@@ -123,7 +123,7 @@ namespace Bradavan
                 int nWidth = srcImg.Width;
                 int nHeight = srcImg.Height;
                 BitmapData src = srcImg.LockBits(new Rectangle(0, 0, nWidth, nHeight),
-                     ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+                     ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
                 BitmapData bright = BrightImg.LockBits(new Rectangle(0, 0, nWidth, nHeight),
                                         ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
 
