@@ -87,7 +87,10 @@ namespace Bradavan
                     // Any file name that contains ".ico" is loaded through Icon and turned into a
                     // bitmap. All other files are opened directly as a Bitmap.
                     if(pic.Filename.Contains(".ico"))
-                        imge = new System.Drawing.Icon(pic.Filename).ToBitmap();
+                    {
+                        using (System.Drawing.Icon icon = new System.Drawing.Icon(pic.Filename))
+                            imge = icon.ToBitmap();
+                    }
                     else
                         imge = new Bitmap(pic.Filename);
 
@@ -119,12 +122,16 @@ namespace Bradavan
                     CommonVariables.setSelectedUImage((UImage)CommonVariables.layersAndImagesForm.layerManager1.panello1.Controls[picCount],ref ind);
                     // The scaled bitmap is sent through ImageSetup, and the result is copied into
                     // a new Bitmap.
-                    imge = new System.Drawing.Bitmap(CommonVariables.ImageSetup(new System.Drawing.Bitmap(imge, width, height), false));
+                    Bitmap scaled = new System.Drawing.Bitmap(imge, width, height);
+                    imge.Dispose();
+                    imge = new System.Drawing.Bitmap(CommonVariables.ImageSetup(scaled, false));
+                    scaled.Dispose();
                     CommonVariables.setSelectedUImage(picSelected, ref ind);
 
                     // The bitmap returned by ImageSetup can differ in size from the one passed in.
                     // When it is at least as large in either direction, it is fitted to the
-                    // margins again using the same height-then-width steps.
+                    // margins again using the same height-then-width steps; a smaller one keeps
+                    // its own size.
                     if (width <= imge.Width | height <= imge.Height)
                     {
                         width = imge.Width;
@@ -139,19 +146,26 @@ namespace Bradavan
                             width = e.MarginBounds.Width;
                             height = imge.Height * width / imge.Width;
                         }
-                        // If the image would run past the bottom margin, the loop stops without
-                        // drawing it and without advancing picCount. That image then opens the
-                        // next page.
-                        if (top + height > e.MarginBounds.Bottom)
-                        {
-                            x = true;
-                            break;
-                        }
+                    }
+                    else
+                    {
+                        width = imge.Width;
+                        height = imge.Height;
+                    }
+                    // If the image would run past the bottom margin, the loop stops without
+                    // drawing it and without advancing picCount. That image then opens the
+                    // next page.
+                    if (top + height > e.MarginBounds.Bottom)
+                    {
+                        imge.Dispose();
+                        x = true;
+                        break;
                     }
 
                     // Centers the image horizontally between the left and right margins. The
-                    // offset is computed from the width of the processed bitmap itself.
-                    e.Graphics.DrawImage(imge, new System.Drawing.Point(e.MarginBounds.Left + (e.MarginBounds.Width - imge.Width) / 2, top));
+                    // offset is computed from the fitted width.
+                    e.Graphics.DrawImage(imge, new System.Drawing.Rectangle(e.MarginBounds.Left + (e.MarginBounds.Width - width) / 2, top, width, height));
+                    imge.Dispose();
                     // Moves top down by the image height plus a gap of one twentieth of that
                     // height. Example: a 600-pixel-high image leaves a 30-pixel gap.
                     top += height + height / 20;
@@ -170,6 +184,7 @@ namespace Bradavan
             }
             catch (Exception ex)
             {   
+                picCount = 0;
                 MessageBox.Show(ex.Message);
             }
         }
