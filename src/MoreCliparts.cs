@@ -140,8 +140,7 @@ namespace Bradavan
                                 found = true;
                         if (!found)
                         {
-                            tv_Categories.SelectedNode.Nodes.Add((string)arlDirectoryFolders[i]);
-                            tv_Categories.SelectedNode.Nodes[i - 2].Tag = (string)arlDirectoryFolders[i];
+                            tv_Categories.SelectedNode.Nodes.Add((string)arlDirectoryFolders[i]).Tag = (string)arlDirectoryFolders[i];
                         }
                         found = false;
                     }
@@ -272,8 +271,8 @@ namespace Bradavan
             picture.Visible = true;
         }
         /// <summary>
-        /// Shows a progress form sized to the file count, then loads the current page on a worker
-        /// thread. That thread closes the progress form when it finishes.
+        /// Shows a progress form sized to the file count, then starts a worker thread that loads the
+        /// current page on the UI thread. The load closes the progress form when it finishes.
         /// </summary>
         private void SetPictures()
         {
@@ -289,6 +288,11 @@ namespace Bradavan
         /// </summary>
         public void startloading()
         {
+            if (InvokeRequired)
+            {
+                Invoke(new MethodInvoker(startloading));
+                return;
+            }
             HidePictures();
             try
             {
@@ -434,7 +438,8 @@ namespace Bradavan
 					// frame. A match is updated; otherwise the frame is added under
 					// selectedCategory, which holds the selected node's text.
 					MemoryStream memoryStream = new MemoryStream();
-					((PictureBox)sender).Image.Save(memoryStream,System.Drawing.Imaging.ImageFormat.Png);
+					int slot = Array.IndexOf(new PictureBox[] { pic1, pic2, pic3, pic4, pic5, pic6, pic7, pic8, pic9 }, sender);
+					((Bitmap)arlDirectoryImages[ImagesIndex + slot]).Save(memoryStream,System.Drawing.Imaging.ImageFormat.Png);
 					byte[] ar = memoryStream.GetBuffer();
 					DataTable dt= DBAL.ExecuteNonQuery("getFrameID",ar);
 					if(dt.Rows.Count==0)
@@ -454,18 +459,24 @@ namespace Bradavan
 		private void lnkNext_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			ImagesIndex+=9;
-			SetPictures();
-			// Disables Next when no file lies beyond the page now shown. Example: with 20 files,
-			// index 9 keeps Next enabled (18 < 20). Index 18 shows files 18 and 19, then disables
-			// it (27 >= 20).
-			if(ImagesIndex+9>=arlDirectoryFiles.Count)
+			if(tv_Categories.SelectedNode.Nodes.Count>0)
+				setFolders();
+			else
+				SetPictures();
+			// Disables Next when no file or folder lies beyond the page now shown. Example: with 20
+			// files, index 9 keeps Next enabled (18 < 20). Index 18 shows files 18 and 19, then
+			// disables it (27 >= 20).
+			if(ImagesIndex+9>=(tv_Categories.SelectedNode.Nodes.Count>0?tv_Categories.SelectedNode.Nodes.Count:arlDirectoryFiles.Count))
 				lnkNext.Enabled=false;
 			lnkBack.Enabled=true;
 		}
 		private void lnkBack_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			ImagesIndex-=9;
-			SetPictures();
+			if(tv_Categories.SelectedNode.Nodes.Count>0)
+				setFolders();
+			else
+				SetPictures();
 			// Back is only available past the first page.
 			if(ImagesIndex==0)
 				lnkBack.Enabled=false;
