@@ -110,8 +110,7 @@ namespace Bradavan
                                 exist = true;
                         if (!exist)
                         {
-                            tv_Categories.SelectedNode.Nodes.Add((string)arlDirectoryFolders[i]);
-                            tv_Categories.SelectedNode.Nodes[i - 2].Tag = (string)arlDirectoryFolders[i];
+                            tv_Categories.SelectedNode.Nodes.Add((string)arlDirectoryFolders[i]).Tag = (string)arlDirectoryFolders[i];
                         }
                         // The flag is reset for each folder, or one match would block every later
                         // folder.
@@ -242,6 +241,11 @@ namespace Bradavan
         /// </summary>
         private void setThumbnail(PictureBox picture, Bitmap bit)
         {
+            if (picture.InvokeRequired)
+            {
+                picture.Invoke((MethodInvoker)delegate { setThumbnail(picture, bit); });
+                return;
+            }
             double imageRatio = 0;
             imageRatio = (double)bit.Width / (double)picture.Width;
             picture.Image = bit.GetThumbnailImage(picture.Width, (int)(bit.Height / imageRatio), null, IntPtr.Zero);
@@ -253,6 +257,7 @@ namespace Bradavan
         /// </summary>
         private void SetPictures()
         {
+            this.Enabled = false;
             ftp.progressForm = new Progress_Form(arlDirectoryFiles.Count);
             ftp.progressForm.Show();
             this.Refresh();
@@ -262,7 +267,7 @@ namespace Bradavan
 
         public void startloading()
         {
-            HidePictures();
+            this.Invoke(new MethodInvoker(HidePictures));
             try
             {
                 if (ImagesIndex < arlDirectoryFiles.Count)
@@ -357,7 +362,8 @@ namespace Bradavan
             finally
             {
                 // The progress form closes whether the downloads succeed or throw.
-                ftp.progressForm.Close();
+                Progress_Form progress = ftp.progressForm;
+                this.Invoke((MethodInvoker)delegate { progress.Close(); this.Enabled = true; });
             }
         }
         private void pic_Click(object sender, EventArgs e)
@@ -408,7 +414,8 @@ namespace Bradavan
 
                     //get the picture as an array of bytes
                     MemoryStream stream = new MemoryStream();
-                    ((PictureBox)sender).Image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+                    int slot = Array.IndexOf(new PictureBox[] { pic1, pic2, pic3, pic4, pic5, pic6, pic7, pic8, pic9 }, sender);
+                    ((Bitmap)arlDirectoryImages[ImagesIndex + slot]).Save(stream, System.Drawing.Imaging.ImageFormat.Png);
                     byte[] frameArray = stream.GetBuffer();
 
                     //check if frame is in database:
@@ -443,11 +450,15 @@ namespace Bradavan
 
         private void lnkNext_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Pages move by nine files. For example, with 20 files Next stays enabled at index 9
+            // Pages move by nine entries. For example, with 20 files Next stays enabled at index 9
             // (9 + 9 = 18 < 20) and is disabled at index 18 (27 >= 20).
             ImagesIndex += 9;
-            SetPictures();
-            if (ImagesIndex + 9 >= arlDirectoryFiles.Count)
+            int count = tv_Categories.SelectedNode.Nodes.Count > 0 ? tv_Categories.SelectedNode.Nodes.Count : arlDirectoryFiles.Count;
+            if (tv_Categories.SelectedNode.Nodes.Count > 0)
+                setFolders();
+            else
+                SetPictures();
+            if (ImagesIndex + 9 >= count)
                 lnkNext.Enabled = false;
             lnkBack.Enabled = true;
         }
@@ -457,7 +468,10 @@ namespace Bradavan
             
             // Back is disabled once the first page (index 0) is reached again.
             ImagesIndex -= 9;
-            SetPictures();
+            if (tv_Categories.SelectedNode.Nodes.Count > 0)
+                setFolders();
+            else
+                SetPictures();
             if (ImagesIndex == 0)
                 lnkBack.Enabled = false;
             lnkNext.Enabled = true;
