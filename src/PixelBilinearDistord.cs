@@ -38,10 +38,10 @@ namespace Bradavan
             un_y		= FClamp(un_y, -2147483392.0f, 2147483392.0f);
 
             Color	crBackgrnd	= Color.FromArgb(0, 255, 255, 255);
-            // For negative values this subtracts 1 but does not round, so the later (int) cast
-            // truncates toward zero. For example, -0.3 gives -1.3 and then -1.
-            double		ix_floor	= un_x < 0 ? un_x - 1.0f : un_x;
-            double		iy_floor	= un_y < 0 ? un_y - 1.0f : un_y;
+            // Rounds down on both axes, so the later (int) cast is exact. For example, -0.3
+            // gives -1.
+            double		ix_floor	= Math.Floor(un_x);
+            double		iy_floor	= Math.Floor(un_y);
             double		ix_floor_inc= ix_floor + 1.0f;
             double		iy_floor_inc= iy_floor + 1.0f;
 
@@ -126,6 +126,8 @@ namespace Bradavan
 
             // A backup is needed because the filter reads neighbours from it while writing into
             // dstImg.
+            if (backupImage != null)
+                backupImage.Dispose();
             backupImage = new Bitmap(srcImg);
 
             int wid = srcImg.Width;
@@ -189,10 +191,9 @@ namespace Bradavan
 
             try
             {
-                // Reads 8 bytes through a long pointer, so it compares two pixels at once rather
-                // than one.
+                // Reads 4 bytes through an int pointer, so it compares one whole pixel at once.
                 if(bHasAlpha &&
-                    *(long*)pa == *(long*)pb && *(long*)pa == *(long*)pc && *(long*)pa == *(long*)pd )
+                    *(int*)pa == *(int*)pb && *(int*)pa == *(int*)pc && *(int*)pa == *(int*)pd )
                 {
                     return Color.FromArgb((int)*(pa + 3), (int)*(pa + 2), (int)*(pa + 1), (int)*(pa + 0));
                 }
@@ -237,7 +238,7 @@ namespace Bradavan
             {
                 // Otherwise the colours are alpha-weighted: each channel is blended as
                 // value*alpha, then divided by the blended alpha. When the blended alpha is 0, the
-                // result stays opaque white.
+                // result is transparent white.
                 int[]		bAs	= new int[]{*(pa + 3), *(pb + 3), *(pc + 3), *(pd + 3)};
 
                 double du = bAs[0] + x * (bAs[1] - bAs[0]);				
@@ -250,6 +251,7 @@ namespace Bradavan
                 byte	bB = crFinal.B;
 
                 bA	= (byte)df;
+                double dA = df;
 
                 if(bA != 0)
                 {
@@ -264,14 +266,16 @@ namespace Bradavan
 
                         switch(n)
                         {
-                            case 0:		bB = (byte)(df / bA);	break;
-                            case 1:		bG = (byte)(df / bA);	break;
-                            case 2:		bR = (byte)(df / bA);	break;
+                            case 0:		bB = (byte)(df / dA);	break;
+                            case 1:		bG = (byte)(df / dA);	break;
+                            case 2:		bR = (byte)(df / dA);	break;
                         }
                     }
 
                     crFinal = Color.FromArgb((int)bA, (int)bR, (int)bG, (int)bB);
                 }
+                else
+                    crFinal = Color.FromArgb(0, bR, bG, bB);
             }
 
             return crFinal;
