@@ -83,6 +83,8 @@ namespace Bradavan
                 throw new ArgumentException( );
             // The copy is taken before srcImg is replaced, so sampling always reads the original
             // pixels.
+            if (backupImage != null)
+                backupImage.Dispose();
             backupImage = new Bitmap(srcImg);
             OnEnterProcess(ref srcImg);
             int width = srcImg.Width;
@@ -190,8 +192,8 @@ namespace Bradavan
 
             Color crPixelOut = Color.FromArgb(0xff, 255, 255, 255);
 
-            // Compares 8 bytes from each corner, so this also reads the next pixel after each one.
-            if (bHasAlpha && *(long*)(crTopLft) == *(long*)(crTopRt) && *(long*)(crTopLft) == *(long*)(crBotLft) && *(long*)(crTopLft) == *(long*)(crBotRt))
+            // Compares 4 bytes from each corner, so one whole pixel at once.
+            if (bHasAlpha && *(int*)(crTopLft) == *(int*)(crTopRt) && *(int*)(crTopLft) == *(int*)(crBotLft) && *(int*)(crTopLft) == *(int*)(crBotRt))
             {
                 return Color.FromArgb(*(crTopLft + 3), *(crTopLft + 2), *(crTopLft + 1), *(crTopLft));
             } // With four identical pixels, we don't need to do more work.
@@ -238,7 +240,8 @@ namespace Bradavan
                 o = m + y * (n - m);
                 byte of_A = crPixelOut.A, of_R = crPixelOut.R, of_G = crPixelOut.G, of_B = crPixelOut.B;
                 of_A = (byte)o;
-                // A zero interpolated alpha keeps the opaque white start value, which also avoids
+                double dA = o;
+                // A zero interpolated alpha gives transparent white, which also avoids
                 // dividing by zero.
                 if (of_A != 0)
                 {
@@ -254,18 +257,20 @@ namespace Bradavan
                         switch (i)
                         {
                             case 0:
-                                of_B = (byte)(o / of_A);
+                                of_B = (byte)(o / dA);
                                 break;
                             case 1:
-                                of_G = (byte)(o / of_A);
+                                of_G = (byte)(o / dA);
                                 break;
                             case 2:
-                                of_R = (byte)(o / of_A);
+                                of_R = (byte)(o / dA);
                                 break;
                         }
                     }
                     crPixelOut = Color.FromArgb(of_A, of_R, of_G, of_B);
                 }
+                else
+                    crPixelOut = Color.FromArgb(0, of_R, of_G, of_B);
             }
             return crPixelOut;
         }
