@@ -74,6 +74,8 @@ namespace Bradavan
                     if (x < 0)
                         x = 0;
 
+                    x *= strength;
+
                     // Get pointer to pixel
                     pSrcImage = pSrcImageStart + this.GetBits(srcData.Width, i, j);
                     pDstImage = pDstImageStart + this.GetBits(dstData.Width, i, j);
