@@ -22,7 +22,7 @@ namespace Bradavan {
 			Clear();
 			Graphics g = Graphics.FromImage(_bitmap._bitmap);
 			g.SmoothingMode = SmoothingMode.AntiAlias;
-			SolidBrush sb = new SolidBrush(Color.Black);
+			SolidBrush sb = new SolidBrush(Color.White);
 			g.FillRectangle(sb, x, y, width, height);
 			sb.Dispose();
 			g.Dispose();
