@@ -103,7 +103,7 @@ namespace Bradavan.UserControls
             if (type == CLIPART_VALUE)
             {
                 ClipartLayer cl = CommonVariables.lstClipartsLayer[CommonVariables.getLayerPosition(CommonVariables.lstClipartsLayer.Count, CLIPART_VALUE, TableID)];
-                cl.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = cl.clipart2SourcesText;
                 cmb2SourcesClipart.Enabled = pnlClipartSetup.Enabled = cl.clipartEnable;
                 pnlClipartTransparency.Enabled = cmb2SourcesClipart.Text == cmb2SourcesClipart.Items[0].ToString();
                 // The maximums are set before the values. A stored width or height above the
@@ -111,7 +111,7 @@ namespace Bradavan.UserControls
                 trbClipartWidth.Maximum = cl.clipartMaxWidth;
                 trbClipartHeight.Maximum = cl.clipartMaxHeight;
 
-                cl.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = cl.clipart2SourcesText;
                 // The morph value is stored as a fraction and shown in tenths. 0.5 becomes 5,
                 // within the control's 0..10 range.
                 nudClipartMorph.Value = (int)(cl.clipartMorphValue * 10);
@@ -531,6 +531,7 @@ namespace Bradavan.UserControls
         {
             SetSelectedLayer(CLIPART_VALUE, clipartIndex);
             FillClipartsTree();
+            tv_ClipartCategories.SelectedNode = tv_ClipartCategories.Nodes[0];
             SetTreeCliparts(tv_ClipartCategories.SelectedNode);
         }
 
@@ -567,9 +568,9 @@ namespace Bradavan.UserControls
                     }
                     if (!match)
                     {
-                        tv_ClipartCategories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
+                        TreeNode childNode = tv_ClipartCategories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
 
-                        tv_ClipartCategories.SelectedNode.Nodes[i].Tag = dt.Rows[i][1].ToString();
+                        childNode.Tag = dt.Rows[i][1].ToString();
                         tv_ClipartCategories.SelectedNode.Expand();
                     }
                 }
@@ -854,6 +855,7 @@ namespace Bradavan.UserControls
             {
                 SetSelectedLayer(CLIPART_VALUE, clipartIndex);
                 FillClipartsTree();
+                tv_ClipartCategories.SelectedNode = tv_ClipartCategories.Nodes[0];
                 SetTreeCliparts(tv_ClipartCategories.SelectedNode);
             }
 
