@@ -1242,20 +1242,22 @@ namespace Bradavan
             this.arrList.Add(CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelBrightnessChannel);
             // Only the radio button matching the stored channel ends up checked. Each assignment
             // raises CheckedChanged, which stores that channel again.
-            this.rdbPixelBrightnessRGB.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelBrightnessChannel == Bradavan.ColorChannel.RGB;
-            this.rdbPixelBrightnessRed.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelBrightnessChannel == Bradavan.ColorChannel.Red;
-            this.rdbPixelBrightnessGreen.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelBrightnessChannel == Bradavan.ColorChannel.Green;
-            this.rdbPixelBrightnessBlue.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelBrightnessChannel == Bradavan.ColorChannel.Blue;
+            ColorChannel brightnessChannel = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelBrightnessChannel;
+            this.rdbPixelBrightnessRGB.Checked = brightnessChannel == Bradavan.ColorChannel.RGB;
+            this.rdbPixelBrightnessRed.Checked = brightnessChannel == Bradavan.ColorChannel.Red;
+            this.rdbPixelBrightnessGreen.Checked = brightnessChannel == Bradavan.ColorChannel.Green;
+            this.rdbPixelBrightnessBlue.Checked = brightnessChannel == Bradavan.ColorChannel.Blue;
             this.arrList.Add(CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelBrightness);
             this.chkPixelBrightness.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelBrightness;
 
             this.arrList.Add(CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrastValue);
             this.lblPixelContrastValue.Text = (this.trbPixelContrastValue.Value = (int)CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrastValue).ToString();
             this.arrList.Add(CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrastChannel);
-            this.rdbPixelContrastRGB.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrastChannel == Bradavan.ColorChannel.RGB;
-            this.rdbPixelContrastRed.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrastChannel == Bradavan.ColorChannel.Red;
-            this.rdbPixelContrastGreen.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrastChannel == Bradavan.ColorChannel.Green;
-            this.rdbPixelContrastBlue.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrastChannel == Bradavan.ColorChannel.Blue;
+            ColorChannel contrastChannel = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrastChannel;
+            this.rdbPixelContrastRGB.Checked = contrastChannel == Bradavan.ColorChannel.RGB;
+            this.rdbPixelContrastRed.Checked = contrastChannel == Bradavan.ColorChannel.Red;
+            this.rdbPixelContrastGreen.Checked = contrastChannel == Bradavan.ColorChannel.Green;
+            this.rdbPixelContrastBlue.Checked = contrastChannel == Bradavan.ColorChannel.Blue;
             this.arrList.Add(CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrast);
             this.chkPixelContrast.Checked = CommonVariables.lstWatermarkLayer[this.index].WatermarkPixelContrast;
 
@@ -1700,7 +1702,10 @@ namespace Bradavan
             if (this.Apply)
                 CommonVariables.lstWatermarkLayer[this.index].WatermarkSample = new Bitmap(this.picWatermark.Image);
             else
+            {
+                CommonVariables.lstWatermarkFunctions = this.lstFunctions;
                 this.CheckControlsApply();
+            }
         }
 
         /// <summary>
