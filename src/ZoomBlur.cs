@@ -33,6 +33,8 @@ namespace Bradavan
 
             // This private copy is the read-only sample source, so blurred pixels already written
             // to the output never feed later samples.
+            if (backupImage != null)
+                backupImage.Dispose();
             backupImage = new Bitmap(srcImg);
             int imgWidth = srcImg.Width, imgHeight = srcImg.Height;
 
