@@ -35,10 +35,26 @@ namespace Bradavan
                     CommonVariables.Footer            = txtFooter.Text;
                 CommonVariables.HeaderImageEnable = chkImageHeader.Checked;
                 CommonVariables.FooterImageEnable = chkFooterImage.Checked;
-                if (TxtImageHeader.Text != "")
-                    CommonVariables.HeaderImage       = Image.FromFile(TxtImageHeader.Text);
-                if (txtImageFooter.Text != "")
-                    CommonVariables.FooterImage       = Image.FromFile(txtImageFooter.Text);
+                try
+                {
+                    if (TxtImageHeader.Text != "")
+                        CommonVariables.HeaderImage       = Image.FromFile(TxtImageHeader.Text);
+                }
+                catch
+                {
+                    MessageBox.Show("Error opening " + TxtImageHeader.Text, "Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+                try
+                {
+                    if (txtImageFooter.Text != "")
+                        CommonVariables.FooterImage       = Image.FromFile(txtImageFooter.Text);
+                }
+                catch
+                {
+                    MessageBox.Show("Error opening " + txtImageFooter.Text, "Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
                 CommonVariables.Align             = (rdbCenter.Checked) ? 1 : (rdbRight.Checked) ? 2 : 0;
                 CommonVariables.FooterImageText   =  txtImageFooter.Text;
                 CommonVariables.HeaderImageText   =  TxtImageHeader.Text;
