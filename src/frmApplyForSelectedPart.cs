@@ -217,6 +217,8 @@ namespace Bradavan
                     freeSelectionPoint = true;
                     uscRectangleSelection.ToApply = true;
                 }
+                else
+                    freeSelectionPoint = false;
             }
         }        
         
