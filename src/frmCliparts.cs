@@ -131,7 +131,7 @@ namespace Bradavan
             if (type == CLIPARTS_VALUE)
             {
                 ClipartLayer clipart = CommonVariables.lstClipartsLayer[CommonVariables.getLayerPosition(CommonVariables.lstClipartsLayer.Count, CLIPARTS_VALUE, TableID)];
-                clipart.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = clipart.clipart2SourcesText;
                 TableID = clipart.ClipartType;
 
                 cmb2SourcesClipart.Enabled = pnlClipartSetup.Enabled = clipart.clipartEnable;
@@ -143,10 +143,10 @@ namespace Bradavan
 
                 trbClipartHeight.Maximum = clipart.clipartMaxHeight;
 
-                clipart.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = clipart.clipart2SourcesText;
                 // Stored morph is the control value divided by 10, so it is scaled back here. For
                 // example, 0.5 shows as 5.
-                nudClipartMorph.Value = (int)clipart.clipartMorphValue * 10;
+                nudClipartMorph.Value = (int)(clipart.clipartMorphValue * 10);
                 nudClipartMoveTowards.Value = clipart.clipartMovetowardsValue;
                 tbrClipartTransp.Value = (int)clipart.imgClipartOvl.trasp;
                 // Opacity percent from a 0..255 alpha with integer division. For example, 128 *
@@ -265,7 +265,7 @@ namespace Bradavan
 
                 objClipartLayer.clipartMaxHeight = trbClipartHeight.Maximum;
 
-                objClipartLayer.imgClipartOvl.trasp = (short)tbrClipartTransp.Value;
+                objClipartLayer.imgClipartOvl.trasp = 255;
 
                 #region Tree
                 TreeSettings();
@@ -593,7 +593,7 @@ namespace Bradavan
         /// </summary>
         private void MoreCliparts()
         {
-            SetSelectedLayer(CLIPARTS_VALUE, clipartIndex);
+            SetSelectedLayer(CLIPARTS_VALUE, CommonVariables.LayerIndex);
             FillClipartsTree();
 
             SetTreeCliparts(tv_ClipartCategories.SelectedNode);
@@ -629,9 +629,9 @@ namespace Bradavan
                             }
                         if (!found)
                         {
-                            tv_ClipartCategories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
+                            TreeNode childNode = tv_ClipartCategories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
 
-                            tv_ClipartCategories.SelectedNode.Nodes[i].Tag = dt.Rows[i][1].ToString();
+                            childNode.Tag = dt.Rows[i][1].ToString();
 
                             tv_ClipartCategories.SelectedNode.Expand();
                         }
@@ -829,7 +829,7 @@ namespace Bradavan
         /// </summary>
         private void picCliparts_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(CLIPARTS_VALUE, clipartIndex);
+            SetSelectedLayer(CLIPARTS_VALUE, CommonVariables.LayerIndex);
 
             if (tv_ClipartCategories.SelectedNode.Nodes.Count > 0)
             {
@@ -847,6 +847,8 @@ namespace Bradavan
             {
                 // The image goes to both the list entry and objClipartLayer, so both point to the
                 // same clipart.
+                clipartIndex = CommonVariables.getLayerPosition(CommonVariables.lstClipartsLayer.Count, CLIPARTS_VALUE, TableID);
+                objClipartLayer = CommonVariables.lstClipartsLayer[clipartIndex];
                 CommonVariables.lstClipartsLayer[clipartIndex].clipart = objClipartLayer.clipart = ((PictureBox)sender).Image;
 
                 lblClipartWidth.Text = ((int)(float)trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
@@ -873,7 +875,7 @@ namespace Bradavan
         {
             if (pnlClipartSetup.Enabled)
             {
-                SetSelectedLayer(CLIPARTS_VALUE, clipartIndex);
+                SetSelectedLayer(CLIPARTS_VALUE, CommonVariables.LayerIndex);
 
                 FillClipartsTree();
 
@@ -908,7 +910,7 @@ namespace Bradavan
         /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(CLIPARTS_VALUE, clipartIndex);
+            SetSelectedLayer(CLIPARTS_VALUE, CommonVariables.LayerIndex);
 
             clipartTreeIndex += CLIPARTS;
 
@@ -938,7 +940,7 @@ namespace Bradavan
         /// </summary>
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(CLIPARTS_VALUE, clipartIndex);
+            SetSelectedLayer(CLIPARTS_VALUE, CommonVariables.LayerIndex);
 
             clipartTreeIndex -= CLIPARTS;
 
