@@ -130,7 +130,7 @@ namespace Bradavan
             {
                 ClipartLayer clipart = CommonVariables.lstCartoonsLayer[CommonVariables.getLayerPosition(CommonVariables.lstCartoonsLayer.Count, CARTOONS_VALUE, TableID)];
                 TableID = clipart.ClipartType;
-                clipart.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = clipart.clipart2SourcesText;
                 cmb2SourcesClipart.Enabled = pnlClipartSetup.Enabled = clipart.clipartEnable;
                 // Transparency applies only to the first blend mode, "Watermark"; every other mode
                 // disables the panel.
@@ -140,9 +140,9 @@ namespace Bradavan
                 trbClipartWidth.Maximum = clipart.clipartMaxWidth;
                 trbClipartHeight.Maximum = clipart.clipartMaxHeight;
 
-                clipart.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = clipart.clipart2SourcesText;
                 // Morph is stored as a fraction and shown in tenths, for example 0.5 shows as 5.
-                nudClipartMorph.Value = (int)clipart.clipartMorphValue * 10;
+                nudClipartMorph.Value = (int)(clipart.clipartMorphValue * 10);
                 nudClipartMoveTowards.Value = clipart.clipartMovetowardsValue;
 
                 tbrClipartTransp.Value = clipart.imgClipartOvl.trasp;
@@ -261,7 +261,7 @@ namespace Bradavan
                 objClipartLayer.clipartMaxWidth = trbClipartWidth.Maximum;
                 objClipartLayer.clipartMaxHeight = trbClipartHeight.Maximum;
 
-                objClipartLayer.imgClipartOvl.trasp = (short)tbrClipartTransp.Value;
+                objClipartLayer.imgClipartOvl.trasp = 255;
 
                 TreeSettings();
                 #region set clipart
@@ -568,7 +568,7 @@ namespace Bradavan
         /// </summary>
         private void MoreCliparts()
         {
-            SetSelectedLayer(CARTOONS_VALUE, clipartIndex);
+            SetSelectedLayer(CARTOONS_VALUE, CommonVariables.LayerIndex);
             FillClipartsTree();
             if (tv_ClipartCategories.SelectedNode != null) SetTreeCliparts(tv_ClipartCategories.SelectedNode);
         }
@@ -606,8 +606,8 @@ namespace Bradavan
                         }
                     if (!check)
                     {
-                        tv_ClipartCategories.SelectedNode.Nodes.Add(dtb.Rows[i][0].ToString());
-                        tv_ClipartCategories.SelectedNode.Nodes[i].Tag = dtb.Rows[i][1].ToString();
+                        TreeNode childNode = tv_ClipartCategories.SelectedNode.Nodes.Add(dtb.Rows[i][0].ToString());
+                        childNode.Tag = dtb.Rows[i][1].ToString();
                         tv_ClipartCategories.SelectedNode.Expand();
                     }
                 }
@@ -795,7 +795,7 @@ namespace Bradavan
         /// </summary>
         private void picCliparts_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(CARTOONS_VALUE, clipartIndex);
+            SetSelectedLayer(CARTOONS_VALUE, CommonVariables.LayerIndex);
             if (tv_ClipartCategories.SelectedNode.Nodes.Count > 0)
             {
                 string tag = ((PictureBox)sender).Tag.ToString();
@@ -813,6 +813,8 @@ namespace Bradavan
             {
                 // The image is set on both the list entry and the working object, so both hold the
                 // same image.
+                clipartIndex = CommonVariables.getLayerPosition(CommonVariables.lstCartoonsLayer.Count, CARTOONS_VALUE, TableID);
+                objClipartLayer = CommonVariables.lstCartoonsLayer[clipartIndex];
                 CommonVariables.lstCartoonsLayer[clipartIndex].clipart = objClipartLayer.clipart = ((PictureBox)sender).Image;
 
                 lblClipartWidth.Text = ((int)trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
@@ -840,7 +842,7 @@ namespace Bradavan
         {
             if (pnlClipartSetup.Enabled)
             {
-                SetSelectedLayer(CARTOONS_VALUE, clipartIndex);
+                SetSelectedLayer(CARTOONS_VALUE, CommonVariables.LayerIndex);
                 FillClipartsTree();
                 tv_ClipartCategories.SelectedNode = tv_ClipartCategories.Nodes[0];
                 if (tv_ClipartCategories.SelectedNode != null) SetTreeCliparts(tv_ClipartCategories.SelectedNode);
@@ -866,7 +868,7 @@ namespace Bradavan
         /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(CARTOONS_VALUE, clipartIndex);
+            SetSelectedLayer(CARTOONS_VALUE, CommonVariables.LayerIndex);
             clipartTreeIndex += 5;
             string _tableName = "", _field = "";
             SetTables(ref _tableName, ref _field);
@@ -891,7 +893,7 @@ namespace Bradavan
 
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(CARTOONS_VALUE, clipartIndex);
+            SetSelectedLayer(CARTOONS_VALUE, CommonVariables.LayerIndex);
             clipartTreeIndex -= 5;
             string _tableName = "", _field = "";
             SetTables(ref _tableName, ref _field);
