@@ -77,7 +77,7 @@ namespace Bradavan
 
                 //updating clipart2sources textbox value
                 //panel ctrl setting
-                frmClipart.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = frmClipart.clipart2SourcesText;
                 cmb2SourcesClipart.Enabled = pnlClipartSetup.Enabled = frmClipart.clipartEnable;
                 // The transparency panel is enabled only when the first mode, Watermark, is
                 // selected.
@@ -88,7 +88,7 @@ namespace Bradavan
                 trbClipartHeight.Maximum = frmClipart.clipartMaxHeight;
 
                 //clipart2Sources
-                frmClipart.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = frmClipart.clipart2SourcesText;
 
                 //morph and move towards
                 nudClipartMorph.Value = (int)(frmClipart.clipartMorphValue * 10);
@@ -214,7 +214,7 @@ namespace Bradavan
                 objClipartLayer.clipartMaxHeight = trbClipartHeight.Maximum;
 
                 //opacity
-                objClipartLayer.imgClipartOvl.trasp = (short)tbrClipartTransp.Value;
+                objClipartLayer.imgClipartOvl.trasp = 255;
 
 
                 TreeSettings();
@@ -504,7 +504,7 @@ namespace Bradavan
         }
         private void MoreCliparts()
         {
-            SetSelectedLayer(SHAPES_VALUE, clipartIndex);
+            SetSelectedLayer(SHAPES_VALUE, CommonVariables.LayerIndex);
             FillClipartsTree();
             if (tv_ClipartCategories.SelectedNode != null)
                 SetTreeCliparts(tv_ClipartCategories.SelectedNode);
@@ -539,10 +539,8 @@ namespace Bradavan
 
                     if (!exist)
                     {
-                        tv_ClipartCategories.SelectedNode.Nodes.Add(dtb.Rows[i][0].ToString());
-                        // Nodes[i] assumes that when a child is added, the node's child list lines
-                        // up with the query rows.
-                        tv_ClipartCategories.SelectedNode.Nodes[i].Tag = dtb.Rows[i][1].ToString();
+                        TreeNode childNode = tv_ClipartCategories.SelectedNode.Nodes.Add(dtb.Rows[i][0].ToString());
+                        childNode.Tag = dtb.Rows[i][1].ToString();
                         tv_ClipartCategories.SelectedNode.Expand();
                     }
                 }
@@ -753,7 +751,7 @@ namespace Bradavan
         /// </summary>
         private void picCliparts_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(SHAPES_VALUE, clipartIndex);
+            SetSelectedLayer(SHAPES_VALUE, CommonVariables.LayerIndex);
             if (tv_ClipartCategories.SelectedNode.Nodes.Count > 0)
             {
                 string tag = ((PictureBox)sender).Tag.ToString();
@@ -768,6 +766,8 @@ namespace Bradavan
             }
             else
             {
+                 clipartIndex = CommonVariables.getLayerPosition(CommonVariables.lstShapesLayer.Count, SHAPES_VALUE, TableID);
+                 objClipartLayer = CommonVariables.lstShapesLayer[clipartIndex];
                  CommonVariables.lstShapesLayer[clipartIndex].clipart=objClipartLayer.clipart = ((PictureBox)sender).Image;
                  lblClipartWidth.Text = ((int)(float)trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
                  lblClipartHeight.Text = ((int)(float)trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
@@ -783,7 +783,7 @@ namespace Bradavan
         {
             if (pnlClipartSetup.Enabled)
             {
-                SetSelectedLayer(SHAPES_VALUE, clipartIndex);
+                SetSelectedLayer(SHAPES_VALUE, CommonVariables.LayerIndex);
                 FillClipartsTree();
                 tv_ClipartCategories.SelectedNode = tv_ClipartCategories.Nodes[0];
                 if (tv_ClipartCategories.SelectedNode != null)
@@ -805,7 +805,7 @@ namespace Bradavan
         /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(SHAPES_VALUE, clipartIndex);
+            SetSelectedLayer(SHAPES_VALUE, CommonVariables.LayerIndex);
             clipartTreeIndex = clipartTreeIndex + 5;
             string tableName = "", tableField = "";
             SetTables(ref tableName, ref tableField);
@@ -828,7 +828,7 @@ namespace Bradavan
         /// </summary>
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(SHAPES_VALUE, clipartIndex);
+            SetSelectedLayer(SHAPES_VALUE, CommonVariables.LayerIndex);
             clipartTreeIndex = clipartTreeIndex - 5;
             string tableName = "", tableField = "";
             SetTables(ref tableName, ref tableField);
