@@ -136,7 +136,7 @@ namespace Bradavan
             {
                 ClipartLayer layer = CommonVariables.lstSignsLayer[CommonVariables.getLayerPosition(CommonVariables.lstSignsLayer.Count, SIGNS_VALUE, TableID)];
 
-                layer.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = layer.clipart2SourcesText;
                 cmb2SourcesClipart.Enabled = pnlClipartSetup.Enabled = layer.clipartEnable;
                 // The transparency panel is usable only when the first item, "Watermark", is the
                 // selected mode.
@@ -147,7 +147,7 @@ namespace Bradavan
 
                 layer.clipart2SourcesText = cmb2SourcesClipart.Text;
 
-                nudClipartMorph.Value = (int)layer.clipartMorphValue * 10;
+                nudClipartMorph.Value = (int)(layer.clipartMorphValue * 10);
                 nudClipartMoveTowards.Value = (int)layer.clipartMovetowardsValue;
                 tbrClipartTransp.Value = layer.imgClipartOvl.trasp;
                 // Integer percent of the 0–255 transparency value. For example, 128 × 100 / 255 =
@@ -260,7 +260,7 @@ namespace Bradavan
 
                 objClipartLayer.clipartMaxWidth = trbClipartWidth.Maximum;
                 objClipartLayer.clipartMaxHeight = trbClipartHeight.Maximum;
-                objClipartLayer.imgClipartOvl.trasp = (short)tbrClipartTransp.Value;
+                objClipartLayer.imgClipartOvl.trasp = 255;
                 TreeSettings();
 
                 if (objClipartLayer.clipart == null)
@@ -527,7 +527,7 @@ namespace Bradavan
         /// </summary>
         void MoreCliparts()
         {
-            SetSelectedLayer(SIGNS_VALUE, clipartIndex);
+            SetSelectedLayer(SIGNS_VALUE, CommonVariables.LayerIndex);
             FillClipartsTree();
             if (tv_ClipartCategories.SelectedNode != null) SetTreeCliparts(tv_ClipartCategories.SelectedNode);
         }
@@ -564,8 +564,8 @@ namespace Bradavan
                         }
                     if (!flag)
                     {
-                        tv_ClipartCategories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
-                        tv_ClipartCategories.SelectedNode.Nodes[i].Tag = dt.Rows[i][1].ToString();
+                        var childNode = tv_ClipartCategories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
+                        childNode.Tag = dt.Rows[i][1].ToString();
                         tv_ClipartCategories.SelectedNode.Expand();
 
                     }
@@ -767,7 +767,7 @@ namespace Bradavan
         /// </summary>
         private void picCliparts_Click(object sender, EventArgs e) // Shows cliparts according to clip settings.
         {
-            SetSelectedLayer(SIGNS_VALUE, clipartIndex);
+            SetSelectedLayer(SIGNS_VALUE, CommonVariables.LayerIndex);
             if (tv_ClipartCategories.SelectedNode.Nodes.Count > 0)
             {
                 string tag = ((PictureBox)sender).Tag.ToString();
@@ -783,6 +783,8 @@ namespace Bradavan
             else
             {
                 // Store the picked image both in the list entry and in the working layer object.
+                clipartIndex = CommonVariables.getLayerPosition(CommonVariables.lstSignsLayer.Count, SIGNS_VALUE, TableID);
+                objClipartLayer = CommonVariables.lstSignsLayer[clipartIndex];
                 CommonVariables.lstSignsLayer[clipartIndex].clipart = objClipartLayer.clipart = ((PictureBox)sender).Image;
                 lblClipartWidth.Text = ((int)((float)trbClipartWidth.Value) * objClipartLayer.clipart.Width / 100).ToString();
                 lblClipartHeight.Text = ((int)((float)trbClipartHeight.Value) * objClipartLayer.clipart.Height / 100).ToString();
@@ -806,7 +808,7 @@ namespace Bradavan
         {
             if (pnlClipartSetup.Enabled)
             {
-                SetSelectedLayer(SIGNS_VALUE, clipartIndex);
+                SetSelectedLayer(SIGNS_VALUE, CommonVariables.LayerIndex);
                 FillClipartsTree();
                 tv_ClipartCategories.SelectedNode = tv_ClipartCategories.Nodes[0];
                 if (tv_ClipartCategories.SelectedNode != null) SetTreeCliparts(tv_ClipartCategories.SelectedNode);
@@ -832,7 +834,7 @@ namespace Bradavan
         /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(SIGNS_VALUE, clipartIndex);
+            SetSelectedLayer(SIGNS_VALUE, CommonVariables.LayerIndex);
             clipartTreeIndex += 5;
             string tableName = "";
             string tableField = "";
@@ -857,7 +859,7 @@ namespace Bradavan
         /// </summary>
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(SIGNS_VALUE, clipartIndex);
+            SetSelectedLayer(SIGNS_VALUE, CommonVariables.LayerIndex);
             clipartTreeIndex -= 5;
             string tableName = "";
             string tableField = "";
