@@ -93,7 +93,7 @@ namespace Bradavan
             {
                 ClipartLayer _objClipartLayer = CommonVariables.lstStarsLayer[CommonVariables.getLayerPosition(CommonVariables.lstStarsLayer.Count, STARS_VALUE, TableID)];
                 TableID = _objClipartLayer.ClipartType;
-                _objClipartLayer.clipart2SourcesText = cmb2SourcesClipart.Text;
+                cmb2SourcesClipart.Text = _objClipartLayer.clipart2SourcesText;
                 cmb2SourcesClipart.Enabled = pnlClipartSetup.Enabled = _objClipartLayer.clipartEnable;
                 pnlClipartTransparency.Enabled = cmb2SourcesClipart.Text == cmb2SourcesClipart.Items[0].ToString();
                 trbClipartWidth.Maximum = _objClipartLayer.clipartMaxWidth;
@@ -192,7 +192,7 @@ namespace Bradavan
                 pnlClipartTransparency.Enabled = cmb2SourcesClipart.Text == cmb2SourcesClipart.Items[0].ToString();
                 objClipartLayer.clipartMaxWidth = trbClipartWidth.Maximum;
                 objClipartLayer.clipartMaxHeight = trbClipartHeight.Maximum;
-                objClipartLayer.imgClipartOvl.trasp = (short)tbrClipartTransp.Value;
+                objClipartLayer.imgClipartOvl.trasp = 255;
                 TreeSettings();
                 
                 if (objClipartLayer.clipart == null)
@@ -450,7 +450,7 @@ namespace Bradavan
         //More image objects categories
         private void MoreCliparts()
         {
-             SetSelectedLayer(STARS_VALUE, clipartIndex);
+             SetSelectedLayer(STARS_VALUE, CommonVariables.LayerIndex);
              FillClipartsTree();
              if (tv_ClipartCategories.SelectedNode != null)
                  SetTreeCliparts(tv_ClipartCategories.SelectedNode);
@@ -481,8 +481,8 @@ namespace Bradavan
 
                     if (!exits)
                     {
-                        tv_ClipartCategories.SelectedNode.Nodes.Add(dtbChildren.Rows[i][0].ToString());
-                        tv_ClipartCategories.SelectedNode.Nodes[i].Tag = dtbChildren.Rows[i][1].ToString();
+                        TreeNode childNode = tv_ClipartCategories.SelectedNode.Nodes.Add(dtbChildren.Rows[i][0].ToString());
+                        childNode.Tag = dtbChildren.Rows[i][1].ToString();
                         tv_ClipartCategories.SelectedNode.Expand();
                     }
                 }
@@ -690,7 +690,7 @@ namespace Bradavan
         //Set picImgs (num values 1, 2, 3, 4)
         private void picCliparts_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(STARS_VALUE, clipartIndex);
+            SetSelectedLayer(STARS_VALUE, CommonVariables.LayerIndex);
             // On a folder page the click descends into the child node whose tag matches the tile's
             // tag. On an image page it assigns the image to the current layer.
             if (tv_ClipartCategories.SelectedNode.Nodes.Count > 0)
@@ -709,6 +709,8 @@ namespace Bradavan
             { 
                 // Both the list entry and the working layer get the picked image, so the preview
                 // and the layer list agree.
+                clipartIndex = CommonVariables.getLayerPosition(CommonVariables.lstStarsLayer.Count, STARS_VALUE, TableID);
+                objClipartLayer = CommonVariables.lstStarsLayer[clipartIndex];
                 CommonVariables.lstStarsLayer[clipartIndex].clipart = objClipartLayer.clipart = ((PictureBox)sender).Image;
                 lblClipartWidth.Text = ((int)(float)trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
                 lblClipartHeight.Text = ((int)(float)trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
@@ -730,7 +732,7 @@ namespace Bradavan
             // star layer exists.
             if (pnlClipartSetup.Enabled)
             {
-                SetSelectedLayer(STARS_VALUE, clipartIndex);
+                SetSelectedLayer(STARS_VALUE, CommonVariables.LayerIndex);
                 FillClipartsTree();
                 tv_ClipartCategories.SelectedNode = tv_ClipartCategories.Nodes[0];                
                 if (tv_ClipartCategories.SelectedNode != null)
@@ -754,7 +756,7 @@ namespace Bradavan
         //Image objects searching (next)
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(STARS_VALUE, clipartIndex);
+            SetSelectedLayer(STARS_VALUE, CommonVariables.LayerIndex);
             // Advances one page of five. The same filter and range rule are used as in
             // loadCliparts.
             clipartTreeIndex += 5;
@@ -780,7 +782,7 @@ namespace Bradavan
         //Image objects searching (previous)
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(STARS_VALUE, clipartIndex);
+            SetSelectedLayer(STARS_VALUE, CommonVariables.LayerIndex);
             clipartTreeIndex -= 5;
             string tableName = "", tableField = "";
             this.SetTables(ref tableName, ref tableField);            
