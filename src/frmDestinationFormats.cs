@@ -128,7 +128,7 @@ namespace Bradavan
 					convert[ tempIndex ] = conv[ i ];
 				}
 			conv = convert;
-			CommonVariables.layersAndImagesForm.layerManager1.panello1.SetConversion( true );
+			CommonVariables.layersAndImagesForm.layerManager1.panello1.SetConversion( chkEnable.Checked );
 			CommonVariables.layersAndImagesForm.layerManager1.panello1.SetConversionName( conv );
 		}
 
