@@ -512,8 +512,8 @@ namespace Bradavan
                     }
                     if (!itemExists)
                     {
-                        tv_Categories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
-                        tv_Categories.SelectedNode.Nodes[i].Tag = dt.Rows[i][1].ToString();
+                        TreeNode childNode = tv_Categories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
+                        childNode.Tag = dt.Rows[i][1].ToString();
                         tv_Categories.SelectedNode.Expand();
                     }
                 }
@@ -717,7 +717,7 @@ namespace Bradavan
 
         private void MoreFrames()
         {
-            SetSelectedLayer(FRAMES_VALUE, frameIndex);
+            SetSelectedLayer(FRAMES_VALUE, CommonVariables.LayerIndex);
             FillTree();
             if (tv_Categories.SelectedNode != null)
                 SetTreeFrames(tv_Categories.SelectedNode);
@@ -725,7 +725,7 @@ namespace Bradavan
 
         private void picFrames_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(FRAMES_VALUE, frameIndex);
+            SetSelectedLayer(FRAMES_VALUE, CommonVariables.LayerIndex);
             // A click in folder view opens the child category whose tag matches the box; a click
             // in frame view applies that frame to the current layer.
             if (tv_Categories.SelectedNode.Nodes.Count > 0)
@@ -744,6 +744,8 @@ namespace Bradavan
             {
                 // The clicked thumbnail becomes both the source frame and the framed copy of the
                 // layer.
+                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstFramesLayer.Count, FRAMES_VALUE, TableID);
+                objFrameLayer = CommonVariables.lstFramesLayer[frameIndex];
                 CommonVariables.lstFramesLayer[frameIndex].Frame = CommonVariables.lstFramesLayer[frameIndex].framedframe = ((PictureBox)sender).Image;
                 lblFrameWidth.Text = ((int)(float)trbFrameWidth.Value * objFrameLayer.Frame.Width / 100).ToString();
                 lblFrameHeight.Text = ((int)(float)trbFrameHeight.Value * objFrameLayer.Frame.Height / 100).ToString();
@@ -775,7 +777,7 @@ namespace Bradavan
         /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(FRAMES_VALUE, frameIndex);
+            SetSelectedLayer(FRAMES_VALUE, CommonVariables.LayerIndex);
             ImageIndex += 5;
             string tableName = "", tableField = "";
             SetTables(ref tableName, ref tableField);
@@ -796,7 +798,7 @@ namespace Bradavan
 
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(FRAMES_VALUE, frameIndex);
+            SetSelectedLayer(FRAMES_VALUE, CommonVariables.LayerIndex);
             ImageIndex -= 5;
             string tableName = "", tableField = "";
             SetTables(ref tableName, ref tableField);
@@ -817,7 +819,7 @@ namespace Bradavan
         {
             if (pnlFrames.Enabled)
             {
-                SetSelectedLayer(FRAMES_VALUE, frameIndex);
+                SetSelectedLayer(FRAMES_VALUE, CommonVariables.LayerIndex);
                 FillTree();
                 tv_Categories.SelectedNode = tv_Categories.Nodes[0];
                 if (tv_Categories.SelectedNode != null)
