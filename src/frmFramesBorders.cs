@@ -592,8 +592,8 @@ namespace Bradavan
                         }
                     if (!find)
                     {
-                        tv_Categories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
-                        tv_Categories.SelectedNode.Nodes[i].Tag = dt.Rows[i][1].ToString();
+                        TreeNode childNode = tv_Categories.SelectedNode.Nodes.Add(dt.Rows[i][0].ToString());
+                        childNode.Tag = dt.Rows[i][1].ToString();
                         tv_Categories.SelectedNode.Expand();
                     }
                 }
@@ -804,7 +804,7 @@ namespace Bradavan
 
         private void MoreFrames()
         {
-            SetSelectedLayer(7, frameIndex);
+            SetSelectedLayer(7, CommonVariables.LayerIndex);
             FillTree();
             if (tv_Categories.SelectedNode != null) SetTreeFrames(tv_Categories.SelectedNode);
         }
@@ -815,7 +815,7 @@ namespace Bradavan
         /// </summary>
         private void picFrames_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(7, frameIndex);
+            SetSelectedLayer(7, CommonVariables.LayerIndex);
 
             if (tv_Categories.SelectedNode.Nodes.Count > 0)
             {
@@ -833,6 +833,8 @@ namespace Bradavan
             {
                 // Frame and framedframe both point to the clicked PictureBox image, and the labels
                 // are recomputed from its size.
+                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count, 7, TableID);
+                objFrameLayer = CommonVariables.lstBordersLayer[frameIndex];
                 CommonVariables.lstBordersLayer[frameIndex].Frame =
                     CommonVariables.lstBordersLayer[frameIndex].framedframe = ((PictureBox) sender).Image;
                 lblFrameWidth.Text = ((int)trbFrameWidth.Value * objFrameLayer.Frame.Width / 100).ToString();
@@ -847,7 +849,7 @@ namespace Bradavan
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(7, frameIndex);
+            SetSelectedLayer(7, CommonVariables.LayerIndex);
             // Pages move in steps of 5. With 12 items, Next stays enabled at offset 5 (5 + 5 < 12)
             // and turns off at offset 10.
             ImageIndex += 5;
@@ -869,7 +871,7 @@ namespace Bradavan
 
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(7, frameIndex);
+            SetSelectedLayer(7, CommonVariables.LayerIndex);
             // Back turns itself off on reaching the first page, and always turns Next back on.
             ImageIndex -= 5;
             string inTable = "";
@@ -904,7 +906,7 @@ namespace Bradavan
         {
             if (pnlFrames.Enabled)
             {
-                SetSelectedLayer(7, frameIndex);
+                SetSelectedLayer(7, CommonVariables.LayerIndex);
                 FillTree();
                 tv_Categories.SelectedNode = tv_Categories.Nodes[0];
                 if (tv_Categories.SelectedNode != null) SetTreeFrames(tv_Categories.SelectedNode);
