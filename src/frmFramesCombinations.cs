@@ -498,8 +498,8 @@ namespace Bradavan
                         }
                     if (!isNewFolder)
                     {
-                        tv_Categories.SelectedNode.Nodes.Add(dtbp.Rows[i][0].ToString());
-                        tv_Categories.SelectedNode.Nodes[i].Tag = dtbp.Rows[i][1].ToString();
+                        TreeNode childNode = tv_Categories.SelectedNode.Nodes.Add(dtbp.Rows[i][0].ToString());
+                        childNode.Tag = dtbp.Rows[i][1].ToString();
                         tv_Categories.SelectedNode.Expand();
                     }
                 }
@@ -726,7 +726,7 @@ namespace Bradavan
 
         private void MoreFrames()
         {
-            SetSelectedLayer(5, frameIndex);
+            SetSelectedLayer(5, CommonVariables.LayerIndex);
             FillTree();
             SetTreeFrames(tv_Categories.SelectedNode);
         }
@@ -738,7 +738,7 @@ namespace Bradavan
         /// </summary>
         private void picFrames_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(5, frameIndex);
+            SetSelectedLayer(5, CommonVariables.LayerIndex);
             if (tv_Categories.SelectedNode.Nodes.Count > 0)
             {
                 string temp = ((PictureBox)sender).Tag.ToString();
@@ -755,6 +755,8 @@ namespace Bradavan
             {
                 // frameIndex must point at a valid entry here. Frame and framedframe are both set
                 // to the same Image instance.
+                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstCombinationsLayer.Count, 5, TableID);
+                objFrameLayer = CommonVariables.lstCombinationsLayer[frameIndex];
                 CommonVariables.lstCombinationsLayer[frameIndex].Frame = CommonVariables.lstCombinationsLayer[frameIndex].framedframe = ((PictureBox)sender).Image;
                 lblFrameWidth.Text = (((int)(float)trbFrameWidth.Value * objFrameLayer.Frame.Width / 100).ToString());
                 lblFrameHeight.Text = (((int)(float)trbFrameHeight.Value * objFrameLayer.Frame.Height / 100).ToString());
@@ -775,7 +777,7 @@ namespace Bradavan
         /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(5, frameIndex);
+            SetSelectedLayer(5, CommonVariables.LayerIndex);
             ImageIndex += 5;
 
             string tableName = "";
@@ -803,7 +805,7 @@ namespace Bradavan
         /// </summary>
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(5, frameIndex);
+            SetSelectedLayer(5, CommonVariables.LayerIndex);
             ImageIndex -= 5;
             string tableName = "";
             string tableField = "";
@@ -839,7 +841,7 @@ namespace Bradavan
         {
             if (pnlFrames.Enabled)
             {
-                SetSelectedLayer(5, frameIndex);
+                SetSelectedLayer(5, CommonVariables.LayerIndex);
                 FillTree();
                 tv_Categories.SelectedNode = tv_Categories.Nodes[0];
                 if (tv_Categories.SelectedNode != null)
