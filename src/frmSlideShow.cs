@@ -156,6 +156,7 @@ namespace Bradavan
             }
             else if (bitmapListCount != SlideShowProperties.lstBitmaps.Count - 1)
             {
+                back = false;
                 RunSlidesWithInput();
                 // Shows the final slide after the effect frames, even if the effect was skipped
                 // because of an exception.
@@ -825,6 +826,11 @@ namespace Bradavan
                 // Steps scale with the slide, based on an 800x600 reference size.
                 int nXStep = (int)(20.0 * W / 800);
                 int nYStep = (int)(80.0 * H / 600);
+
+                if (nXStep == 0)
+                    nXStep = 1;
+                if (nYStep < 2)
+                    nYStep = 2;
                 System.Random r = new System.Random();
 
                 while (!check)
@@ -873,6 +879,11 @@ namespace Bradavan
                 int i;
                 int nXStep = (int)(20.0 * W / 800);
                 int nYStep = (int)(80.0 * H / 600);
+
+                if (nXStep == 0)
+                    nXStep = 1;
+                if (nYStep < 2)
+                    nYStep = 2;
                 System.Random r = new System.Random();
 
                 while (!check)
@@ -919,6 +930,11 @@ namespace Bradavan
                 int i;
                 int nXStep = (int)(20.0 * W / 800);
                 int nYStep = (int)(80.0 * H / 600);
+
+                if (nXStep == 0)
+                    nXStep = 1;
+                if (nYStep < 2)
+                    nYStep = 2;
                 System.Random r = new System.Random();
 
                 while (!check)
@@ -967,6 +983,11 @@ namespace Bradavan
                 int i;
                 int nXStep = (int)(20.0 * W / 800);
                 int nYStep = (int)(80.0 * H / 600);
+
+                if (nXStep == 0)
+                    nXStep = 1;
+                if (nYStep < 2)
+                    nYStep = 2;
                 System.Random r = new System.Random();
 
                 while (!check)
@@ -1160,6 +1181,9 @@ namespace Bradavan
                 int Max = W > H ? W : H;
                 nStep = Max / 20;
 
+                if (nStep == 0)
+                    nStep = 1;
+
                 for (int i = nStep; i < Max; i += nStep)
                 {
                     slideShow.distance = i;
@@ -1183,6 +1207,9 @@ namespace Bradavan
 
                 int Max = W > H ? W : H;
                 nStep = Max / 20;
+
+                if (nStep == 0)
+                    nStep = 1;
 
                 for (int i = nStep; i < Max; i += nStep)
                 {
