@@ -116,8 +116,8 @@ namespace Bradavan
 	    private void imageViewer_Load(object sender, System.EventArgs e)
 	    {
             CommonVariables.viewerForm = this;
-            CommonVariables.OriginalImage = new Bitmap(imageViewer.Image.Image);
-		    image = new Bitmap(imageViewer.Image.Image);
+            CommonVariables.OriginalImage = imageViewer.Image.Image == null ? null : new Bitmap(imageViewer.Image.Image);
+		    image = imageViewer.Image.Image == null ? null : new Bitmap(imageViewer.Image.Image);
             if (CommonVariables.OriginalImage == null) return;
             if (CommonVariables.ImageAdjuster == 0 ) imageViewer.ViewerQuality(2);
             image = new Bitmap( CommonVariables.ImageSetup(true) );
