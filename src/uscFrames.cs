@@ -94,7 +94,7 @@ namespace Bradavan
         {
             if (type == FRAME_VALUE)
             {
-                FrameLayer flayer = CommonVariables.lstFramesLayer[CommonVariables.getLayerPosition(CommonVariables.lstFramesLayer.Count, FRAME_VALUE, TableID)];
+                FrameLayer flayer = CommonVariables.lstFramesLayer.First(l => l.LayerIndex == CommonVariables.LayerIndex);
                 // The layer's frameenable flag drives four controls at once, so a disabled layer
                 // cannot be edited, duplicated or deleted from here.
                 pnlFrameSetup.Enabled = lblMore.Enabled = btnDuplicateLayer.Enabled = btnDeleteLayer.Enabled = flayer.frameenable;
@@ -478,8 +478,8 @@ namespace Bradavan
                         }
                     if (!result)
                     {
-                        tv_Categories.SelectedNode.Nodes.Add(dtb.Rows[i][0].ToString());
-                        tv_Categories.SelectedNode.Nodes[i].Tag = dtb.Rows[i][1].ToString();
+                        TreeNode childNode = tv_Categories.SelectedNode.Nodes.Add(dtb.Rows[i][0].ToString());
+                        childNode.Tag = dtb.Rows[i][1].ToString();
                         tv_Categories.SelectedNode.Expand();
                     }
                 }
@@ -731,6 +731,7 @@ namespace Bradavan
         {
             SetSelectedLayer(FRAME_VALUE, frameIndex);
             FillTree();
+            tv_Categories.SelectedNode = tv_Categories.Nodes[0];
             SetTreeFrames(tv_Categories.SelectedNode);
         }
         #endregion
@@ -819,6 +820,7 @@ namespace Bradavan
                 SetSelectedLayer(FRAME_VALUE, frameIndex);
              
                 FillTree();
+                tv_Categories.SelectedNode = tv_Categories.Nodes[0];
                 SetTreeFrames(tv_Categories.SelectedNode);
             }
         }
