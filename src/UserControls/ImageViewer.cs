@@ -357,6 +357,7 @@ namespace Bradavan.UserControls
             Bitmap bmp = new Bitmap(Image.Image);
             ColorCount cc = new ColorCount();
             MessageBox.Show("Image use " + cc.Apply(bmp).ToString() + " Color", "Color Count");
+            bmp.Dispose();
         }
 
         private void Histogram()
