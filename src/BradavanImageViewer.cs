@@ -368,6 +368,7 @@ namespace Bradavan
             Bitmap bmp = new Bitmap(Image.Image);
             ColorCount cc = new ColorCount();
             MessageBox.Show("Image use " + cc.Apply(bmp).ToString() + " Color", "Color Count");
+            bmp.Dispose();
         }
 
         private void Histogram()
