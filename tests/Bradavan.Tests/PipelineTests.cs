@@ -265,6 +265,22 @@ namespace Bradavan.Tests
         }
 
         [Fact]
+        public void ContourLightensEachPixelByHowMuchBrighterItsBrightestNeighbourIs()
+        {
+            using (PipelinePhoto photo = new PipelinePhoto(program, Halves(40, 30, Color.FromArgb(100, 100, 100), Color.FromArgb(160, 160, 160))))
+            {
+                photo.Open("stylizeToolStripMenuItem");
+                photo.Tick(CommonVariables.stylizeForm, "chkNonLinearContour");
+
+                Assert.True(photo.Listed("NonLinearContourFunction"));
+                Bitmap shown = photo.Shown;
+                foreach (int x in new[] { 0, 10, 18, 20, 21, 30, 39 })
+                    Assert.Equal(Color.White.ToArgb(), shown.GetPixel(x, 15).ToArgb());
+                Assert.Equal(Color.FromArgb(195, 195, 195).ToArgb(), shown.GetPixel(19, 15).ToArgb());
+            }
+        }
+
+        [Fact]
         public void BathroomGlassBreaksASmoothRampIntoUprightStrips()
         {
             using (PipelinePhoto photo = new PipelinePhoto(program, Ramp(100, 80, 2)))
