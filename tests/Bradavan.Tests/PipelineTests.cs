@@ -369,6 +369,22 @@ namespace Bradavan.Tests
         }
 
         [Fact]
+        public void EllipseTransformKeepsThePhotosColourWhereItSamplesTheLastRow()
+        {
+            using (PipelinePhoto photo = new PipelinePhoto(program, TestImages.Filled(40, 30, Color.Blue)))
+            {
+                photo.Open("transformToolStripMenuItem");
+                photo.Tick(CommonVariables.transformForm, "chkEllipseTransform");
+
+                Assert.True(photo.Listed("EllipseTransformFunction"));
+                Bitmap shown = photo.Shown;
+                Assert.Equal(Color.Blue.ToArgb(), shown.GetPixel(20, 15).ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), shown.GetPixel(20, 29).ToArgb());
+                Assert.Equal(0, shown.GetPixel(0, 0).A);
+            }
+        }
+
+        [Fact]
         public void RoundedCornersCutTheCornersToWhiteAndKeepTheEdgesBetween()
         {
             using (PipelinePhoto photo = new PipelinePhoto(program, TestImages.Filled(60, 40, Color.Blue)))
