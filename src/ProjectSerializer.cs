@@ -48,6 +48,10 @@ namespace Bradavan
                 MessageBox.Show(e.StackTrace, e.Message, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return myProps;
             }
+            finally
+            {
+                stream.Close();
+            }
 		}
 
 		public ProjectSerializer()
