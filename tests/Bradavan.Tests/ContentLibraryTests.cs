@@ -118,6 +118,18 @@ namespace Bradavan.Tests
         }
 
         [Fact]
+        public void AnUnreadablePackageIsReportedAndItsFileLeftFree()
+        {
+            File.WriteAllBytes(package, new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 });
+            int shown = program.Ui(() => program.Dialogs.Count);
+
+            program.Ui(() => program.Main.OpenFromPath(package));
+
+            Assert.True(program.Ui(() => program.Dialogs.Count) > shown);
+            using (new FileStream(package, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+        }
+
+        [Fact]
         public void PackageForANewSubcategoryOfAnExistingTopCategoryIsImportedThere()
         {
             Import(Color.Blue, "Library test inner", Top);
