@@ -425,6 +425,37 @@ namespace Bradavan.Tests
         }
 
         [Fact]
+        public void WaveBlendsNeighbouringPixelsWhereItShiftsAnEdgeByPartOfAPixel()
+        {
+            using (PipelinePhoto photo = new PipelinePhoto(program, Halves(60, 40, Color.Black, Color.White)))
+            {
+                photo.Open("distortToolStripMenuItem");
+                photo.Tick(CommonVariables.distortForm, "chkWave");
+
+                Assert.True(photo.Listed("WaveFunction"));
+                Bitmap shown = photo.Shown;
+                Color[] pixels = Enumerable.Range(0, 60 * 40).Select(i => shown.GetPixel(i % 60, i / 60)).ToArray();
+                Assert.All(pixels, c => Assert.True(c.A == 255 && Grey(c), c.ToString()));
+                Assert.Contains(pixels, c => c.R > 30 && c.R < 225);
+            }
+        }
+
+        [Fact]
+        public void WaveKeepsTheColourWhereItBlendsAPhotoIntoItsClearPart()
+        {
+            using (PipelinePhoto photo = new PipelinePhoto(program, Halves(60, 40, Color.FromArgb(0, 0, 0, 255), Color.Blue)))
+            {
+                photo.Open("distortToolStripMenuItem");
+                photo.Tick(CommonVariables.distortForm, "chkWave");
+
+                Bitmap shown = photo.Shown;
+                Color[] pixels = Enumerable.Range(0, 60 * 40).Select(i => shown.GetPixel(i % 60, i / 60)).ToArray();
+                Assert.Contains(pixels, c => c.A > 30 && c.A < 225);
+                Assert.All(pixels.Where(c => c.A >= 16), c => Assert.True(c.B >= 240 && c.R <= 15 && c.G <= 15, c.ToString()));
+            }
+        }
+
+        [Fact]
         public void ColourBorderKeepsItsShareOfThePhotoInTheSmallerPreviewAndTheFullSizeOutput()
         {
             using (PipelinePhoto photo = new PipelinePhoto(program, TestImages.Filled(800, 600, Color.White)))
