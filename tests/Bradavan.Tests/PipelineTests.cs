@@ -490,17 +490,33 @@ namespace Bradavan.Tests
                         TestImages.Field<ToolStripMenuItem>(program.Main, "toolStripMenuItem16").PerformClick();
                         CommonVariables.imageoverlayForm.SetWatermarkImage(mark);
                     });
+                    Button settings = program.Ui(() => TestImages.Field<Button>(CommonVariables.imageoverlayForm, "btnWatermarkSettings"));
                     program.OnDialog = dialog =>
                     {
                         TestImages.Field<CheckBox>(dialog, "chkInvert").Checked = true;
+                        TestImages.Field<RadioButton>(dialog, "rdbPixelBrightnessRed").Checked = true;
+                        TestImages.Field<RadioButton>(dialog, "rdbPixelContrastBlue").Checked = true;
                         TestImages.Field<Button>(dialog, "btnApply").PerformClick();
                     };
+                    program.Ui(() => settings.PerformClick());
+                    Assert.Equal(Color.Cyan.ToArgb(), photo.Shown.GetPixel(100, 80).ToArgb());
 
-                    program.Ui(() => TestImages.Field<Button>(CommonVariables.imageoverlayForm, "btnWatermarkSettings").PerformClick());
+                    // Opened again and applied unchanged, the layer keeps the channels it had.
+                    program.OnDialog = dialog => TestImages.Field<Button>(dialog, "btnApply").PerformClick();
+                    program.Ui(() => settings.PerformClick());
+                    WatermarkLayer layer = program.Ui(() => CommonVariables.lstWatermarkLayer.Single(l => l.LayerIndex == CommonVariables.LayerIndex));
+                    Assert.Equal(ColorChannel.Red, layer.WatermarkPixelBrightnessChannel);
+                    Assert.Equal(ColorChannel.Blue, layer.WatermarkPixelContrastChannel);
 
-                    Bitmap shown = photo.Shown;
-                    Assert.Equal(Color.Cyan.ToArgb(), shown.GetPixel(100, 80).ToArgb());
-                    Assert.Equal(grey.ToArgb(), shown.GetPixel(2, 2).ToArgb());
+                    // Opened again, invert cleared, then closed with the close box: nothing changes.
+                    program.OnDialog = dialog =>
+                    {
+                        TestImages.Field<CheckBox>(dialog, "chkInvert").Checked = false;
+                        dialog.Close();
+                    };
+                    program.Ui(() => settings.PerformClick());
+                    Assert.Equal(Color.Cyan.ToArgb(), photo.Shown.GetPixel(100, 80).ToArgb());
+                    Assert.Equal(grey.ToArgb(), photo.Shown.GetPixel(2, 2).ToArgb());
                 }
                 finally
                 {
