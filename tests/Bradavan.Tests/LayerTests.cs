@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -238,6 +239,56 @@ namespace Bradavan.Tests
 
             Assert.Equal("Jane Roe", stored);
             Assert.Equal("Copyright \u00a9 Jane Roe All Rights Reserved", TextBoxText());
+        }
+
+        [Fact]
+        public void FrameSettingsOpenedAndAppliedKeepTheFramesOwnFlipDirectionAndChannel()
+        {
+            FrameLayer layer = new FrameLayer();
+            List<string> functions = null;
+            int flipValue = 0;
+            program.Ui(() =>
+            {
+                functions = CommonVariables.lstFrameFunctions;
+                CommonVariables.lstFrameFunctions = new List<string>(functions);
+                flipValue = CommonVariables.flipValue;
+                CommonVariables.flipValue = 0;
+                layer.Frame = TestImages.Filled(40, 30, Color.Red);
+                layer.LayerIndex = CommonVariables.LayerIndex;
+                layer.FrameType = 1;
+                layer.FrameFlip = true;
+                layer.FrameFlipValue = 1;
+                layer.FramePixelBrightnessChannel = ColorChannel.Green;
+                CommonVariables.lstFramesLayer.Add(layer);
+            });
+            try
+            {
+                program.OnDialog = dialog => TestImages.Field<Button>(dialog, "btnApply").PerformClick();
+                program.Ui(() =>
+                {
+                    using (FrameSettings settings = new FrameSettings())
+                    {
+                        settings.FrameValue = CommonVariables.FRAMES_VALUE;
+                        settings.lstFrames = CommonVariables.lstFramesLayer;
+                        settings.TableID = 1;
+                        settings.ShowDialog();
+                    }
+                });
+
+                Assert.True(layer.FrameFlip);
+                Assert.Equal(1, layer.FrameFlipValue);
+                Assert.Equal(ColorChannel.Green, layer.FramePixelBrightnessChannel);
+            }
+            finally
+            {
+                program.OnDialog = null;
+                program.Ui(() =>
+                {
+                    CommonVariables.lstFramesLayer.Remove(layer);
+                    CommonVariables.lstFrameFunctions = functions;
+                    CommonVariables.flipValue = flipValue;
+                });
+            }
         }
     }
 }
