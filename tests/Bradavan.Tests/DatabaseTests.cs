@@ -35,5 +35,14 @@ namespace Bradavan.Tests
             Assert.IsType<int>(count);
             Assert.Equal(0, (int)count);
         }
+
+        [Fact]
+        public void AStatementsValuesFillItsParametersInOrder()
+        {
+            object folder = DBAL.ExecuteScaler("Select folder from destinationfolder");
+            System.Data.DataTable table = DBAL.ExecuteDatatable(
+                "Select folder from destinationfolder where folder = @Folder", new object[] { folder });
+            Assert.Equal(1, table.Rows.Count);
+        }
     }
 }
