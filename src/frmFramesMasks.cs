@@ -434,8 +434,8 @@ namespace Bradavan
                         }
                     if (!repetative)
                     {
-                        tv_Categories.SelectedNode.Nodes.Add(dtb1.Rows[i][0].ToString());
-                        tv_Categories.SelectedNode.Nodes[i].Tag = dtb1.Rows[i][1].ToString();
+                        TreeNode childNode = tv_Categories.SelectedNode.Nodes.Add(dtb1.Rows[i][0].ToString());
+                        childNode.Tag = dtb1.Rows[i][1].ToString();
                         tv_Categories.SelectedNode.Expand();
                     }
                 }
@@ -617,7 +617,7 @@ namespace Bradavan
         }
         private void MoreFrames()
         {
-            SetSelectedLayer(MASKS_VALUE, frameIndex);
+            SetSelectedLayer(MASKS_VALUE, CommonVariables.LayerIndex);
             FillTree();
             SetTreeFrames(tv_Categories.SelectedNode);
         }
@@ -627,7 +627,7 @@ namespace Bradavan
         /// </summary>
         private void picFrames_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(MASKS_VALUE, frameIndex);
+            SetSelectedLayer(MASKS_VALUE, CommonVariables.LayerIndex);
             if (tv_Categories.SelectedNode.Nodes.Count > 0)
             {
                 string tag = ((PictureBox)sender).Tag.ToString();
@@ -643,6 +643,8 @@ namespace Bradavan
             else
             {
                 // Frame and framedframe get the same Image object as the tile.
+                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstMasksLayer.Count, MASKS_VALUE, TableID);
+                objFrameLayer = CommonVariables.lstMasksLayer[frameIndex];
                 CommonVariables.lstMasksLayer[frameIndex].Frame = CommonVariables.lstMasksLayer[frameIndex].framedframe = ((PictureBox)sender).Image;
                 lblFrameWidth.Text  = ((int)trbFrameWidth.Value * objFrameLayer.Frame.Width / 100).ToString();
                 lblFrameHeight.Text = (((int)trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
@@ -658,7 +660,7 @@ namespace Bradavan
         /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(MASKS_VALUE, frameIndex);
+            SetSelectedLayer(MASKS_VALUE, CommonVariables.LayerIndex);
             ImageIndex += 5;
             string tableName = "", tableField = "";
             SetTables(ref tableName, ref tableField);
@@ -681,7 +683,7 @@ namespace Bradavan
         /// </summary>
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(MASKS_VALUE, frameIndex);
+            SetSelectedLayer(MASKS_VALUE, CommonVariables.LayerIndex);
             ImageIndex -= 5;
             string tableName = "", tableField = "";
             SetTables(ref tableName, ref tableField);
@@ -711,7 +713,7 @@ namespace Bradavan
         {
                 if (pnlFrames.Enabled)
                 {
-                    SetSelectedLayer(MASKS_VALUE, frameIndex);
+                    SetSelectedLayer(MASKS_VALUE, CommonVariables.LayerIndex);
                     FillTree();
                     tv_Categories.SelectedNode = tv_Categories.Nodes[0];
                     if (tv_Categories.SelectedNode != null) SetTreeFrames(tv_Categories.SelectedNode);
