@@ -155,6 +155,50 @@ namespace Bradavan.Tests
             Assert.Equal(Grey.ToArgb(), one.GetPixel(one.Width * 3 / 4, one.Height / 2).ToArgb());
         }
 
+        private static void ClickLayer(string name)
+        {
+            SingleLayer row = CommonVariables.layersAndImagesForm.layerManager1.pnlLayers1.Controls.Cast<SingleLayer>().Single(l => l.LayerName == name);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(row, new object[] { EventArgs.Empty });
+        }
+
+        [Theory]
+        [InlineData("toolStripMenuItem17", "Clipart")]
+        [InlineData("toolStripMenuItem18", "Shape")]
+        public void ClickingAClipartLayerShowsAndKeepsItsOwnBlendModeAndMorph(string menuItem, string name)
+        {
+            Form screen = name == "Clipart" ? (Form)CommonVariables.clipartsForm : CommonVariables.clipartsShapesForm;
+            System.Collections.Generic.List<ClipartLayer> layers = name == "Clipart" ? CommonVariables.lstClipartsLayer : CommonVariables.lstShapesLayer;
+            try
+            {
+                program.Ui(() =>
+                {
+                    TestImages.Field<ToolStripMenuItem>(program.Main, menuItem).PerformClick();
+                    ComboBox mode = TestImages.Field<ComboBox>(screen, "cmb2SourcesClipart");
+                    mode.SelectedIndex = mode.Items.IndexOf("Morph");
+                    TestImages.Field<Button>(screen, "btnAddClipartLayer").PerformClick();
+                    ClickLayer(name + " 1");
+                });
+
+                Assert.Equal("Morph", program.Ui(() => TestImages.Field<ComboBox>(screen, "cmb2SourcesClipart").Text));
+                Assert.Equal("Morph", program.Ui(() => layers.Single(l => l.LayerIndex == 0).clipart2SourcesText));
+                Assert.Equal("Watermark", program.Ui(() => layers.Single(l => l.LayerIndex == 1).clipart2SourcesText));
+                NumericUpDown morph = TestImages.Field<NumericUpDown>(screen, "nudClipartMorph");
+                Assert.Equal(5m, program.Ui(() => morph.Value));
+                Assert.True(program.Ui(() => morph.Visible));
+                Assert.Equal(0.5, program.Ui(() => layers.Single(l => l.LayerIndex == 0).clipartMorphValue));
+
+                program.Ui(() => ClickLayer(name + " 2"));
+
+                Assert.Equal("Watermark", program.Ui(() => TestImages.Field<ComboBox>(screen, "cmb2SourcesClipart").Text));
+                Assert.False(program.Ui(() => morph.Visible));
+                Assert.Equal("Morph", program.Ui(() => layers.Single(l => l.LayerIndex == 0).clipart2SourcesText));
+            }
+            finally
+            {
+                program.Ui(() => screen.Hide());
+            }
+        }
+
         /// <summary>
         /// Adds a text layer through the New layer menu, runs edit with the text screen, answering
         /// the editor dialog of type TDialog with answer, and puts OverlayText.xml back afterwards.
