@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -160,6 +161,40 @@ namespace Bradavan.Tests
                 PictureBox tile = TestImages.Field<PictureBox>(screen, "picImg2");
                 Assert.True(program.Ui(() => tile.Visible));
                 Assert.Equal(Color.Blue.ToArgb(), program.Ui(() => new Bitmap(tile.Image).GetPixel(15, 15).ToArgb()));
+            });
+        }
+
+        private static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void ClipartPickedInTheGalleryAfterALayerWasDeletedGoesToTheSelectedLayer()
+        {
+            Import(Color.Green, "Library test first", Top);
+            Import(Color.Blue, "Library test inner", Top);
+            frmCliparts screen = CommonVariables.clipartsForm;
+            Func<string, SingleLayer> row = name => CommonVariables.layersAndImagesForm.layerManager1.pnlLayers1.Controls.Cast<SingleLayer>().Single(l => l.LayerName == name);
+
+            WithNewLayer("toolStripMenuItem17", screen, shown =>
+            {
+                program.Ui(() =>
+                {
+                    TestImages.Field<Button>(screen, "btnAddClipartLayer").PerformClick();
+                    TestImages.Field<Button>(screen, "btnAddClipartLayer").PerformClick();
+                    Click(row("Clipart 1"));
+                    TestImages.Field<Button>(screen, "btnDeleteLayer").PerformClick();
+                    Click(row("Clipart 3"));
+                    TreeView tree = TestImages.Field<TreeView>(screen, "tv_ClipartCategories");
+                    tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == Top);
+                    tree.SelectedNode = tree.SelectedNode.Nodes.Cast<TreeNode>().Single(n => n.Text == "Library test inner");
+                    Click(TestImages.Field<PictureBox>(screen, "picImg2"));
+                });
+
+                Assert.Equal(2, program.Ui(() => CommonVariables.SelectedLayer.LayerIndex));
+                Assert.Equal(Color.Blue.ToArgb(), program.Ui(() => new Bitmap(CommonVariables.lstClipartsLayer.Single(l => l.LayerIndex == 2).clipart).GetPixel(15, 15).ToArgb()));
+                Assert.Equal(Color.Green.ToArgb(), program.Ui(() => new Bitmap(CommonVariables.lstClipartsLayer.Single(l => l.LayerIndex == 1).clipart).GetPixel(15, 15).ToArgb()));
             });
         }
 
