@@ -207,6 +207,87 @@ namespace Bradavan.Tests
             Assert.Equal(centre.ToArgb(), slide.GetPixel(slide.Width / 2, slide.Height / 2).ToArgb());
         }
 
+        /// <summary>
+        /// Plays slides in a 200x150 window with the given first effect, as frmSlideShowSetup's Play
+        /// sets the show up; the show runs on a thread of its own, so a show that hangs fails the
+        /// test instead of the program. onFirstSlide runs on the show's thread once the first slide
+        /// is shown. Returns whether the show closed by itself within 20 s (or, with keepOpen,
+        /// whether the first slide was shown in that time).
+        /// </summary>
+        private static bool PlayInOwnThread(List<Bitmap> slides, int firstEffect, bool manual, Action<frmSlideShow> onFirstSlide, bool keepOpen)
+        {
+            SlideShowProperties.lstBitmaps = slides;
+            SlideShowProperties.SetupSlideShow();
+            SlideShowProperties.fullscreenMode = false;
+            SlideShowProperties.windowMode = true;
+            SlideShowProperties.windowModeWidth = 200;
+            SlideShowProperties.windowModeHeight = 150;
+            SlideShowProperties.automaticInput = manual;
+            SlideShowProperties.automaticSleepTime = 0;
+            SlideShowProperties.closeAfterEnd = true;
+            SlideShowProperties.slidesEffects[0] = firstEffect;
+            frmSlideShow show = null;
+            bool shown = false, closed = false;
+            System.Threading.Thread thread = new System.Threading.Thread(() =>
+            {
+                show = new frmSlideShow();
+                show.BackgroundImageChanged += delegate
+                {
+                    if (shown)
+                        return;
+                    shown = true;
+                    if (onFirstSlide != null)
+                        show.BeginInvoke(new MethodInvoker(() => onFirstSlide(show)));
+                };
+                show.FormClosed += delegate { closed = true; };
+                Application.Run(show);
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            try
+            {
+                ProgramFixture.WaitFor(() => keepOpen ? shown : closed, 20000);
+                return true;
+            }
+            catch (TimeoutException)
+            {
+                return false;
+            }
+            finally
+            {
+                if (show != null && !closed && shown)
+                    show.BeginInvoke(new MethodInvoker(show.Close));
+                thread.Join(5000);
+                SlideShowProperties.SetupSlideShow();
+            }
+        }
+
+        [Fact]
+        public void SlideShowWithAStepBackStillReachesItsEndAndCloses()
+        {
+            List<Bitmap> slides = new List<Bitmap> { TestImages.Filled(60, 40, Color.Red), TestImages.Filled(60, 40, Color.Lime), TestImages.Filled(60, 40, Color.Blue) };
+
+            // Timed show, closing after the last slide; the user presses the left arrow once.
+            bool closed = PlayInOwnThread(slides, 1, false,
+                show => show.GetType().GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(show, new object[] { new KeyEventArgs(Keys.Left) }), false);
+
+            Assert.True(closed, "the show did not reach its end");
+        }
+
+        [Theory]
+        [InlineData(9)]
+        [InlineData(11)]
+        public void ColumnAndRowDropEffectsFinishOnANarrowSlide(int effect)
+        {
+            // A tall, narrow photo fitted to the 200x150 window is 5 px wide.
+            List<Bitmap> slides = new List<Bitmap> { TestImages.Filled(10, 300, Color.Red) };
+
+            bool shown = PlayInOwnThread(slides, effect, true, null, true);
+
+            Assert.True(shown, "effect " + effect + " did not finish");
+        }
+
         private static void Raise(Control control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
