@@ -186,6 +186,21 @@ namespace Bradavan.Tests
         }
 
         [Fact]
+        public void AfterAPhotoFailedToPrintTheNextPrintStartsAgainFromTheFirstPhoto()
+        {
+            // The second photo's file is gone while the first job prints, and back for the second.
+            string second = PhotoFolder.List(program)[1].Filename;
+            byte[] photo = File.ReadAllBytes(second);
+            File.Delete(second);
+            Printed(() => Click("printToolStripMenuItem", Ok));
+            File.WriteAllBytes(second, photo);
+
+            string pdf = Printed(() => Click("printToolStripMenuItem", Ok));
+
+            Assert.Equal(new[] { "300x200", "400x300" }, Photos(pdf));
+        }
+
+        [Fact]
         public void LandscapeChosenInPrintSetupReachesThePrintedPage()
         {
             Click("printSetupToolStripMenuItem", dialog =>
