@@ -225,7 +225,7 @@ namespace Bradavan
 		/// </summary>
 		private void btnCustimize_Click(object sender, System.EventArgs e)
 		{
-			fff f = new Bradavan.fff();
+			frmCustomizeFormat f = new Bradavan.frmCustomizeFormat();
 			String tag = ((Button) sender).Tag.ToString();
 			CommonVariables.tag = tag;
 			f.Fill(tag);

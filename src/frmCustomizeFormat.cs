@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 namespace Bradavan
 {
-    public class fff : Form
+    public class frmCustomizeFormat : Form
     {
         /// <summary>
         /// Required designer variable.
@@ -180,7 +180,7 @@ namespace Bradavan
             pic_BackColor.BackColor = colorDialog_BackColor.Color;
         }
 
-        private void fff_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmCustomizeFormat_FormClosed(object sender, FormClosedEventArgs e)
         {
             Hide();
         }
@@ -653,7 +653,7 @@ namespace Bradavan
             // 
             this.openFileDialog_Footer.FileName = "openFileDialog1";
             // 
-            // fff
+            // frmCustomizeFormat
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -668,10 +668,10 @@ namespace Bradavan
             this.Controls.Add(this.chkEnbleStretch);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "fff";
+            this.Name = "frmCustomizeFormat";
             this.ShowInTaskbar = false;
             this.Text = "Custimize";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.fff_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmCustomizeFormat_FormClosed);
             this.gbCustimize.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pic_BackColor)).EndInit();
             this.groupBox4.ResumeLayout(false);
@@ -726,7 +726,7 @@ namespace Bradavan
         public CheckBox chkView;
 
         #region  Initialise
-        public fff()
+        public frmCustomizeFormat()
         {
             InitializeComponent();
         }
