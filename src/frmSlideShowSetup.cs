@@ -1653,7 +1653,7 @@ namespace Bradavan
 				int width = slideShow.srcBitmap.Width;
 				int height = slideShow.srcBitmap.Height;
 				int[] pos = new int[width];
-				bool notFinished = false;
+				bool finished = false;
 				int dy;
 				// step and hmax are scaled from an 800x600 reference size. A 200x150 picture gives
 				// step = 5 and hmax = 7. If the width is below 40, step becomes 0 and the x loop
@@ -1662,11 +1662,11 @@ namespace Bradavan
 				int hmax = (int)(30.0 * (float)height / 600.0);
 				Random RandNum = new Random();
 
-				// notFinished really means "finished". The loop repeats while any column is still
+				// The loop repeats while any column is still
 				// above height - 1, and it stops after a pass in which no column moved.
-				while (!notFinished)
+				while (!finished)
 				{
-					notFinished = true;
+					finished = true;
 
 					for (int x = 0; x < width; x += step)
 					{
@@ -1683,7 +1683,7 @@ namespace Bradavan
 							for (int k = 0; k < step; k++)
 								if (x + k < width)
 									pos[x + k] += dy;
-							notFinished = false;
+							finished = false;
 						}
 					}
 					slideShow.pos = pos;
@@ -1704,15 +1704,15 @@ namespace Bradavan
 				int width = slideShow.srcBitmap.Width;
 				int height = slideShow.srcBitmap.Height;
 				int[] pos = new int[width];
-				bool notFinished = false;
+				bool finished = false;
 				int dy;
 				int step = (int)(20.0 * (float)width / 800.0);
 				int hmax = (int)(30.0 * (float)height / 600.0);
 				Random RandNum = new Random();
 
-				while (!notFinished)
+				while (!finished)
 				{
-					notFinished = true;
+					finished = true;
 
 					for (int x = 0; x < width; x += step)
 					{
@@ -1724,7 +1724,7 @@ namespace Bradavan
 							for (int k = 0; k < step; k++)
 								if (x + k < width)
 									pos[x + k] += dy;
-							notFinished = false;
+							finished = false;
 						}
 					}
 					slideShow.pos = pos;
@@ -1745,7 +1745,7 @@ namespace Bradavan
 				int width = slideShow.srcBitmap.Width;
 				int height = slideShow.srcBitmap.Height;
 				int[] pos = new int[height];
-				bool notFinished = false;
+				bool finished = false;
 				int dx;
 				// step here comes from the width but walks the rows, and wmax comes from the
 				// height but bounds the horizontal movement. The two are crossed compared with
@@ -1754,9 +1754,9 @@ namespace Bradavan
 				int wmax = (int)(30.0 * (float)height / 600.0);
 				Random RandNum = new Random();
 
-				while (!notFinished)
+				while (!finished)
 				{
-					notFinished = true;
+					finished = true;
 
 					for (int y = 0; y < height; y += step)
 					{
@@ -1768,7 +1768,7 @@ namespace Bradavan
 							for (int k = 0; k < step; k++)
 								if (y + k < height)
 									pos[y + k] += dx;
-							notFinished = false;
+							finished = false;
 						}
 					}
 					slideShow.pos = pos;
@@ -1789,15 +1789,15 @@ namespace Bradavan
 				int width = slideShow.srcBitmap.Width;
 				int height = slideShow.srcBitmap.Height;
 				int[] pos = new int[height];
-				bool notFinished = false;
+				bool finished = false;
 				int dx;
 				int step = (int)(20.0 * (float)width / 800.0);
 				int wmax = (int)(30.0 * (float)height / 600.0);
 				Random RandNum = new Random();
 
-				while (!notFinished)
+				while (!finished)
 				{
-					notFinished = true;
+					finished = true;
 
 					for (int y = 0; y < height; y += step)
 					{
@@ -1809,7 +1809,7 @@ namespace Bradavan
 							for (int k = 0; k < step; k++)
 								if (y + k < height)
 									pos[y + k] += dx;
-							notFinished = false;
+							finished = false;
 						}
 					}
 					slideShow.pos = pos;
