@@ -50,9 +50,8 @@ namespace Bradavan
             long j01 = Ksize - Ksize / 2L;
 
             
-            // Names are swapped: Low* track the maximum and Hi* the minimum of the window.
-            byte LowRColor = 0, LowGColor = 0, LowBColor = 0;
-            byte HiRColor = 255, HiGColor = 255, HiBColor = 255;
+            byte MaxRColor = 0, MaxGColor = 0, MaxBColor = 0;
+            byte MinRColor = 255, MinGColor = 255, MinBColor = 255;
             Color currentColor;                            
 
             long i0 = 0, j0 = 0;
@@ -66,13 +65,13 @@ namespace Bradavan
                 {
                     // Reset per pixel; if no neighbour lies inside the image, max 0 and min 255
                     // yield a range of 255 and the output 0.
-                    LowRColor = 0;
-                    LowGColor = 0;
-                    LowBColor = 0;
+                    MaxRColor = 0;
+                    MaxGColor = 0;
+                    MaxBColor = 0;
 
-                    HiRColor = 255;
-                    HiGColor = 255;
-                    HiBColor = 255;
+                    MinRColor = 255;
+                    MinGColor = 255;
+                    MinBColor = 255;
 
                     for (long m = i00; m < i01; m++)
                     {
@@ -87,27 +86,27 @@ namespace Bradavan
                             pSrcImage = pSrcImageStart + this.GetBits(srcData.Width, i + m, j + n);                           
                             currentColor = Color.FromArgb(*(pSrcImage + 3), *(pSrcImage + 2), *(pSrcImage + 1), *(pSrcImage));
 
-                            if (currentColor.R > LowRColor)
-                                LowRColor = currentColor.R;
-                            if (currentColor.G > LowGColor)
-                                LowGColor = currentColor.G;
-                            if (currentColor.B > LowBColor)
-                                LowBColor = currentColor.B;
+                            if (currentColor.R > MaxRColor)
+                                MaxRColor = currentColor.R;
+                            if (currentColor.G > MaxGColor)
+                                MaxGColor = currentColor.G;
+                            if (currentColor.B > MaxBColor)
+                                MaxBColor = currentColor.B;
 
-                            if (currentColor.R < HiRColor)
-                                HiRColor = currentColor.R;
-                            if (currentColor.G < HiGColor)
-                                HiGColor = currentColor.G;
-                            if (currentColor.B < HiBColor)
-                                HiBColor = currentColor.B;
+                            if (currentColor.R < MinRColor)
+                                MinRColor = currentColor.R;
+                            if (currentColor.G < MinGColor)
+                                MinGColor = currentColor.G;
+                            if (currentColor.B < MinBColor)
+                                MinBColor = currentColor.B;
                         }
                     }
 
                     // Only colour bytes are written; alpha keeps the value copied from the source.
                     pDstImage = pDstImageStart + this.GetBits(dstData.Width, i, j);
-                    *(pDstImage + 2) = (byte)(255 - Math.Abs(LowRColor - HiRColor));
-                    *(pDstImage + 1) = (byte)(255 - Math.Abs(LowGColor - HiGColor));
-                    *(pDstImage) = (byte)(255 - Math.Abs(LowBColor - HiBColor));
+                    *(pDstImage + 2) = (byte)(255 - Math.Abs(MaxRColor - MinRColor));
+                    *(pDstImage + 1) = (byte)(255 - Math.Abs(MaxGColor - MinGColor));
+                    *(pDstImage) = (byte)(255 - Math.Abs(MaxBColor - MinBColor));
                 }
             }
         }
