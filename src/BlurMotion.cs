@@ -73,12 +73,12 @@ namespace Bradavan
 			int y = 0;
 			int x,i;
 			Color Col;
-			int a = 0;
-			int r = 0;
-			int g = 0;
 			int b = 0;
+			int g = 0;
+			int r = 0;
+			int a = 0;
 			byte *pPixel1,pPixel_end;
-			int av,rv,gv,bv;
+			int bv,gv,rv,av;
 			for ( ; y < bheight; ++y )
 			{
 				x = 0;
@@ -101,43 +101,41 @@ namespace Bradavan
 					i = -1;
 					break;
 				}
-				a = 0;
-				r = 0;
-				g = 0;
 				b = 0;
+				g = 0;
+				r = 0;
+				a = 0;
 				int z = 0;
 				for ( z = 0 ; z < m_nStep ; ++z )
 				{
-					// a, r, g and b here hold bytes 0..3, that is B, G, R and A, despite their
-					// names.
 					pPixel1 = pPixel2 + GetBits( x + z * i , y );
-					a+= *pPixel1;
-					r+= *(pPixel1+1);
-					g+= *(pPixel1+2);
-					b+= *(pPixel1+3);
+					b+= *pPixel1;
+					g+= *(pPixel1+1);
+					r+= *(pPixel1+2);
+					a+= *(pPixel1+3);
 				}
 
 				
 				z = 0;
 				for ( ; z < bwidth ; ++z,x+=i )
 				{
-					av = SharedFunctions.FClamp0255( a/m_nStep );
+					bv = SharedFunctions.FClamp0255( b/m_nStep );
 						
-					rv = SharedFunctions.FClamp0255( r/m_nStep );
-
 					gv = SharedFunctions.FClamp0255( g/m_nStep );
 
-					bv = SharedFunctions.FClamp0255( b/m_nStep );
+					rv = SharedFunctions.FClamp0255( r/m_nStep );
+
+					av = SharedFunctions.FClamp0255( a/m_nStep );
 					pPixel1 = pPixel2 + GetBits( x,y);
 
 					// Near the row's end the window runs past the edge, so the fill color is added
 					// in place of a pixel; its B, G, R and A line up with bytes 0..3.
 					if ( z >= (bwidth - m_nStep) )
 					{
-						a = a - *pPixel1 + Col.B;
-						r = r - *(pPixel1+1) + Col.G;
-						g = g - *(pPixel1+2) + Col.R;
-						b = b - *(pPixel1+3) + Col.A;
+						b = b - *pPixel1 + Col.B;
+						g = g - *(pPixel1+1) + Col.G;
+						r = r - *(pPixel1+2) + Col.R;
+						a = a - *(pPixel1+3) + Col.A;
 					}
 					else
 					{
@@ -145,16 +143,16 @@ namespace Bradavan
 						// The byte that enters is read before the current pixel is overwritten,
 						// since both lie in the same buffer.
 						pPixel_end = pPixel2 + GetBits( x + i * m_nStep,y);
-						a = a - *pPixel1 + *pPixel_end;
-						r = r - *(pPixel1+1) + *(pPixel_end+1);
-						g = g - *(pPixel1+2) + *(pPixel_end+2);
-						b = b - *(pPixel1+3) + *(pPixel_end+3);
+						b = b - *pPixel1 + *pPixel_end;
+						g = g - *(pPixel1+1) + *(pPixel_end+1);
+						r = r - *(pPixel1+2) + *(pPixel_end+2);
+						a = a - *(pPixel1+3) + *(pPixel_end+3);
 					}
 					
-					*pPixel1 = (byte)av;
-					*(pPixel1+1) = (byte)rv;
-					*(pPixel1+2) = (byte)gv;
-					*(pPixel1+3) = (byte)bv;
+					*pPixel1 = (byte)bv;
+					*(pPixel1+1) = (byte)gv;
+					*(pPixel1+2) = (byte)rv;
+					*(pPixel1+3) = (byte)av;
 				}
 			}
 			backupImage.UnlockBits( backupData );
