@@ -407,29 +407,29 @@ namespace Bradavan
 				{
 					//caontrol selected
 					int[] e1 = (int[])CommonVariables.arlLayers[i];
-					SingleLayer gx = (SingleLayer)arlBasicLayers[i];
+					SingleLayer selectedLayer = (SingleLayer)arlBasicLayers[i];
 
 					if (up)
 					{
 						CommonVariables.arlLayers[i] = CommonVariables.arlLayers[i+1];
 						CommonVariables.arlLayers[i+1] = e1;
 
-						SingleLayer ggg2 = (SingleLayer)arlBasicLayers[i+1];
+						SingleLayer nextLayer = (SingleLayer)arlBasicLayers[i+1];
 						arlBasicLayers.RemoveAt(i+1);
 						arlBasicLayers.RemoveAt(i);
-						arlBasicLayers.Insert(i,ggg2);
-						arlBasicLayers.Insert((i+1), gx);
+						arlBasicLayers.Insert(i,nextLayer);
+						arlBasicLayers.Insert((i+1), selectedLayer);
 
 					} else 
 					{
 						CommonVariables.arlLayers[i] = CommonVariables.arlLayers[i-1];
 						CommonVariables.arlLayers[i-1] = e1;
 
-						SingleLayer gggg = (SingleLayer)arlBasicLayers[i-1];
+						SingleLayer previousLayer = (SingleLayer)arlBasicLayers[i-1];
 						arlBasicLayers.RemoveAt(i);
 						arlBasicLayers.RemoveAt(i-1);
-						arlBasicLayers.Insert((i-1), gx);
-						arlBasicLayers.Insert(i,gggg);
+						arlBasicLayers.Insert((i-1), selectedLayer);
+						arlBasicLayers.Insert(i,previousLayer);
 					}
 					break;
 				}
