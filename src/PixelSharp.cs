@@ -75,9 +75,9 @@ namespace Bradavan
                 for(int xx = 0; xx < m_iBlock; xx++, i++)
                 {
                 	
-                	int kkk = GetBits(Math.Min(Math.Max(x+xx-m_iBlock/2,0),bwidth-1),Math.Min(Math.Max(y+yy-m_iBlock/2,0),bheight-1));
+                	int pixelOffset = GetBits(Math.Min(Math.Max(x+xx-m_iBlock/2,0),bwidth-1),Math.Min(Math.Max(y+yy-m_iBlock/2,0),bheight-1));
                 	// layer pointer
-	    			byte* pLayer = basicPtr +kkk;
+	    			byte* pLayer = basicPtr +pixelOffset;
 	    			
 	    			
 	    			rfloat	+= *(pLayer) * m_pElement[i];
