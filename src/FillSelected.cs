@@ -171,7 +171,7 @@ namespace Bradavan
 
                                         pDstImage = pDstImageStart + GetBits(x, y, dstData.Width);
                                         // Copy new color
-                                        *(pDstImage) = (byte)colorFilter.B;
+                                        *(pDstImage) = colorFilter.B;
                                         *(pDstImage + 1) = colorFilter.G;
                                         *(pDstImage + 2) = colorFilter.R;
                                         *(pDstImage + 3) = colorFilter.A;
@@ -242,7 +242,7 @@ namespace Bradavan
                                             (this.cFillColor.B * this.nOpacity + (colorCurrent.B * (255 - this.nOpacity))) >> 8));
 
                             // Copy new color
-                            *(pDstImage) = (byte)colorFilter.B;
+                            *(pDstImage) = colorFilter.B;
                             *(pDstImage + 1) = colorFilter.G;
                             *(pDstImage + 2) = colorFilter.R;
                             *(pDstImage + 3) = colorFilter.A;

@@ -129,10 +129,10 @@ namespace Bradavan
 							pixelColor = Color.FromArgb( src[ 3 ], src[ 2 ], src[ 1 ], src[ 0 ] );
 
 							fb = Kernel[ x1 + kfsq + Ksize * ( y1 + kfsq ) ];
-							sumr += (long)(pixelColor.R*fb);
-							sumg += (long)(pixelColor.G*fb);
-							sumb += (long)(pixelColor.B*fb);
-							summ += (long)	fb;
+							sumr += pixelColor.R*fb;
+							sumg += pixelColor.G*fb;
+							sumb += pixelColor.B*fb;
+							summ += fb;
 						}
 					}
 
@@ -140,12 +140,12 @@ namespace Bradavan
 					// weighted sum plus Koffset is used. Edge kernels whose weights sum to zero
 					// always take this branch.
 					if ((Kfactor==0) || (summ==0))
-						pixelColor=Color.FromArgb((byte)Math.Min(255,Math.Max(0,(long)(sumr+Koffset))),(byte)Math.Min(255,Math.Max(0,(long)(sumg+Koffset))),(byte)Math.Min(255,Math.Max(0,(long)(sumb+Koffset))));
+						pixelColor=Color.FromArgb((byte)Math.Min(255,Math.Max(0,sumr+Koffset)),(byte)Math.Min(255,Math.Max(0,sumg+Koffset)),(byte)Math.Min(255,Math.Max(0,sumb+Koffset)));
 					else
 						if (kcount==summ)
-						pixelColor=Color.FromArgb((byte)Math.Min(255,Math.Max(0,(long)(sumr/Kfactor+Koffset))),(byte)Math.Min(255,Math.Max(0,(long)(sumg/Kfactor+Koffset))),(byte)Math.Min(255,Math.Max(0,(long)(sumb/Kfactor+Koffset))));
+						pixelColor=Color.FromArgb((byte)Math.Min(255,Math.Max(0,sumr/Kfactor+Koffset)),(byte)Math.Min(255,Math.Max(0,sumg/Kfactor+Koffset)),(byte)Math.Min(255,Math.Max(0,sumb/Kfactor+Koffset)));
 						else
-						pixelColor=Color.FromArgb((byte)Math.Min(255,Math.Max(0,(long)(sumr*kcount/(summ*Kfactor)+Koffset))),(byte)Math.Min(255,Math.Max(0,(long)(sumg*kcount/(summ*Kfactor)+Koffset))),(byte)Math.Min(255,Math.Max(0,(long)(sumb*kcount/(summ*Kfactor)+Koffset))));
+						pixelColor=Color.FromArgb((byte)Math.Min(255,Math.Max(0,sumr*kcount/(summ*Kfactor)+Koffset)),(byte)Math.Min(255,Math.Max(0,sumg*kcount/(summ*Kfactor)+Koffset)),(byte)Math.Min(255,Math.Max(0,sumb*kcount/(summ*Kfactor)+Koffset)));
 
 					// Integer division truncates before clamping, and each channel is clamped to
 					// 0..255 before the byte cast.

@@ -88,9 +88,9 @@ namespace Bradavan
             
             
             // output pixel
-            (*pPixel)		= (byte)SharedFunctions.FClamp0255( m_nOffset + ((int)(rfloat / m_iDivisor)) );
-            *(pPixel+1)		= (byte)SharedFunctions.FClamp0255( m_nOffset + ((int)(bfloat / m_iDivisor)) );
-            *(pPixel+2)		= (byte)SharedFunctions.FClamp0255( m_nOffset + ((int)(gfloat / m_iDivisor)) );
+            (*pPixel)		= (byte)SharedFunctions.FClamp0255( m_nOffset + (rfloat / m_iDivisor) );
+            *(pPixel+1)		= (byte)SharedFunctions.FClamp0255( m_nOffset + (bfloat / m_iDivisor) );
+            *(pPixel+2)		= (byte)SharedFunctions.FClamp0255( m_nOffset + (gfloat / m_iDivisor) );
             
         }
         
