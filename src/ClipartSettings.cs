@@ -168,7 +168,7 @@ namespace Bradavan
             // The Gaussian value is stored as a double, but the track bar only holds whole
             // numbers, so a fractional value is cut off when it is shown, for example 2.7 becomes
             // 2.
-            lblGaussianBlur.Text = ((int)(trbGaussianBlur.Value = (int)lstCliparts[index].ClipartGaussianBlurValue)).ToString();
+            lblGaussianBlur.Text = (trbGaussianBlur.Value = (int)lstCliparts[index].ClipartGaussianBlurValue).ToString();
 
             arrList.Add(lstCliparts[index].ClipartGaussianBlur);
             chkGaussianBlur.Checked = lstCliparts[index].ClipartGaussianBlur;
@@ -459,7 +459,7 @@ namespace Bradavan
                 trbGaussianBlur.Enabled = lstCliparts[index].ClipartGaussianBlur = chkGaussianBlur.Checked;
             }
             else if ((Control)sender == trbGaussianBlur)
-                lblGaussianBlur.Text = ((double)(lstCliparts[index].ClipartGaussianBlurValue = (int)trbGaussianBlur.Value)).ToString();
+                lblGaussianBlur.Text = ((double)(lstCliparts[index].ClipartGaussianBlurValue = trbGaussianBlur.Value)).ToString();
             else if ((Control)sender == chkRadialBlur)
             {
                 CommonVariables.AddClipartFunctionInList("ClipartRadialBlurFunction", chkRadialBlur.Checked);

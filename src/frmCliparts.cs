@@ -148,16 +148,16 @@ namespace Bradavan
                 // example, 0.5 shows as 5.
                 nudClipartMorph.Value = (int)(clipart.clipartMorphValue * 10);
                 nudClipartMoveTowards.Value = clipart.clipartMovetowardsValue;
-                tbrClipartTransp.Value = (int)clipart.imgClipartOvl.trasp;
+                tbrClipartTransp.Value = clipart.imgClipartOvl.trasp;
                 // Opacity percent from a 0..255 alpha with integer division. For example, 128 *
                 // 100 / 255 = 50.
-                lblClipartOpacity.Text = ((int)(tbrClipartTransp.Value * 100 / 255)).ToString() + "%";
+                lblClipartOpacity.Text = (tbrClipartTransp.Value * 100 / 255).ToString() + "%";
                 trbClipartWidth.Value = clipart.clipartWidth;
                 // Shown size is the percent slider applied to the bitmap's pixel size. For
                 // example, 150% of 200 px = 300.
-                lblClipartWidth.Text = ((int)(trbClipartWidth.Value * clipart.clipart.Width / 100)).ToString();
+                lblClipartWidth.Text = (trbClipartWidth.Value * clipart.clipart.Width / 100).ToString();
                 trbClipartHeight.Value = clipart.clipartHeight;
-                lblClipartHeight.Text = ((int)(trbClipartHeight.Value * clipart.clipart.Height / 100)).ToString();
+                lblClipartHeight.Text = (trbClipartHeight.Value * clipart.clipart.Height / 100).ToString();
                 chkClipartConstrainProportion.Checked = clipart.clipartConstrainProportion;
 
                 lblRotateClipart.Text = (trbRotateClipart.Value = (int)clipart.rotateClipart).ToString();
@@ -200,8 +200,8 @@ namespace Bradavan
                 lblClipartOpacity.Text = "100%";
                 if (objClipartLayer.clipart != null)
                 {
-                    lblClipartWidth.Text = ((int)(trbClipartWidth.Value * objClipartLayer.clipart.Width / 100)).ToString();
-                    lblClipartHeight.Text = ((int)(trbClipartHeight.Value * objClipartLayer.clipart.Height / 100)).ToString();
+                    lblClipartWidth.Text = (trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
+                    lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
                 }
 
                 trbClipartWidth.Value = trbClipartHeight.Value = 100;
@@ -291,8 +291,8 @@ namespace Bradavan
                     else
                         objClipartLayer.clipart = new Bitmap(10, 10);
 
-                    lblClipartWidth.Text = ((int)(trbClipartWidth.Value * objClipartLayer.clipart.Width / 100)).ToString();
-                    lblClipartHeight.Text = ((int)(trbClipartHeight.Value * objClipartLayer.clipart.Height / 100)).ToString();
+                    lblClipartWidth.Text = (trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
+                    lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
                 }
 
                 SingleLayer layer = new SingleLayer(CLIPARTS_VALUE);
@@ -370,7 +370,7 @@ namespace Bradavan
             {
                 objClipartLayer.clipartWidth = trbClipartWidth.Value;
 
-                lblClipartWidth.Text = ((int)(trbClipartWidth.Value * objClipartLayer.clipart.Width / 100)).ToString();
+                lblClipartWidth.Text = (trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
 
                 // With proportions locked, height takes the same percent as width, so the aspect
                 // ratio holds.
@@ -380,14 +380,14 @@ namespace Bradavan
 
                     objClipartLayer.clipartHeight = trbClipartHeight.Value;
 
-                    lblClipartHeight.Text = ((int)(trbClipartHeight.Value * objClipartLayer.clipart.Height / 100)).ToString();
+                    lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
                 }
             }
             else if (sender == (Control)trbClipartHeight)
             {
                 objClipartLayer.clipartHeight = trbClipartHeight.Value;
 
-                lblClipartHeight.Text = ((int)(trbClipartHeight.Value * objClipartLayer.clipart.Height / 100)).ToString();
+                lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
             }
             else if (sender == (Control)chkClipartConstrainProportion)
             {
@@ -402,7 +402,7 @@ namespace Bradavan
 
                     objClipartLayer.clipartHeight = trbClipartHeight.Value;
 
-                    lblClipartHeight.Text = ((int)(trbClipartHeight.Value * objClipartLayer.clipart.Height / 100)).ToString();
+                    lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
                 }
             }
             else if (sender == (Control)trbRotateClipart)
@@ -978,11 +978,11 @@ namespace Bradavan
         private void trb_Scroll(object sender, EventArgs e)
         {
             if (((Control)sender).Name == "trbClipartWidth")
-                lblClipartWidth.Text = ((int)(trbClipartWidth.Value * objClipartLayer.clipart.Width / 100)).ToString();
+                lblClipartWidth.Text = (trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
             else if (((Control)sender).Name == "trbClipartHeight")
-                lblClipartHeight.Text = ((int)(trbClipartHeight.Value * objClipartLayer.clipart.Height / 100)).ToString();
+                lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
             else if (((Control)sender).Name == "tbrClipartTransp")
-                lblClipartOpacity.Text = ((int)(tbrClipartTransp.Value * 100 / 255)).ToString() + "%";
+                lblClipartOpacity.Text = (tbrClipartTransp.Value * 100 / 255).ToString() + "%";
             else
                 SetLabelValue(((TrackBar)sender).Value.ToString(), ((TrackBar)sender).Parent, (Control)sender);
 

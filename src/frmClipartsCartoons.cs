@@ -197,8 +197,8 @@ namespace Bradavan
 
                 if (objClipartLayer.clipart != null)
                 {
-                    lblClipartWidth.Text = ((int)trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
-                    lblClipartHeight.Text = ((int)trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
+                    lblClipartWidth.Text = (trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
+                    lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
                 }
 
                 trbClipartHeight.Value = trbClipartWidth.Value = 100;
@@ -285,8 +285,8 @@ namespace Bradavan
                     }
                     else objClipartLayer.clipart = new Bitmap(10, 10);
 
-                    lblClipartWidth.Text = ((int)trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
-                    lblClipartHeight.Text = ((int)trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
+                    lblClipartWidth.Text = (trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
+                    lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
                 }
                 #endregion
 
@@ -817,8 +817,8 @@ namespace Bradavan
                 objClipartLayer = CommonVariables.lstCartoonsLayer[clipartIndex];
                 CommonVariables.lstCartoonsLayer[clipartIndex].clipart = objClipartLayer.clipart = ((PictureBox)sender).Image;
 
-                lblClipartWidth.Text = ((int)trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
-                lblClipartHeight.Text = ((int)trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
+                lblClipartWidth.Text = (trbClipartWidth.Value * objClipartLayer.clipart.Width / 100).ToString();
+                lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
 
                 VariablesSetup(null, null);
                 // Refreshes the layer-manager thumbnail at the same 26x26 size used when the layer

@@ -95,7 +95,7 @@ namespace Bradavan
                 nudClipartMoveTowards.Value = frmClipart.clipartMovetowardsValue;
 
                 //trans
-                tbrClipartTransp.Value = (int)frmClipart.imgClipartOvl.trasp;
+                tbrClipartTransp.Value = frmClipart.imgClipartOvl.trasp;
                 // Opacity shown as a percent of 255 with integer division. Example: 255 shows
                 // 100%.
                 lblClipartOpacity.Text = (tbrClipartTransp.Value * 100 / 255) + "%";

@@ -148,7 +148,7 @@ namespace Bradavan
                 layer.clipart2SourcesText = cmb2SourcesClipart.Text;
 
                 nudClipartMorph.Value = (int)(layer.clipartMorphValue * 10);
-                nudClipartMoveTowards.Value = (int)layer.clipartMovetowardsValue;
+                nudClipartMoveTowards.Value = layer.clipartMovetowardsValue;
                 tbrClipartTransp.Value = layer.imgClipartOvl.trasp;
                 // Integer percent of the 0–255 transparency value. For example, 128 × 100 / 255 =
                 // 50.

@@ -103,7 +103,7 @@ namespace Bradavan
                 // box.
                 nudClipartMorph.Value = (int)(_objClipartLayer.clipartMorphValue * 10);
                 nudClipartMoveTowards.Value = _objClipartLayer.clipartMovetowardsValue;
-                tbrClipartTransp.Value = (int)_objClipartLayer.imgClipartOvl.trasp;
+                tbrClipartTransp.Value = _objClipartLayer.imgClipartOvl.trasp;
                 // Integer math truncates. For example, 200 * 100 / 255 shows 78%.
                 lblClipartOpacity.Text = ((tbrClipartTransp.Value * 100) / 255).ToString() + "%";
                 trbClipartWidth.Value = _objClipartLayer.clipartWidth;

@@ -215,10 +215,10 @@ namespace Bradavan
                 // Image sizes are percentages of CommonVariables.OriginalImage, not of the framed
                 // copy.
                 lblImageWidth.Text =
-                    ((int) trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
+                    (trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
                 trbImageHeight.Value = (int) curlayer.framedImageHeight;
                 lblImageHeight.Text =
-                    ((int) trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
+                    (trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
                 chkFramedFrameConstrainProportion.Checked = curlayer.FramedFrameConstrainProportion;
                 chkFramedImageConstrainProportion.Checked = curlayer.FramedImageConstrainProportion;
 
@@ -257,8 +257,8 @@ namespace Bradavan
                 {
                     lblFrameWidth.Text = ((trbFrameWidth.Value*objFrameLayer.Frame.Width)/100).ToString();
                     lblFrameHeight.Text = ((trbFrameHeight.Value*objFrameLayer.Frame.Height)/100).ToString();
-                    lblImageWidth.Text = ((int) trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
-                    lblImageHeight.Text = ((int) trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
+                    lblImageWidth.Text = (trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
+                    lblImageHeight.Text = (trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
                 }
                 chkFramedFrameConstrainProportion.Checked = chkFramedImageConstrainProportion.Checked = false;
                 lblRotateFrame.Text = (trbRotateFrame.Value = 0).ToString();
@@ -336,9 +336,9 @@ namespace Bradavan
                     lblFrameHeight.Text =
                         ((trbFrameHeight.Value*objFrameLayer.Frame.Height)/100).ToString();
                     lblImageWidth.Text =
-                        ((int) trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
+                        (trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
                     lblImageHeight.Text =
-                        ((int) trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
+                        (trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
                 }
                 var sLayer = new SingleLayer(BORDERS_VALUE);
                 // The last list entry is the FrameLayer added above. It gets the same LayerIndex
@@ -419,20 +419,20 @@ namespace Bradavan
             else if (ReferenceEquals(sender, trbImageWidth))
             {
                 objFrameLayer.framedImageWidth = trbImageWidth.Value;
-                lblImageWidth.Text = ((int) trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
+                lblImageWidth.Text = (trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
                 if (chkFramedImageConstrainProportion.Checked)
                 {
                     trbImageHeight.Value = trbImageWidth.Value;
                     objFrameLayer.framedImageHeight = trbImageHeight.Value;
                     lblImageHeight.Text =
-                        ((int) trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
+                        (trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
                 }
             }
             else if (ReferenceEquals(sender, trbImageHeight))
             {
                 objFrameLayer.framedImageHeight = trbImageHeight.Value;
                 lblImageHeight.Text =
-                    ((int) trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
+                    (trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
             }
             else if (ReferenceEquals(sender, chkFramedImageConstrainProportion))
             {
@@ -443,7 +443,7 @@ namespace Bradavan
                     trbImageHeight.Value = trbImageWidth.Value;
                     objFrameLayer.framedImageHeight = trbImageHeight.Value;
                     lblImageHeight.Text =
-                        ((int) trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
+                        (trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
                 }
             }
             else if (ReferenceEquals(sender, btnFrameResetMove))
@@ -837,8 +837,8 @@ namespace Bradavan
                 objFrameLayer = CommonVariables.lstBordersLayer[frameIndex];
                 CommonVariables.lstBordersLayer[frameIndex].Frame =
                     CommonVariables.lstBordersLayer[frameIndex].framedframe = ((PictureBox) sender).Image;
-                lblFrameWidth.Text = ((int)trbFrameWidth.Value * objFrameLayer.Frame.Width / 100).ToString();
-                lblFrameHeight.Text = ((int)trbFrameHeight.Value * objFrameLayer.Frame.Height / 100).ToString();
+                lblFrameWidth.Text = (trbFrameWidth.Value * objFrameLayer.Frame.Width / 100).ToString();
+                lblFrameHeight.Text = (trbFrameHeight.Value * objFrameLayer.Frame.Height / 100).ToString();
                 objFrameLayer.autoFit = rdbAutoFit.Checked;
                 // Re-rendering here shows the new border at once. The layer thumbnail is then
                 // rebuilt at 26x26.
@@ -940,9 +940,9 @@ namespace Bradavan
             else if (((Control) sender).Name == "trbFrameHeight")
                 lblFrameHeight.Text = (trbFrameHeight.Value*objFrameLayer.Frame.Height/100).ToString();
             else if (((Control) sender).Name == "trbImageWidth")
-                lblImageWidth.Text = ((int) trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
+                lblImageWidth.Text = (trbImageWidth.Value*CommonVariables.OriginalImage.Width/100).ToString();
             else if (((Control) sender).Name == "trbImageHeight")
-                lblImageHeight.Text = ((int) trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
+                lblImageHeight.Text = (trbImageHeight.Value*CommonVariables.OriginalImage.Height/100).ToString();
             else
                 SetLabelValue(((TrackBar) sender).Value.ToString(), ((TrackBar) sender).Parent, (Control) sender);
             // During a mouse drag the layer is applied once on MouseUp. Keyboard scrolling, with

@@ -108,10 +108,10 @@ namespace Bradavan
                 lblRotateFrame.Text = (trbRotateFrame.Value = (int)objTemp.rotateFrame).ToString();
 
                 trbImageWidth.Value = (int)objTemp.framedImageWidth;
-                lblImageWidth.Text = (((int)trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
+                lblImageWidth.Text = ((trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
 
                 trbImageHeight.Value = (int)objTemp.framedImageHeight;
-                lblImageHeight.Text = (((int)trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
+                lblImageHeight.Text = ((trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
 
                 chkFramedFrameConstrainProportion.Checked = objTemp.FramedFrameConstrainProportion;
                 chkFramedImageConstrainProportion.Checked = objTemp.FramedImageConstrainProportion;
@@ -138,8 +138,8 @@ namespace Bradavan
                 {
                     lblFrameWidth.Text = ((trbFrameWidth.Value * objFrameLayer.Frame.Width) / 100).ToString();
                     lblFrameHeight.Text = ((trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
-                    lblImageWidth.Text = (((int)trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
-                    lblImageHeight.Text = (((int)trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
+                    lblImageWidth.Text = ((trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
+                    lblImageHeight.Text = ((trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
                 }
                 chkFramedFrameConstrainProportion.Checked = chkFramedImageConstrainProportion.Checked = false;
                 lblRotateFrame.Text = (trbRotateFrame.Value = 0).ToString();
@@ -206,8 +206,8 @@ namespace Bradavan
                     }
                     lblFrameWidth.Text = ((trbFrameWidth.Value * objFrameLayer.Frame.Width) / 100).ToString();
                     lblFrameHeight.Text = ((trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
-                    lblImageWidth.Text = (((int)trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
-                    lblImageHeight.Text = (((int)trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
+                    lblImageWidth.Text = ((trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
+                    lblImageHeight.Text = ((trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
                 }
                 SingleLayer temp = new SingleLayer(MASKS_VALUE);
                 // The layer just added is the last item in lstMasksLayer, so the list entry and
@@ -241,20 +241,20 @@ namespace Bradavan
             else if ((Control)sender == trbFrameWidth)
             {
                 objFrameLayer.framedFrameWidth = trbFrameWidth.Value;
-                lblFrameWidth.Text = (((int)trbFrameWidth.Value * objFrameLayer.Frame.Width) / 100).ToString();
+                lblFrameWidth.Text = ((trbFrameWidth.Value * objFrameLayer.Frame.Width) / 100).ToString();
                 if (chkFramedFrameConstrainProportion.Checked)
                 {
                     // With proportions locked, height copies the width percentage, not pixels. For
                     // example, 150% of a 200x100 frame gives 300x150.
                     trbFrameHeight.Value = trbFrameWidth.Value;
                     objFrameLayer.framedFrameHeight = trbFrameHeight.Value;
-                    lblFrameHeight.Text = (((int)trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
+                    lblFrameHeight.Text = ((trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
                 }
             }
             else if ((Control)sender == trbFrameHeight)
             {
                 objFrameLayer.framedFrameHeight = trbFrameHeight.Value;
-                lblFrameHeight.Text = (((int)trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
+                lblFrameHeight.Text = ((trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
             }
             else if ((Control)sender == chkFramedFrameConstrainProportion)
             {
@@ -265,7 +265,7 @@ namespace Bradavan
                 {
                     trbFrameHeight.Value = trbFrameWidth.Value;
                     objFrameLayer.framedFrameHeight = trbFrameHeight.Value;
-                    lblFrameHeight.Text = (((int)trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
+                    lblFrameHeight.Text = ((trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
                 }
             }
             else if ((Control)sender == trbRotateFrame) objFrameLayer.rotateFrame = trbRotateFrame.Value;
@@ -280,20 +280,20 @@ namespace Bradavan
             else if ((Control)sender == trbImageWidth)
             {
                 objFrameLayer.framedImageWidth = trbImageWidth.Value;
-                lblImageWidth.Text = (((int)trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
+                lblImageWidth.Text = ((trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
                 if (chkFramedImageConstrainProportion.Checked)
                 {
                     // This is the same percentage lock as for the frame, applied to the original
                     // image size.
                     trbImageHeight.Value = trbImageWidth.Value;
                     objFrameLayer.framedImageHeight = trbImageHeight.Value;
-                    lblImageHeight.Text = (((int)trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
+                    lblImageHeight.Text = ((trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
                 }
             }
             else if ((Control)sender == trbImageHeight)
             {
                 objFrameLayer.framedImageHeight = trbImageHeight.Value;
-                lblImageHeight.Text = (((int)trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
+                lblImageHeight.Text = ((trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
             }
             else if ((Control)sender == chkFramedImageConstrainProportion)
             {
@@ -303,7 +303,7 @@ namespace Bradavan
                 {
                     trbImageHeight.Value = trbImageWidth.Value;
                     objFrameLayer.framedImageHeight = trbImageHeight.Value;
-                    lblImageHeight.Text = (((int)trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
+                    lblImageHeight.Text = ((trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
                 }
             }
             else if ((Control)sender == btnFrameResetMove) { objFrameLayer.xFrameMove = objFrameLayer.yFrameMove = 0; }
@@ -646,8 +646,8 @@ namespace Bradavan
                 frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstMasksLayer.Count, MASKS_VALUE, TableID);
                 objFrameLayer = CommonVariables.lstMasksLayer[frameIndex];
                 CommonVariables.lstMasksLayer[frameIndex].Frame = CommonVariables.lstMasksLayer[frameIndex].framedframe = ((PictureBox)sender).Image;
-                lblFrameWidth.Text  = ((int)trbFrameWidth.Value * objFrameLayer.Frame.Width / 100).ToString();
-                lblFrameHeight.Text = (((int)trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
+                lblFrameWidth.Text  = (trbFrameWidth.Value * objFrameLayer.Frame.Width / 100).ToString();
+                lblFrameHeight.Text = ((trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
                 objFrameLayer.autoFit = rdbAutoFit.Checked;
                 VariablesSetup(null, null);
                 // The layer thumbnail is a 26x26 copy of the chosen mask.
@@ -746,9 +746,9 @@ namespace Bradavan
             else if (((Control)sender).Name == "trbFrameHeight")
                 lblFrameHeight.Text = ((trbFrameHeight.Value * objFrameLayer.Frame.Height) / 100).ToString();
             else if (((Control)sender).Name == "trbImageWidth")
-                lblImageWidth.Text = (((int)trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
+                lblImageWidth.Text = ((trbImageWidth.Value * CommonVariables.OriginalImage.Width) / 100).ToString();
             else if (((Control)sender).Name == "trbImageHeight")
-                lblImageHeight.Text = (((int)trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
+                lblImageHeight.Text = ((trbImageHeight.Value * CommonVariables.OriginalImage.Height) / 100).ToString();
             else
                 SetLabelValue((((TrackBar)sender).Value).ToString(), ((TrackBar)sender).Parent, (Control)sender);
 

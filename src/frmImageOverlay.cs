@@ -134,7 +134,7 @@ namespace Bradavan
                 nudWatermarkMoveTowards.Value = watermark.movetowardsvalue;
 
                 tbrWatermarkTransp.Value = watermark.imageoverlay.trasp;
-                lblWatermarkOpacity.Text = ((int)(tbrWatermarkTransp.Value * 100 / 255)).ToString() + "%";
+                lblWatermarkOpacity.Text = (tbrWatermarkTransp.Value * 100 / 255).ToString() + "%";
 
                 trbWatermarkWidth.Maximum = watermark.watermarkMaxWidth;
                 trbWatermarkHeight.Maximum = watermark.watermarkMaxHeight;
@@ -181,8 +181,8 @@ namespace Bradavan
         {
             if (watermark.imageoverlay.image != null)
             {
-                lblWatermarkWidth.Text = ((int)(trbWatermarkWidth.Value * watermark.imageoverlay.image.Width / 100)).ToString();
-                lblWatermarkHeight.Text = ((int)(trbWatermarkHeight.Value * watermark.imageoverlay.image.Height / 100)).ToString();
+                lblWatermarkWidth.Text = (trbWatermarkWidth.Value * watermark.imageoverlay.image.Width / 100).ToString();
+                lblWatermarkHeight.Text = (trbWatermarkHeight.Value * watermark.imageoverlay.image.Height / 100).ToString();
             }
             else
                 lblWatermarkWidth.Text = lblWatermarkHeight.Text = "";
@@ -506,15 +506,15 @@ namespace Bradavan
             if (((Control)sender).Name == "trbWatermarkWidth")
             {
                 if (objWatermarkLayer.imageoverlay.image != null)
-                    lblWatermarkWidth.Text = ((int)(trbWatermarkWidth.Value * objWatermarkLayer.imageoverlay.image.Width / 100)).ToString();
+                    lblWatermarkWidth.Text = (trbWatermarkWidth.Value * objWatermarkLayer.imageoverlay.image.Width / 100).ToString();
             }
             else if (((Control)sender).Name == "trbWatermarkHeight")
             {
                 if (objWatermarkLayer.imageoverlay.image != null)
-                    lblWatermarkHeight.Text = ((int)(trbWatermarkHeight.Value * objWatermarkLayer.imageoverlay.image.Height / 100)).ToString();
+                    lblWatermarkHeight.Text = (trbWatermarkHeight.Value * objWatermarkLayer.imageoverlay.image.Height / 100).ToString();
             }
             else if (((Control)sender).Name == "tbrWatermarkTransp")
-                lblWatermarkOpacity.Text = ((int)(tbrWatermarkTransp.Value * 100 / 255)).ToString() + "%";
+                lblWatermarkOpacity.Text = (tbrWatermarkTransp.Value * 100 / 255).ToString() + "%";
             else
                 SetLabelValue(((TrackBar)sender).Value.ToString(), ((TrackBar)sender).Parent, (Control)sender);
 

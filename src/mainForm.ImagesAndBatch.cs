@@ -643,7 +643,7 @@ namespace Bradavan
                     CUtilitties utils = new CUtilitties();
                     // The image number comes from whole-number division of the work done. With 7
                     // of 12 units done and 3 formats, 7 / 3 = 2, so the label reads "Image 3/4".
-                    this.setparentstriplabel1("Image " + ((int)(dados / lot) + 1) + "/" + (int)(candados / lot) + " ->" + utils.getfilename(CommonVariables.layersAndImagesForm.layerManager1.panello1.processedname) + " processed");
+                    this.setparentstriplabel1("Image " + ((dados / lot) + 1) + "/" + (candados / lot) + " ->" + utils.getfilename(CommonVariables.layersAndImagesForm.layerManager1.panello1.processedname) + " processed");
                 }
             }
             catch (Exception) { }
