@@ -295,7 +295,7 @@ namespace Bradavan
                 //We need to find out which filters are selected
                 for (int i = 0; i < lstFrameFunctions.Count; i++)
                 {
-                    switch ((string)lstFrameFunctions[i])
+                    switch (lstFrameFunctions[i])
                     {
                         case "FramePixelBrightnessFunction": image = FramePixelBrightnessFunction(image,FrameLayer); break;
                         case "FramePixelContrastFunction": image = FramePixelContrastFunction(image,FrameLayer); break;

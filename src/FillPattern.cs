@@ -31,7 +31,7 @@ namespace Bradavan {
 			// Alpha is clamped to 0..255, e.g. 300 becomes 255 and -5 becomes 0.
 			m_nAlpha = FClamp0255(nAlpha);							// !< Alpha.
 			m_bOnlyTexture = bOnlyTexture;
-			m_pPattern = (Bitmap)pPattern;
+			m_pPattern = pPattern;
 		}
 		
 		#endregion 

@@ -166,8 +166,8 @@ namespace Bradavan
         public Image Frame
         {
             // Any Image is accepted, so the "as Image" cast never changes the value.
-            set { _Frame = value as Image; }
-            get { return _Frame as Image; }
+            set { _Frame = value; }
+            get { return _Frame; }
         }
 
         public int FrameType
@@ -178,20 +178,20 @@ namespace Bradavan
 
         public Image framedImage
         {
-            set { _framedImage = value as Image; }
-            get { return _framedImage as Image; }
+            set { _framedImage = value; }
+            get { return _framedImage; }
         }
 
         public Image framedframe
         {
-            set { _framedframe = value as Image; }
-            get { return _framedframe as Image; }
+            set { _framedframe = value; }
+            get { return _framedframe; }
         }
 
         public Image settingFrame
         {
-            set { _settingFrame = value as Image; }
-            get { return _settingFrame as Image; }
+            set { _settingFrame = value; }
+            get { return _settingFrame; }
         }
 
         public bool autoFit
@@ -552,8 +552,8 @@ namespace Bradavan
 
         public Image FrameSample
         {
-            set { _FrameSample = value as Image; }
-            get { return _FrameSample as Image; }
+            set { _FrameSample = value; }
+            get { return _FrameSample; }
         }
 
         #endregion

@@ -61,7 +61,7 @@ namespace Bradavan
             {
                 // Copies the source so filtering works in place; this assumes both bitmaps have
                 // the same stride.
-                AForge.Imaging.Win32.memcpy((IntPtr)dst.Scan0, src.Scan0, src.Stride * height);
+                AForge.Imaging.Win32.memcpy(dst.Scan0, src.Scan0, src.Stride * height);
             }
             ProcessFilter(dst);
             dstImg.UnlockBits(dst);

@@ -96,7 +96,7 @@ namespace Bradavan
             BitmapData dst = dstImg.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
             unsafe
             {
-                AForge.Imaging.Win32.memcpy((IntPtr)dst.Scan0, src.Scan0, src.Stride * height);
+                AForge.Imaging.Win32.memcpy(dst.Scan0, src.Scan0, src.Stride * height);
             }
             ProcessFilter(dst);
             dstImg.UnlockBits(dst);

@@ -85,8 +85,8 @@ namespace Bradavan
 			{
 				for (int x = 0; x < bwidth; x++)
 				{
-					byte* srcPixel = (byte*)src + GetBits(x, y);
-					byte* dstPixel = (byte*)dst + GetBits(x, y);
+					byte* srcPixel = src + GetBits(x, y);
+					byte* dstPixel = dst + GetBits(x, y);
 					for (int i = 0; i < 3; i++)
 					{
 						int t = 0;

@@ -181,7 +181,7 @@ namespace Bradavan
                 // Both sides of the single & are always evaluated. objFrameLayer is replaced only
                 // when a layer of this type was actually found.
                 if (CommonVariables.lstCombinationsLayer.Count > 0 & frameIndex != -1)
-                    objFrameLayer = ((FrameLayer)CommonVariables.lstCombinationsLayer[frameIndex]);
+                    objFrameLayer = CommonVariables.lstCombinationsLayer[frameIndex];
             }
 
             if (CommonVariables.lstCombinationsLayer.Count > 0 & frameIndex != -1)

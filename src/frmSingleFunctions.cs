@@ -1055,7 +1055,7 @@ namespace Bradavan
                     uscRSCrop.toolTip1.SetToolTip(uscRSCrop.lblSelectionAction, "Crop");
                     uscRSCrop.chkFreeSelectionAutomatic.Visible = true;
                     uscRSCrop.CropMarque = true;
-                    uscRSCrop.picture.Image = new Bitmap((Bitmap)CommonVariables.getSelectedUImage().OriginalImage);
+                    uscRSCrop.picture.Image = new Bitmap(CommonVariables.getSelectedUImage().OriginalImage);
 
                     // First visit only: sets the starting selection mode so later visits keep what
                     // the user chose.
@@ -1089,7 +1089,7 @@ namespace Bradavan
                     uscRSFill.chkFreeSelectionAutomatic.Visible = false;
                     uscRSFill.lblSelectionAction.Enabled = true;
                     uscRSFill.CropMarque = false;
-                    uscRSFill.picture.Image = new Bitmap((Bitmap)CommonVariables.getSelectedUImage().OriginalImage);
+                    uscRSFill.picture.Image = new Bitmap(CommonVariables.getSelectedUImage().OriginalImage);
 
                     if (firstFill) {
                         firstFill = false;
@@ -1114,7 +1114,7 @@ namespace Bradavan
                     uscRSMagicEreaser.chkFreeSelectionAutomatic.Visible = false;
                     uscRSMagicEreaser.lblSelectionAction.Enabled = true;
                     uscRSMagicEreaser.CropMarque = false;
-                    uscRSMagicEreaser.picture.Image = new Bitmap((Bitmap)CommonVariables.getSelectedUImage().OriginalImage);
+                    uscRSMagicEreaser.picture.Image = new Bitmap(CommonVariables.getSelectedUImage().OriginalImage);
 
                     if (firstErease) {
                         firstErease = false;
@@ -1139,7 +1139,7 @@ namespace Bradavan
                     uscRSRedEye.chkFreeSelectionAutomatic.Visible = false;
                     uscRSRedEye.lblSelectionAction.Enabled = true;
                     uscRSRedEye.CropMarque = false;
-                    uscRSRedEye.picture.Image = new Bitmap((Bitmap)CommonVariables.getSelectedUImage().OriginalImage);
+                    uscRSRedEye.picture.Image = new Bitmap(CommonVariables.getSelectedUImage().OriginalImage);
                     if (firstRedEye) {
                         firstRedEye = false;
                         uscRSRedEye.lblRectangleSelection_Click(null, null);
