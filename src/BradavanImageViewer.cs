@@ -256,7 +256,7 @@ namespace Bradavan
             }
             else if (Form.radioButton_Max.Checked)
             {
-                s = new Size((int)Form.numericUpDown_Max.Value, (int)((float)(float)Form.numericUpDown_Max.Value * CommonVariables.OriginalImage.Height / CommonVariables.OriginalImage.Width));
+                s = new Size((int)Form.numericUpDown_Max.Value, (int)((float)Form.numericUpDown_Max.Value * CommonVariables.OriginalImage.Height / CommonVariables.OriginalImage.Width));
             }
             // When frames, combinations, masks or borders are enabled,
             // CommonVariables.TransformSize replaces the size chosen in the resize form.

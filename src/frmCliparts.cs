@@ -345,7 +345,7 @@ namespace Bradavan
                     cmb2SourcesClipart.Width = nudClipartMorph.Location.X + nudClipartMorph.Width;
             }
             else if (sender == (Control)nudClipartMorph)
-                objClipartLayer.clipartMorphValue = (double)(double)nudClipartMorph.Value / 10.0;
+                objClipartLayer.clipartMorphValue = (double)nudClipartMorph.Value / 10.0;
             else if (sender == (Control)nudClipartMoveTowards)
                 objClipartLayer.clipartMovetowardsValue = (int)nudClipartMoveTowards.Value;
             else if (sender == (Control)picClipartup)

@@ -285,7 +285,7 @@ namespace Bradavan
                     cmb2SourcesClipart.Width = nudClipartMorph.Location.X + nudClipartMorph.Width;
             }
 
-            else if (sender == nudClipartMorph) objClipartLayer.clipartMorphValue = (double)(double)nudClipartMorph.Value / 10.0;
+            else if (sender == nudClipartMorph) objClipartLayer.clipartMorphValue = (double)nudClipartMorph.Value / 10.0;
             else if (sender == nudClipartMoveTowards) objClipartLayer.clipartMovetowardsValue = (int)nudClipartMoveTowards.Value;
 
             else if (sender == picClipartup) objClipartLayer.yClipartMove -= (int)nudClipartMoveSpeed.Value;

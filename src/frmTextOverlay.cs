@@ -1992,11 +1992,11 @@ namespace Bradavan
                 // This is the reverse of the scaling in LoadData: the spin box value is divided by
                 // 10, so a value of 5 becomes a radius of 0.5. The 1..300 range gives radii from
                 // 0.1 to 30.
-                objTextOverlayLayer.OverlayCircleRadius = (float)(float)nudCircleRadius.Value/10;
+                objTextOverlayLayer.OverlayCircleRadius = (float)nudCircleRadius.Value/10;
             }
             else if (sender == nudArcRadius)
             {
-                objTextOverlayLayer.OverlayArcRadius = (float)(float)nudArcRadius.Value/10;
+                objTextOverlayLayer.OverlayArcRadius = (float)nudArcRadius.Value/10;
             }
             else if (sender == cmbArcStyle)
             {
