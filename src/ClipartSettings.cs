@@ -459,7 +459,7 @@ namespace Bradavan
                 trbGaussianBlur.Enabled = lstCliparts[index].ClipartGaussianBlur = chkGaussianBlur.Checked;
             }
             else if ((Control)sender == trbGaussianBlur)
-                lblGaussianBlur.Text = ((double)(lstCliparts[index].ClipartGaussianBlurValue = trbGaussianBlur.Value)).ToString();
+                lblGaussianBlur.Text = (lstCliparts[index].ClipartGaussianBlurValue = trbGaussianBlur.Value).ToString();
             else if ((Control)sender == chkRadialBlur)
             {
                 CommonVariables.AddClipartFunctionInList("ClipartRadialBlurFunction", chkRadialBlur.Checked);

@@ -660,7 +660,7 @@ namespace Bradavan
             {
                 if (rotateEnable)
                 {
-                    Rotate filter = new Rotate((float)rotateValue);
+                    Rotate filter = new Rotate(rotateValue);
                     // With KeepSize off, the canvas grows to hold the rotated corners, so the
                     // output can be larger than the input.
                     filter.KeepSize = false;

@@ -425,7 +425,7 @@ namespace Bradavan
             else if (sender == trbReproduceWidth) objClipartLayer.reproduceWidth = trbReproduceWidth.Value;
             else if (sender == trbReproduceHeight) objClipartLayer.reproduceHeight = trbReproduceHeight.Value;
             else if (sender == chkFloor) trbFloorValue.Enabled = objClipartLayer.FloorEnabled = chkFloor.Checked;
-            else if (sender == trbFloorValue) lblFloorValue.Text = ((float)(objClipartLayer.FloorAlphaStart = trbFloorValue.Value)).ToString();
+            else if (sender == trbFloorValue) lblFloorValue.Text = (objClipartLayer.FloorAlphaStart = trbFloorValue.Value).ToString();
             else if (sender == chkFlip)
             {
                 // flipValue indexes the flip combo items: 0 Horz, 1 Vert, 2 Both.

@@ -1462,11 +1462,11 @@ namespace Bradavan
                 // Preserve and filter sliders are mapped to a float by dividing by ten, so the
                 // designer defaults of 7 and 3 become 0.7f and 0.3f. None of these branches writes
                 // a label; trb_Scroll updates it through SetLabelValue.
-                CommonVariables.perlinCloudsPreservelLevel = (float)(this.trbPerlinCloudsPreservel.Value / 10f);
+                CommonVariables.perlinCloudsPreservelLevel = this.trbPerlinCloudsPreservel.Value / 10f;
             }
             else if ((Control)sender == this.trbPerlinCloudsFilter)
             {
-                CommonVariables.perlinCloudsFilterLevel = (float)(this.trbPerlinCloudsFilter.Value / 10f);
+                CommonVariables.perlinCloudsFilterLevel = this.trbPerlinCloudsFilter.Value / 10f;
             }
             else if ((Control)sender == this.trbCloudsTimes)
             {
@@ -1479,11 +1479,11 @@ namespace Bradavan
             }
             else if ((Control)sender == this.trbPerlinLabyrianthPreservel)
             {
-                CommonVariables.perlinLabyrianthPreservelLevel = (float)(this.trbPerlinLabyrianthPreservel.Value / 10f);
+                CommonVariables.perlinLabyrianthPreservelLevel = this.trbPerlinLabyrianthPreservel.Value / 10f;
             }
             else if ((Control)sender == this.trbPerlinLabyrianthFilter)
             {
-                CommonVariables.perlinLabyrianthFilterLevel = (float)(this.trbPerlinLabyrianthFilter.Value / 10f);
+                CommonVariables.perlinLabyrianthFilterLevel = this.trbPerlinLabyrianthFilter.Value / 10f;
             }
             else if ((Control)sender == this.trbLabyrianthTimes)
             {
@@ -1496,11 +1496,11 @@ namespace Bradavan
             }
             else if ((Control)sender == this.trbPerlinWoodPreservel)
             {
-                CommonVariables.perlinWoodTexturePreservelLevel = (float)(this.trbPerlinWoodPreservel.Value / 10f);
+                CommonVariables.perlinWoodTexturePreservelLevel = this.trbPerlinWoodPreservel.Value / 10f;
             }
             else if ((Control)sender == this.trbPerlinWoodFilter)
             {
-                CommonVariables.perlinWoodTextureFilterLevel = (float)(this.trbPerlinWoodFilter.Value / 10f);
+                CommonVariables.perlinWoodTextureFilterLevel = this.trbPerlinWoodFilter.Value / 10f;
             }
             else if ((Control)sender == this.trbPerlinWoodValue)
             {
@@ -1513,11 +1513,11 @@ namespace Bradavan
             }
             else if ((Control)sender == this.trbPerlinMarblePreservel)
             {
-                CommonVariables.perlinMarblePreservelLevel = (float)(this.trbPerlinMarblePreservel.Value / 10f);
+                CommonVariables.perlinMarblePreservelLevel = this.trbPerlinMarblePreservel.Value / 10f;
             }
             else if ((Control)sender == this.trbPerlinMarbleFilter)
             {
-                CommonVariables.perlinMarbleFilterLevel = (float)(this.trbPerlinMarbleFilter.Value / 10f);
+                CommonVariables.perlinMarbleFilterLevel = this.trbPerlinMarbleFilter.Value / 10f;
             }
             else
             {
@@ -1552,11 +1552,11 @@ namespace Bradavan
                 }
                 else if ((Control)sender == this.trbPerlinTextilePreservel)
                 {
-                    CommonVariables.perlinTextilePreservelLevel = (float)(this.trbPerlinTextilePreservel.Value / 10f);
+                    CommonVariables.perlinTextilePreservelLevel = this.trbPerlinTextilePreservel.Value / 10f;
                 }
                 else if ((Control)sender == this.trbPerlinTextileFilter)
                 {
-                    CommonVariables.perlinTextileFilterLevel = (float)(this.trbPerlinTextileFilter.Value / 10f);
+                    CommonVariables.perlinTextileFilterLevel = this.trbPerlinTextileFilter.Value / 10f;
                 }
                 else if ((Control)sender == this.trbTextileTimes)
                 {

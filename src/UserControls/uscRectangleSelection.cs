@@ -558,10 +558,10 @@ namespace Bradavan.UserControls
         private void DimentionsSetup(RectangleF rect, ref float picX, ref float picY, ref float picWidth, ref float picHeight)
         {
             drawUp = true;
-            picX = (float)rect.X * OriginalImage.Width / picture.Width;
-            picY = (float)rect.Y * OriginalImage.Height / picture.Height;
-            picWidth = (float)rect.Width * OriginalImage.Width / picture.Width;
-            picHeight = (float)rect.Height * OriginalImage.Height / picture.Height;
+            picX = rect.X * OriginalImage.Width / picture.Width;
+            picY = rect.Y * OriginalImage.Height / picture.Height;
+            picWidth = rect.Width * OriginalImage.Width / picture.Width;
+            picHeight = rect.Height * OriginalImage.Height / picture.Height;
             defaultRect = new RectangleF(rect.X, rect.Y, rect.Width, rect.Height);
             if (picX < 0) picX = 0;
             if (picY < 0) picY = 0;
@@ -593,14 +593,14 @@ namespace Bradavan.UserControls
         {
             // Screen to image scale, per axis. Example: a picture box 400 wide over a 2000-wide
             // image scales by 5, so a selection at X 40, width 60 becomes X 200, width 300.
-            RectangleApply = new RectangleF((float)rect.X * CommonVariables.OriginalImage.Width / picture.Width, (float)rect.Y * CommonVariables.OriginalImage.Height / picture.Height, (float)rect.Width * CommonVariables.OriginalImage.Width / picture.Width, (float)rect.Height * CommonVariables.OriginalImage.Height / picture.Height);
+            RectangleApply = new RectangleF(rect.X * CommonVariables.OriginalImage.Width / picture.Width, rect.Y * CommonVariables.OriginalImage.Height / picture.Height, rect.Width * CommonVariables.OriginalImage.Width / picture.Width, rect.Height * CommonVariables.OriginalImage.Height / picture.Height);
             if (selectionType == SelectionType.FreeSelection)
             {
                 // The freehand points are converted with the same scale, so the outline lines up
                 // with RectangleApply.
                 lstSelectionPoints.Clear();
                 for (int i = 0; i < lstPoints.Count; i++)
-                    lstSelectionPoints.Add(new PointF((float)lstPoints[i].X * CommonVariables.OriginalImage.Width / picture.Width, (float)lstPoints[i].Y * CommonVariables.OriginalImage.Height / picture.Height));
+                    lstSelectionPoints.Add(new PointF(lstPoints[i].X * CommonVariables.OriginalImage.Width / picture.Width, lstPoints[i].Y * CommonVariables.OriginalImage.Height / picture.Height));
             }
         }
         Graphics graphicsUp;
@@ -651,7 +651,7 @@ namespace Bradavan.UserControls
                 for (int i = 0; i < lstSelectionPoints.Count; i++)
                 {
                     PointF pt = new PointF(lstSelectionPoints[i].X * picture.Width / CommonVariables.OriginalImage.Width, lstSelectionPoints[i].Y * picture.Height / CommonVariables.OriginalImage.Height);
-                    lstPoints.Add(new PointF((float)pt.X * OriginalImage.Width / picture.Width, (float)pt.Y * OriginalImage.Height / picture.Height));
+                    lstPoints.Add(new PointF(pt.X * OriginalImage.Width / picture.Width, pt.Y * OriginalImage.Height / picture.Height));
                 }
             }
             else
@@ -659,7 +659,7 @@ namespace Bradavan.UserControls
                 lstSelectionPoints.Clear();
                 for (int i = 0; i < lstPoints.Count; i++)
                 {
-                    lstSelectionPoints.Add(new PointF((float)lstPoints[i].X * CommonVariables.OriginalImage.Width / picture.Width, (float)lstPoints[i].Y * CommonVariables.OriginalImage.Height / picture.Height));
+                    lstSelectionPoints.Add(new PointF(lstPoints[i].X * CommonVariables.OriginalImage.Width / picture.Width, lstPoints[i].Y * CommonVariables.OriginalImage.Height / picture.Height));
                 }
             }
             if (lstPoints.Count > 1)
