@@ -238,7 +238,7 @@ namespace Bradavan
 
             // New layer. The list entry is added first, because the LayerIndex assignment below
             // targets the last list item.
-            if (sender == (Control)btnAddClipartLayer)
+            if (sender == btnAddClipartLayer)
             {
                 CommonVariables.ValueSelected = -1;
                 // Lowest free clipart index, so the numbers of deleted layers are reused.
@@ -317,15 +317,15 @@ namespace Bradavan
                 // new layer holds.
                 RestoreDefaults(CLIPARTS_VALUE);
             }
-            else if (sender == (Control)btnDeleteLayer)
+            else if (sender == btnDeleteLayer)
             {
                 CommonVariables.layersAndImagesForm.layerManager1.RemoveLayer();
             }
-            else if (sender == (Control)btnDuplicateLayer)
+            else if (sender == btnDuplicateLayer)
             {
                 CommonVariables.layersAndImagesForm.layerManager1.DuplicateLayer();
             }
-            else if (sender == (Control)cmb2SourcesClipart)
+            else if (sender == cmb2SourcesClipart)
             {
                 pnlClipartTransparency.Enabled = cmb2SourcesClipart.Text == cmb2SourcesClipart.Items[0].ToString();
 
@@ -344,21 +344,21 @@ namespace Bradavan
                 else
                     cmb2SourcesClipart.Width = nudClipartMorph.Location.X + nudClipartMorph.Width;
             }
-            else if (sender == (Control)nudClipartMorph)
+            else if (sender == nudClipartMorph)
                 objClipartLayer.clipartMorphValue = (double)nudClipartMorph.Value / 10.0;
-            else if (sender == (Control)nudClipartMoveTowards)
+            else if (sender == nudClipartMoveTowards)
                 objClipartLayer.clipartMovetowardsValue = (int)nudClipartMoveTowards.Value;
-            else if (sender == (Control)picClipartup)
+            else if (sender == picClipartup)
                 objClipartLayer.yClipartMove -= (int)nudClipartMoveSpeed.Value;
-            else if (sender == (Control)picClipartLeft)
+            else if (sender == picClipartLeft)
                 objClipartLayer.xClipartMove -= (int)nudClipartMoveSpeed.Value;
-            else if (sender == (Control)picClipartDown)
+            else if (sender == picClipartDown)
                 objClipartLayer.yClipartMove += (int)nudClipartMoveSpeed.Value;
-            else if (sender == (Control)picClipartRight)
+            else if (sender == picClipartRight)
                 objClipartLayer.xClipartMove += (int)nudClipartMoveSpeed.Value;
-            else if (sender == (Control)btnResetClipartMove)
+            else if (sender == btnResetClipartMove)
                 objClipartLayer.yClipartMove = objClipartLayer.xClipartMove = 0;
-            else if (sender == (Control)tbrClipartTransp)
+            else if (sender == tbrClipartTransp)
             {
                 objClipartLayer.imgClipartOvl.trasp = (short)tbrClipartTransp.Value;
 
@@ -366,7 +366,7 @@ namespace Bradavan
                 // which truncates to 50.
                 lblClipartOpacity.Text = ((int)(tbrClipartTransp.Value / 255f * 100f)).ToString() + "%";
             }
-            else if (sender == (Control)trbClipartWidth)
+            else if (sender == trbClipartWidth)
             {
                 objClipartLayer.clipartWidth = trbClipartWidth.Value;
 
@@ -383,13 +383,13 @@ namespace Bradavan
                     lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
                 }
             }
-            else if (sender == (Control)trbClipartHeight)
+            else if (sender == trbClipartHeight)
             {
                 objClipartLayer.clipartHeight = trbClipartHeight.Value;
 
                 lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
             }
-            else if (sender == (Control)chkClipartConstrainProportion)
+            else if (sender == chkClipartConstrainProportion)
             {
                 objClipartLayer.clipartConstrainProportion = chkClipartConstrainProportion.Checked;
 
@@ -405,9 +405,9 @@ namespace Bradavan
                     lblClipartHeight.Text = (trbClipartHeight.Value * objClipartLayer.clipart.Height / 100).ToString();
                 }
             }
-            else if (sender == (Control)trbRotateClipart)
+            else if (sender == trbRotateClipart)
                 objClipartLayer.rotateClipart = trbRotateClipart.Value;
-            else if (sender == (Control)btnClipartSettings)
+            else if (sender == btnClipartSettings)
             {
                 // Modal adjustments dialog. It is given the whole layer list and the table, not
                 // just the current layer.
@@ -417,34 +417,34 @@ namespace Bradavan
                 f.TableID = TableID;
                 f.ShowDialog();
             }
-            else if (sender == (Control)chkSkew)
+            else if (sender == chkSkew)
                 trbYSkew.Enabled = trbXSkew.Enabled = objClipartLayer.skewEnabled = chkSkew.Checked;
-            else if (sender == (Control)trbXSkew)
+            else if (sender == trbXSkew)
                 objClipartLayer.SkewX = trbXSkew.Value;
-            else if (sender == (Control)trbYSkew)
+            else if (sender == trbYSkew)
                 objClipartLayer.SkewY = trbYSkew.Value;
-            else if (sender == (Control)chkReproduce)
+            else if (sender == chkReproduce)
                 trbReproduceHeight.Enabled = trbReproduceWidth.Enabled = objClipartLayer.reproduceEnabled = chkReproduce.Checked;
-            else if (sender == (Control)trbReproduceWidth)
+            else if (sender == trbReproduceWidth)
                 objClipartLayer.reproduceWidth = trbReproduceWidth.Value;
-            else if (sender == (Control)trbReproduceHeight)
+            else if (sender == trbReproduceHeight)
                 objClipartLayer.reproduceHeight = trbReproduceHeight.Value;
-            else if (sender == (Control)chkFloor)
+            else if (sender == chkFloor)
                 trbFloorValue.Enabled = objClipartLayer.FloorEnabled = chkFloor.Checked;
-            else if (sender == (Control)trbFloorValue)
+            else if (sender == trbFloorValue)
                 lblFloorValue.Text = (objClipartLayer.FloorAlphaStart = trbFloorValue.Value).ToString();
-            else if (sender == (Control)chkFlip)
+            else if (sender == chkFlip)
             {
                 // The combo is set to the stored flip mode before it is enabled, so it shows the
                 // layer's value rather than the last one used.
                 cmbFlip.Text = cmbFlip.Items[objClipartLayer.flipValue].ToString();
                 cmbFlip.Enabled = objClipartLayer.flipEnable = chkFlip.Checked;
             }
-            else if (sender == (Control)cmbFlip)
+            else if (sender == cmbFlip)
                 objClipartLayer.flipValue = cmbFlip.SelectedIndex;
-            else if (sender == (Control)chkBox)
+            else if (sender == chkBox)
                 trbBoxDepth.Enabled = objClipartLayer.BoxEnabled = chkBox.Checked;
-            else if (sender == (Control)trbBoxDepth)
+            else if (sender == trbBoxDepth)
                 objClipartLayer.boxDepth = trbBoxDepth.Value;
 
 

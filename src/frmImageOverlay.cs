@@ -230,7 +230,7 @@ namespace Bradavan
             if (CommonVariables.lstWatermarkLayer.Count > 0 && watermarkIndex != -1 && watermarkIndex < CommonVariables.lstWatermarkLayer.Count)
                 SetSelectedLayer(WATERMARK_VALUE, CommonVariables.lstWatermarkLayer[watermarkIndex].LayerIndex);
 
-            if (sender == (Control)btnAddWatermarkLayer)
+            if (sender == btnAddWatermarkLayer)
             {
                 CommonVariables.ValueSelected = -1;
                 // Lowest free watermark index, so the numbers of deleted layers are reused.
@@ -259,15 +259,15 @@ namespace Bradavan
 
                 RestoreDefaults(WATERMARK_VALUE);
             }
-            else if (sender == (Control)btnDeleteLayer)
+            else if (sender == btnDeleteLayer)
             {
                 CommonVariables.layersAndImagesForm.layerManager1.RemoveLayer();
             }
-            else if (sender == (Control)btnDuplicateLayer)
+            else if (sender == btnDuplicateLayer)
             {
                 CommonVariables.layersAndImagesForm.layerManager1.DuplicateLayer();
             }
-            else if (sender == (Control)cmb2SourcesWatermark)
+            else if (sender == cmb2SourcesWatermark)
             {
                 // Transparency applies only to the first blend mode ("Watermark").
                 pnlWatermarkTransparency.Enabled = cmb2SourcesWatermark.Text == cmb2SourcesWatermark.Items[0].ToString();
@@ -276,27 +276,27 @@ namespace Bradavan
 
                 objWatermarkLayer.imageoverlayetext = cmb2SourcesWatermark.Text;
             }
-            else if (sender == (Control)nudWatermarkMorph)
+            else if (sender == nudWatermarkMorph)
                 objWatermarkLayer.morphvalue = (double)nudWatermarkMorph.Value / 10.0;
-            else if (sender == (Control)nudWatermarkMoveTowards)
+            else if (sender == nudWatermarkMoveTowards)
                 objWatermarkLayer.movetowardsvalue = (int)nudWatermarkMoveTowards.Value;
-            else if (sender == (Control)btnWatermarkUp)
+            else if (sender == btnWatermarkUp)
                 objWatermarkLayer.yWatermarkMove -= (int)nudWatermarkMoveSpeed.Value;
-            else if (sender == (Control)btnWatermarkLeft)
+            else if (sender == btnWatermarkLeft)
                 objWatermarkLayer.xWatermarkMove -= (int)nudWatermarkMoveSpeed.Value;
-            else if (sender == (Control)btnWatermarkDown)
+            else if (sender == btnWatermarkDown)
                 objWatermarkLayer.yWatermarkMove += (int)nudWatermarkMoveSpeed.Value;
-            else if (sender == (Control)btnWatermarkRight)
+            else if (sender == btnWatermarkRight)
                 objWatermarkLayer.xWatermarkMove += (int)nudWatermarkMoveSpeed.Value;
-            else if (sender == (Control)btnResetWatermarkMove)
+            else if (sender == btnResetWatermarkMove)
                 objWatermarkLayer.yWatermarkMove = objWatermarkLayer.xWatermarkMove = 0;
-            else if (sender == (Control)tbrWatermarkTransp)
+            else if (sender == tbrWatermarkTransp)
             {
                 objWatermarkLayer.imageoverlay.trasp = tbrWatermarkTransp.Value;
 
                 lblWatermarkOpacity.Text = ((int)(tbrWatermarkTransp.Value / 255f * 100f)).ToString() + "%";
             }
-            else if (sender == (Control)trbWatermarkWidth)
+            else if (sender == trbWatermarkWidth)
             {
                 objWatermarkLayer.watermarkWidth = trbWatermarkWidth.Value;
 
@@ -306,13 +306,13 @@ namespace Bradavan
 
                 SetSizeLabels(objWatermarkLayer);
             }
-            else if (sender == (Control)trbWatermarkHeight)
+            else if (sender == trbWatermarkHeight)
             {
                 objWatermarkLayer.watermarkHeight = trbWatermarkHeight.Value;
 
                 SetSizeLabels(objWatermarkLayer);
             }
-            else if (sender == (Control)chkWatermarkConstrainProportion)
+            else if (sender == chkWatermarkConstrainProportion)
             {
                 objWatermarkLayer.constrainProportion = chkWatermarkConstrainProportion.Checked;
 
@@ -325,7 +325,7 @@ namespace Bradavan
                     SetSizeLabels(objWatermarkLayer);
                 }
             }
-            else if (sender == (Control)btnWatermarkSettings)
+            else if (sender == btnWatermarkSettings)
             {
                 // The adjustments dialog edits the layer at CommonVariables.LayerIndex and starts
                 // from its picture, so it opens only once a picture is chosen.
@@ -335,37 +335,37 @@ namespace Bradavan
                     f.ShowDialog();
                 }
             }
-            else if (sender == (Control)chkRotate)
+            else if (sender == chkRotate)
                 trbRotateWatermark.Enabled = objWatermarkLayer.RotateWatermarkEnable = chkRotate.Checked;
-            else if (sender == (Control)trbRotateWatermark)
+            else if (sender == trbRotateWatermark)
                 objWatermarkLayer.RotateWatermarkAngle = trbRotateWatermark.Value;
-            else if (sender == (Control)chkSkew)
+            else if (sender == chkSkew)
                 trbYSkew.Enabled = trbXSkew.Enabled = objWatermarkLayer.skewEnabled = chkSkew.Checked;
-            else if (sender == (Control)trbXSkew)
+            else if (sender == trbXSkew)
                 objWatermarkLayer.SkewX = trbXSkew.Value;
-            else if (sender == (Control)trbYSkew)
+            else if (sender == trbYSkew)
                 objWatermarkLayer.SkewY = trbYSkew.Value;
-            else if (sender == (Control)chkReproduce)
+            else if (sender == chkReproduce)
                 trbReproduceHeight.Enabled = trbReproduceWidth.Enabled = objWatermarkLayer.reproduceEnabled = chkReproduce.Checked;
-            else if (sender == (Control)trbReproduceWidth)
+            else if (sender == trbReproduceWidth)
                 objWatermarkLayer.reproduceWidth = trbReproduceWidth.Value;
-            else if (sender == (Control)trbReproduceHeight)
+            else if (sender == trbReproduceHeight)
                 objWatermarkLayer.reproduceHeight = trbReproduceHeight.Value;
-            else if (sender == (Control)chkFloor)
+            else if (sender == chkFloor)
                 trbFloorValue.Enabled = objWatermarkLayer.FloorEnabled = chkFloor.Checked;
-            else if (sender == (Control)trbFloorValue)
+            else if (sender == trbFloorValue)
                 lblFloorValue.Text = (objWatermarkLayer.FloorAlphaStart = trbFloorValue.Value).ToString();
-            else if (sender == (Control)chkFlip)
+            else if (sender == chkFlip)
             {
                 // The combo shows the layer's stored flip mode before it is enabled.
                 cmbFlip.Text = cmbFlip.Items[objWatermarkLayer.flipValue].ToString();
                 cmbFlip.Enabled = objWatermarkLayer.flipEnable = chkFlip.Checked;
             }
-            else if (sender == (Control)cmbFlip)
+            else if (sender == cmbFlip)
                 objWatermarkLayer.flipValue = cmbFlip.SelectedIndex;
-            else if (sender == (Control)chkBox)
+            else if (sender == chkBox)
                 trbBoxDepth.Enabled = objWatermarkLayer.BoxEnabled = chkBox.Checked;
-            else if (sender == (Control)trbBoxDepth)
+            else if (sender == trbBoxDepth)
                 objWatermarkLayer.boxDepth = trbBoxDepth.Value;
 
             CommonVariables.viewerForm.image = CommonVariables.ImageSetup(true);

@@ -65,66 +65,66 @@ namespace Bradavan
             {
                 // Unchecking disables the whole panel, so thumbnails and track bars cannot be
                 // changed while the material is off.
-                if (sender == (Object)chkWoodEnable) pnlWood.Enabled = chkWoodEnable.Checked;
-                else if (((Control)sender).Parent == (Object)uscWood1)
+                if (sender == chkWoodEnable) pnlWood.Enabled = chkWoodEnable.Checked;
+                else if (((Control)sender).Parent == uscWood1)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood1;
                     setSelectedTexture(pnlWood, 1);
                 }
-                else if (((Control)sender).Parent == (Object)uscWood2)
+                else if (((Control)sender).Parent == uscWood2)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood2;
                     setSelectedTexture(pnlWood, 2);
                 }
-                else if (((Control)sender).Parent == (Object)uscWood3)
+                else if (((Control)sender).Parent == uscWood3)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood3;
                     setSelectedTexture(pnlWood, 3);
                 }
-                else if (((Control)sender).Parent == (Object)uscWood4)
+                else if (((Control)sender).Parent == uscWood4)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood4;
                     setSelectedTexture(pnlWood, 4);
                 }
-                else if (((Control)sender).Parent == (Object)uscWood5)
+                else if (((Control)sender).Parent == uscWood5)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood5;
                     setSelectedTexture(pnlWood, 5);
                 }
-                else if (((Control)sender).Parent == (Object)uscWood6)
+                else if (((Control)sender).Parent == uscWood6)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood6;
                     setSelectedTexture(pnlWood, 6);
                 }
-                else if (((Control)sender).Parent == (Object)uscWood7)
+                else if (((Control)sender).Parent == uscWood7)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood7;
                     setSelectedTexture(pnlWood, 7);
                 }
-                else if (((Control)sender).Parent == (Object)uscWood8)
+                else if (((Control)sender).Parent == uscWood8)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood8;
                     setSelectedTexture(pnlWood, 8);
                 }
-                else if (((Control)sender).Parent == (Object)uscWood9)
+                else if (((Control)sender).Parent == uscWood9)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood9;
                     setSelectedTexture(pnlWood, 9);
                 }
-                else if (((Control)sender).Parent == (Object)uscWood10)
+                else if (((Control)sender).Parent == uscWood10)
                 {
                     woodBmp = Bradavan.Properties.Resources.Wood10;
                     setSelectedTexture(pnlWood, 10);
                 }
-                else if (sender == (Object)trbWoodResize)
+                else if (sender == trbWoodResize)
                 {
                     lblWoodResize.Text = trbWoodResize.Value.ToString() + "%";
                 }
-                else if (sender == (Object)trbWoodBrightness)
+                else if (sender == trbWoodBrightness)
                 {
                     lblWoodBrightness.Text = trbWoodBrightness.Value.ToString();
                 }
-                else if (sender == (Object)trbWoodContrast)
+                else if (sender == trbWoodContrast)
                 {
                     lblWoodContrast.Text = trbWoodContrast.Value.ToString();
                 }
@@ -135,41 +135,41 @@ namespace Bradavan
             }
             else if (gbxPapers.Contains((Control)sender))
             {
-                if (sender == (Object)chkPapersEnable) pnlPapers.Enabled = chkPapersEnable.Checked;
-                else if (((Control)sender).Parent == (Object)uscPapers1)
+                if (sender == chkPapersEnable) pnlPapers.Enabled = chkPapersEnable.Checked;
+                else if (((Control)sender).Parent == uscPapers1)
                 {
                     PapersBmp = Bradavan.Properties.Resources.Papers1;
                     setSelectedTexture(pnlPapers, 1);
                 }
-                else if (((Control)sender).Parent == (Object)uscPapers2)
+                else if (((Control)sender).Parent == uscPapers2)
                 {
                     PapersBmp = Bradavan.Properties.Resources.Papers2;
                     setSelectedTexture(pnlPapers, 2);
                 }
-                else if (((Control)sender).Parent == (Object)uscPapers3)
+                else if (((Control)sender).Parent == uscPapers3)
                 {
                     PapersBmp = Bradavan.Properties.Resources.Papers3;
                     setSelectedTexture(pnlPapers, 3);
                 }
-                else if (((Control)sender).Parent == (Object)uscPapers4)
+                else if (((Control)sender).Parent == uscPapers4)
                 {
                     PapersBmp = Bradavan.Properties.Resources.Papers4;
                     setSelectedTexture(pnlPapers, 4);
                 }
-                else if (((Control)sender).Parent == (Object)uscPapers5)
+                else if (((Control)sender).Parent == uscPapers5)
                 {
                     PapersBmp = Bradavan.Properties.Resources.Papers5;
                     setSelectedTexture(pnlPapers, 5);
                 }
-                else if (sender == (Object)trbPapersResize)
+                else if (sender == trbPapersResize)
                 {
                     lblPapersResize.Text = trbPapersResize.Value.ToString() + "%";
                 }
-                else if (sender == (Object)trbPapersBrightness)
+                else if (sender == trbPapersBrightness)
                 {
                     lblPapersBrightness.Text = trbPapersBrightness.Value.ToString();
                 }
-                else if (sender == (Object)trbPapersContrast)
+                else if (sender == trbPapersContrast)
                 {
                     lblPapersContrast.Text = trbPapersContrast.Value.ToString();
                 }
@@ -178,41 +178,41 @@ namespace Bradavan
             }
             else if (gbxMarbels.Contains((Control)sender))
             {
-                if (sender == (Object)chkMarbelsEnable) pnlMarbels.Enabled = chkMarbelsEnable.Checked;
-                else if (((Control)sender).Parent == (Object)uscMarbels1)
+                if (sender == chkMarbelsEnable) pnlMarbels.Enabled = chkMarbelsEnable.Checked;
+                else if (((Control)sender).Parent == uscMarbels1)
                 {
                     MarbelsBmp = Bradavan.Properties.Resources.marbels1;
                     setSelectedTexture(pnlMarbels, 1);
                 }
-                else if (((Control)sender).Parent == (Object)uscMarbels2)
+                else if (((Control)sender).Parent == uscMarbels2)
                 {
                     MarbelsBmp = Bradavan.Properties.Resources.marbels2;
                     setSelectedTexture(pnlMarbels, 2);
                 }
-                else if (((Control)sender).Parent == (Object)uscMarbels3)
+                else if (((Control)sender).Parent == uscMarbels3)
                 {
                     MarbelsBmp = Bradavan.Properties.Resources.marbels3;
                     setSelectedTexture(pnlMarbels, 3);
                 }
-                else if (((Control)sender).Parent == (Object)uscMarbels4)
+                else if (((Control)sender).Parent == uscMarbels4)
                 {
                     MarbelsBmp = Bradavan.Properties.Resources.marbels4;
                     setSelectedTexture(pnlMarbels, 4);
                 }
-                else if (((Control)sender).Parent == (Object)uscMarbels5)
+                else if (((Control)sender).Parent == uscMarbels5)
                 {
                     MarbelsBmp = Bradavan.Properties.Resources.marbels5;
                     setSelectedTexture(pnlMarbels, 5);
                 }
-                else if (sender == (Object)trbMarbelsResize)
+                else if (sender == trbMarbelsResize)
                 {
                     lblMarbelsResize.Text = trbMarbelsResize.Value.ToString() + "%";
                 }
-                else if (sender == (Object)trbMarbelsBrightness)
+                else if (sender == trbMarbelsBrightness)
                 {
                     lblMarbelsBrightness.Text = trbMarbelsBrightness.Value.ToString();
                 }
-                else if (sender == (Object)trbMarbelsContrast)
+                else if (sender == trbMarbelsContrast)
                 {
                     lblMarbelsContrast.Text = trbMarbelsContrast.Value.ToString();
                 }
@@ -221,41 +221,41 @@ namespace Bradavan
             }
             else if (gbxGlass.Contains((Control)sender))
             {
-                if (sender == (Object)chkGlassEnable) pnlGlass.Enabled = chkGlassEnable.Checked;
-                else if (((Control)sender).Parent == (Object)uscGlass1)
+                if (sender == chkGlassEnable) pnlGlass.Enabled = chkGlassEnable.Checked;
+                else if (((Control)sender).Parent == uscGlass1)
                 {
                     GlassBmp = Bradavan.Properties.Resources.Glass1;
                     setSelectedTexture(pnlGlass, 1);
                 }
-                else if (((Control)sender).Parent == (Object)uscGlass2)
+                else if (((Control)sender).Parent == uscGlass2)
                 {
                     GlassBmp = Bradavan.Properties.Resources.Glass2;
                     setSelectedTexture(pnlGlass, 2);
                 }
-                else if (((Control)sender).Parent == (Object)uscGlass3)
+                else if (((Control)sender).Parent == uscGlass3)
                 {
                     GlassBmp = Bradavan.Properties.Resources.Glass3;
                     setSelectedTexture(pnlGlass, 3);
                 }
-                else if (((Control)sender).Parent == (Object)uscGlass4)
+                else if (((Control)sender).Parent == uscGlass4)
                 {
                     GlassBmp = Bradavan.Properties.Resources.Glass4;
                     setSelectedTexture(pnlGlass, 4);
                 }
-                else if (((Control)sender).Parent == (Object)uscGlass5)
+                else if (((Control)sender).Parent == uscGlass5)
                 {
                     GlassBmp = Bradavan.Properties.Resources.Glass5;
                     setSelectedTexture(pnlGlass, 5);
                 }
-                else if (sender == (Object)trbGlassResize)
+                else if (sender == trbGlassResize)
                 {
                     lblGlassResize.Text = trbGlassResize.Value.ToString() + "%";
                 }
-                else if (sender == (Object)trbGlassBrightness)
+                else if (sender == trbGlassBrightness)
                 {
                     lblGlassBrightness.Text = trbGlassBrightness.Value.ToString();
                 }
-                else if (sender == (Object)trbGlassContrast)
+                else if (sender == trbGlassContrast)
                 {
                     lblGlassContrast.Text = trbGlassContrast.Value.ToString();
                 }

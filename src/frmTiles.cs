@@ -165,52 +165,52 @@ namespace Bradavan
                 {
                     this.pnlBricks.Enabled = this.chkBricksEnable.Checked;
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks1)
+                else if (((Control)sender).Parent == this.uscBricks1)
                 {
                     this.BricksBmp = Properties.Resources.Bricks1;
                     this.setSelectedTexture(pnlBricks, 1);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks2)
+                else if (((Control)sender).Parent == this.uscBricks2)
                 {
                     this.BricksBmp = Properties.Resources.Bricks2;
                     this.setSelectedTexture(pnlBricks, 2);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks3)
+                else if (((Control)sender).Parent == this.uscBricks3)
                 {
                     this.BricksBmp = Properties.Resources.Bricks3;
                     this.setSelectedTexture(pnlBricks, 3);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks4)
+                else if (((Control)sender).Parent == this.uscBricks4)
                 {
                     this.BricksBmp = Properties.Resources.Bricks4;
                     this.setSelectedTexture(pnlBricks, 4);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks5)
+                else if (((Control)sender).Parent == this.uscBricks5)
                 {
                     this.BricksBmp = Properties.Resources.Bricks5;
                     this.setSelectedTexture(pnlBricks, 5);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks6)
+                else if (((Control)sender).Parent == this.uscBricks6)
                 {
                     this.BricksBmp = Properties.Resources.Bricks6;
                     this.setSelectedTexture(pnlBricks, 6);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks7)
+                else if (((Control)sender).Parent == this.uscBricks7)
                 {
                     this.BricksBmp = Properties.Resources.Bricks7;
                     this.setSelectedTexture(pnlBricks, 7);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks8)
+                else if (((Control)sender).Parent == this.uscBricks8)
                 {
                     this.BricksBmp = Properties.Resources.Bricks8;
                     this.setSelectedTexture(pnlBricks, 8);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks9)
+                else if (((Control)sender).Parent == this.uscBricks9)
                 {
                     this.BricksBmp = Properties.Resources.Bricks9;
                     this.setSelectedTexture(pnlBricks, 9);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscBricks10)
+                else if (((Control)sender).Parent == this.uscBricks10)
                 {
                     this.BricksBmp = Properties.Resources.Bricks10;
                     this.setSelectedTexture(pnlBricks, 10);
@@ -238,27 +238,27 @@ namespace Bradavan
                 {
                     this.pnlCeramic.Enabled = this.chkCeramicEnable.Checked;
                 }
-                else if (((Control)sender).Parent == (Control)this.uscCeramic1)
+                else if (((Control)sender).Parent == this.uscCeramic1)
                 {
                     this.CeramicBmp = Properties.Resources.Ceramic1;
                     this.setSelectedTexture(pnlCeramic, 1);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscCeramic2)
+                else if (((Control)sender).Parent == this.uscCeramic2)
                 {
                     this.CeramicBmp = Properties.Resources.Ceramic2;
                     this.setSelectedTexture(pnlCeramic, 2);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscCeramic3)
+                else if (((Control)sender).Parent == this.uscCeramic3)
                 {
                     this.CeramicBmp = Properties.Resources.Ceramic3;
                     this.setSelectedTexture(pnlCeramic, 3);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscCeramic4)
+                else if (((Control)sender).Parent == this.uscCeramic4)
                 {
                     this.CeramicBmp = Properties.Resources.Ceramic4;
                     this.setSelectedTexture(pnlCeramic, 4);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscCeramic5)
+                else if (((Control)sender).Parent == this.uscCeramic5)
                 {
                     this.CeramicBmp = Properties.Resources.Ceramic5;
                     this.setSelectedTexture(pnlCeramic, 5);
@@ -284,27 +284,27 @@ namespace Bradavan
                 {
                     this.pnlMoziac.Enabled = this.chkMoziacEnable.Checked;
                 }
-                else if (((Control)sender).Parent == (Control)this.uscMoziac1)
+                else if (((Control)sender).Parent == this.uscMoziac1)
                 {
                     this.MoziacBmp = Properties.Resources.Moziac1;
                     this.setSelectedTexture(pnlMoziac, 1);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscMoziac2)
+                else if (((Control)sender).Parent == this.uscMoziac2)
                 {
                     this.MoziacBmp = Properties.Resources.Moziac2;
                     this.setSelectedTexture(pnlMoziac, 2);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscMoziac3)
+                else if (((Control)sender).Parent == this.uscMoziac3)
                 {
                     this.MoziacBmp = Properties.Resources.Moziac3;
                     this.setSelectedTexture(pnlMoziac, 3);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscMoziac4)
+                else if (((Control)sender).Parent == this.uscMoziac4)
                 {
                     this.MoziacBmp = Properties.Resources.Moziac4;
                     this.setSelectedTexture(pnlMoziac, 4);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscMoziac5)
+                else if (((Control)sender).Parent == this.uscMoziac5)
                 {
                     this.MoziacBmp = Properties.Resources.Moziac5;
                     this.setSelectedTexture(pnlMoziac, 5);
@@ -330,27 +330,27 @@ namespace Bradavan
                 {
                     this.pnlStones.Enabled = this.chkStonesEnable.Checked;
                 }
-                else if (((Control)sender).Parent == (Control)this.uscStones1)
+                else if (((Control)sender).Parent == this.uscStones1)
                 {
                     this.StonesBmp = Properties.Resources.Stones1;
                     this.setSelectedTexture(pnlStones, 1);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscStones2)
+                else if (((Control)sender).Parent == this.uscStones2)
                 {
                     this.StonesBmp = Properties.Resources.Stones2;
                     this.setSelectedTexture(pnlStones, 2);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscStones3)
+                else if (((Control)sender).Parent == this.uscStones3)
                 {
                     this.StonesBmp = Properties.Resources.Stones3;
                     this.setSelectedTexture(pnlStones, 3);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscStones4)
+                else if (((Control)sender).Parent == this.uscStones4)
                 {
                     this.StonesBmp = Properties.Resources.Stones4;
                     this.setSelectedTexture(pnlStones, 4);
                 }
-                else if (((Control)sender).Parent == (Control)this.uscStones5)
+                else if (((Control)sender).Parent == this.uscStones5)
                 {
                     this.StonesBmp = Properties.Resources.Stones5;
                     this.setSelectedTexture(pnlStones, 5);
