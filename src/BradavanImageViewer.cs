@@ -315,7 +315,7 @@ namespace Bradavan
 
                 CommonVariables.setSelectedUImage(newSelected, ref i);
 
-                Image.Image = (Image)CommonVariables.ImageSetup(false);
+                Image.Image = CommonVariables.ImageSetup(false);
 
                 adjustImageSize();
             }
@@ -334,7 +334,7 @@ namespace Bradavan
 
                 CommonVariables.setSelectedUImage(newSelected, ref i);
 
-                Image.Image = (Image)CommonVariables.ImageSetup(false);
+                Image.Image = CommonVariables.ImageSetup(false);
 
                 adjustImageSize();
             }

@@ -1131,7 +1131,7 @@ namespace Bradavan
                     if (lstFramesLayer[index].ImageScale)
                     {
                         if (lstFramesLayer[index].eimage == null)
-                            lstFramesLayer[index].eimage = new EnhancedImage((Image)img, img.Width, img.Height, new Insets(0, 0, 100, 100), 1f);
+                            lstFramesLayer[index].eimage = new EnhancedImage(img, img.Width, img.Height, new Insets(0, 0, 100, 100), 1f);
                         // Without stored insets, the defaults come from an InsetPositionAdjuster
                         // built on this picture.
                         if (lstFramesLayer[index].newImageInsets == null)
@@ -1143,7 +1143,7 @@ namespace Bradavan
                         else
                             ims = lstFramesLayer[index].newImageInsets;
 
-                        lstFramesLayer[index].eimage = new EnhancedImage((Image)img, (int)width, (int)height, ims, 1);
+                        lstFramesLayer[index].eimage = new EnhancedImage(img, (int)width, (int)height, ims, 1);
                         // ProperScaling is set from the flag before RegularImage is read.
                         lstFramesLayer[index].eimage.ProperScaling = lstFramesLayer[index].ImageScale;
                         // Copies RegularImage so img does not share the bitmap held by eimage.
@@ -1157,7 +1157,7 @@ namespace Bradavan
                     if (lstFramesLayer[index].FrameScale)
                     {
                         if (lstFramesLayer[index].eframe == null)
-                            lstFramesLayer[index].eframe = new EnhancedImage((Image)bit, bit.Width, bit.Height, new Insets(0, 0, 100, 100), 1f);
+                            lstFramesLayer[index].eframe = new EnhancedImage(bit, bit.Width, bit.Height, new Insets(0, 0, 100, 100), 1f);
                         // Without stored frame insets, InsetPositionAdjuster supplies them from
                         // the frame bitmap.
                         if (lstFramesLayer[index].newFrameInsets == null)
@@ -1168,7 +1168,7 @@ namespace Bradavan
                         }
                         else
                             inset = lstFramesLayer[index].newFrameInsets;
-                        lstFramesLayer[index].eframe = new EnhancedImage((Image)bit, (int)fwidth, (int)fheight, inset, 1);
+                        lstFramesLayer[index].eframe = new EnhancedImage(bit, (int)fwidth, (int)fheight, inset, 1);
                         lstFramesLayer[index].eframe.ProperScaling = lstFramesLayer[index].FrameScale;
                         // Copies RegularImage so bit does not share the bitmap held by eframe.
                         bit = new Bitmap(lstFramesLayer[index].eframe.RegularImage);

@@ -32,7 +32,7 @@ namespace Bradavan
                     if (lstCombinationsLayer[index].ImageScale)
                     {
                         if (lstCombinationsLayer[index].eimage == null)
-                            lstCombinationsLayer[index].eimage = new EnhancedImage((System.Drawing.Image)img, img.Width, img.Height, new Insets(0, 0, 100, 100), 1f);
+                            lstCombinationsLayer[index].eimage = new EnhancedImage(img, img.Width, img.Height, new Insets(0, 0, 100, 100), 1f);
                         Insets insts;
                         if (lstCombinationsLayer[index].newImageInsets == null)
                         {
@@ -44,7 +44,7 @@ namespace Bradavan
                             insts = lstCombinationsLayer[index].newImageInsets;
                         // The layer keeps the EnhancedImage it has just built, so its state
                         // belongs to the layer between calls.
-                        lstCombinationsLayer[index].eimage = new EnhancedImage((System.Drawing.Image)img, (int)imgwidth, (int)imgheight, insts, 1f);
+                        lstCombinationsLayer[index].eimage = new EnhancedImage(img, (int)imgwidth, (int)imgheight, insts, 1f);
                         lstCombinationsLayer[index].eimage.ProperScaling = lstCombinationsLayer[index].ImageScale;
                         // The bitmap is copied out of RegularImage, so img stays independent of
                         // the EnhancedImage held by the layer.
@@ -58,7 +58,7 @@ namespace Bradavan
                     if (lstCombinationsLayer[index].FrameScale)
                     {
                         if (lstCombinationsLayer[index].eframe == null)
-                            lstCombinationsLayer[index].eframe = new EnhancedImage((System.Drawing.Image)bit, bit.Width, bit.Height, new Insets(0, 0, 100, 100), 1f);
+                            lstCombinationsLayer[index].eframe = new EnhancedImage(bit, bit.Width, bit.Height, new Insets(0, 0, 100, 100), 1f);
                         Insets insts;
                         if (lstCombinationsLayer[index].newFrameInsets == null)
                         {
@@ -68,7 +68,7 @@ namespace Bradavan
                         }
                         else
                             insts = lstCombinationsLayer[index].newFrameInsets;
-                        lstCombinationsLayer[index].eframe = new EnhancedImage((System.Drawing.Image)bit, (int)bitwidth, (int)bitheight, insts, 1f);
+                        lstCombinationsLayer[index].eframe = new EnhancedImage(bit, (int)bitwidth, (int)bitheight, insts, 1f);
                         lstCombinationsLayer[index].eframe.ProperScaling = lstCombinationsLayer[index].FrameScale;
                         bit = new Bitmap(lstCombinationsLayer[index].eframe.RegularImage);
                     }
@@ -110,7 +110,7 @@ namespace Bradavan
                     if (lstMasksLayer[index].ImageScale)
                     {
                         if (lstMasksLayer[index].eimage == null)
-                            lstMasksLayer[index].eimage = new EnhancedImage((System.Drawing.Image)img, img.Width, img.Height, new Insets(0, 0, 100, 100), 1f);
+                            lstMasksLayer[index].eimage = new EnhancedImage(img, img.Width, img.Height, new Insets(0, 0, 100, 100), 1f);
                         Insets insts;
                         if (lstMasksLayer[index].newImageInsets == null)
                         {
@@ -120,7 +120,7 @@ namespace Bradavan
                         }
                         else
                             insts = lstMasksLayer[index].newImageInsets;
-                        lstMasksLayer[index].eimage = new EnhancedImage((System.Drawing.Image)img, (int)imgwidth, (int)imgheight, insts, 1f);
+                        lstMasksLayer[index].eimage = new EnhancedImage(img, (int)imgwidth, (int)imgheight, insts, 1f);
                         lstMasksLayer[index].eimage.ProperScaling = lstMasksLayer[index].ImageScale;
                         img = new Bitmap(lstMasksLayer[index].eimage.RegularImage);
                     }
@@ -132,7 +132,7 @@ namespace Bradavan
                     if (lstMasksLayer[index].FrameScale)
                     {
                         if (lstMasksLayer[index].eframe == null)
-                            lstMasksLayer[index].eframe = new EnhancedImage((System.Drawing.Image)bit, bit.Width, bit.Height, new Insets(0, 0, 100, 100), 1f);
+                            lstMasksLayer[index].eframe = new EnhancedImage(bit, bit.Width, bit.Height, new Insets(0, 0, 100, 100), 1f);
                         Insets insts;
                         if (lstMasksLayer[index].newFrameInsets == null)
                         {
@@ -142,7 +142,7 @@ namespace Bradavan
                         }
                         else
                             insts = lstMasksLayer[index].newFrameInsets;
-                        lstMasksLayer[index].eframe = new EnhancedImage((System.Drawing.Image)bit, (int)bitwidth, (int)bitheight, insts, 1f);
+                        lstMasksLayer[index].eframe = new EnhancedImage(bit, (int)bitwidth, (int)bitheight, insts, 1f);
                         lstMasksLayer[index].eframe.ProperScaling = lstMasksLayer[index].FrameScale;
                         bit = new Bitmap(lstMasksLayer[index].eframe.RegularImage);
                     }
@@ -181,7 +181,7 @@ namespace Bradavan
                     if (lstBordersLayer[index].ImageScale)
                     {
                         if (lstBordersLayer[index].eimage == null)
-                            lstBordersLayer[index].eimage = new EnhancedImage((System.Drawing.Image)img, img.Width, img.Height, new Insets(0, 0, 100, 100), 1f);
+                            lstBordersLayer[index].eimage = new EnhancedImage(img, img.Width, img.Height, new Insets(0, 0, 100, 100), 1f);
                         Insets insts;
                         if (lstBordersLayer[index].newImageInsets == null)
                         {
@@ -191,7 +191,7 @@ namespace Bradavan
                         }
                         else
                             insts = lstBordersLayer[index].newImageInsets;
-                        lstBordersLayer[index].eimage = new EnhancedImage((System.Drawing.Image)img, (int)imgwidth, (int)imgheight, insts, 1f);
+                        lstBordersLayer[index].eimage = new EnhancedImage(img, (int)imgwidth, (int)imgheight, insts, 1f);
                         lstBordersLayer[index].eimage.ProperScaling = lstBordersLayer[index].ImageScale;
                         img = new Bitmap(lstBordersLayer[index].eimage.RegularImage);
                     }
@@ -203,7 +203,7 @@ namespace Bradavan
                     if (lstBordersLayer[index].FrameScale)
                     {
                         if (lstBordersLayer[index].eframe == null)
-                            lstBordersLayer[index].eframe = new EnhancedImage((System.Drawing.Image)bit, bit.Width, bit.Height, new Insets(0, 0, 100, 100), 1f);
+                            lstBordersLayer[index].eframe = new EnhancedImage(bit, bit.Width, bit.Height, new Insets(0, 0, 100, 100), 1f);
                         Insets insts;
                         if (lstBordersLayer[index].newFrameInsets == null)
                         {
@@ -213,7 +213,7 @@ namespace Bradavan
                         }
                         else
                             insts = lstBordersLayer[index].newFrameInsets;
-                        lstBordersLayer[index].eframe = new EnhancedImage((System.Drawing.Image)bit, (int)bitwidth, (int)bitheight, insts, 1f);
+                        lstBordersLayer[index].eframe = new EnhancedImage(bit, (int)bitwidth, (int)bitheight, insts, 1f);
                         lstBordersLayer[index].eframe.ProperScaling = lstBordersLayer[index].FrameScale;
                         bit = new Bitmap(lstBordersLayer[index].eframe.RegularImage);
                     }

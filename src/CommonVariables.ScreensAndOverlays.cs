@@ -433,7 +433,7 @@ namespace Bradavan
                                 CImage myImage = new CImage();
                                 // Works on a copy so the effects never alter the layer's stored
                                 // image.
-                                Bitmap image = new Bitmap((System.Drawing.Image)lstWatermarkLayer[i].imageoverlay.image);
+                                Bitmap image = new Bitmap(lstWatermarkLayer[i].imageoverlay.image);
                                 OvrlayImageEffects(ref image, lstWatermarkLayer[i], adjuster);
                                 float h, v;
 

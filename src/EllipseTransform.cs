@@ -20,7 +20,7 @@ namespace Bradavan
 
        public Bitmap  Apply(Bitmap srcImg)
        {
-        Bitmap dstImg = new Bitmap((System.Drawing.Image) srcImg);
+        Bitmap dstImg = new Bitmap(srcImg);
 
         BitmapData srcData = srcImg.LockBits(
            new Rectangle(0, 0, srcImg.Width, srcImg.Height),

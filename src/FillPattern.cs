@@ -227,7 +227,7 @@ namespace Bradavan {
 			Bitmap bimap = new Bitmap(bwidth, bheight); 
 			// Tiles the pattern from the top-left corner; the last row and column are clipped at
 			// the image edge.
-			Graphics G = Graphics.FromImage( (System.Drawing.Image)bimap );  
+			Graphics G = Graphics.FromImage( bimap );  
 			int i = 0;
 			int j = 0;
 			

@@ -21,7 +21,7 @@ namespace Bradavan
 
         public Bitmap Apply(Bitmap srcImg)
         {
-            Bitmap dstImage = new Bitmap((Image)srcImg);
+            Bitmap dstImage = new Bitmap(srcImg);
             BitmapData srcData = srcImg.LockBits(new Rectangle(0, 0, srcImg.Width, srcImg.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
             BitmapData dstData = dstImage.LockBits(new Rectangle(0, 0, dstImage.Width, dstImage.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
 

@@ -117,7 +117,7 @@ namespace Bradavan
 				throw new System.ArgumentException();
 			
 			// backup the original image
-			backupImage = new Bitmap( (System.Drawing.Image) srcImg);
+			backupImage = new Bitmap( srcImg);
 
 			// get source image size
 			int width	= srcImg.Width;

@@ -24,7 +24,7 @@ namespace Bradavan
         {
             // Copying through the Image constructor keeps the result the same size as the source;
             // both are locked as 32bpp ARGB whatever their stored format.
-            Bitmap dstImage = new Bitmap((Image)srcImg);
+            Bitmap dstImage = new Bitmap(srcImg);
             BitmapData srcData = srcImg.LockBits(new Rectangle(0, 0, srcImg.Width, srcImg.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
             BitmapData dstData = dstImage.LockBits(new Rectangle(0, 0, dstImage.Width, dstImage.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
 
