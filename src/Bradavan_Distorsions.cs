@@ -353,8 +353,7 @@ namespace Bradavan
                 if (H > 255)
                     H -= 255;
             }
-            Color retval = Color.FromArgb(0, (int)H, (int)S, (int)L);
-            return retval;
+            return Color.FromArgb(0, (int)H, (int)S, (int)L);
         }
         /// <summary>
         /// Convert a color from RGB to HSL Color Space
@@ -434,8 +433,7 @@ namespace Bradavan
             u = Math.Min(255, Math.Max(0, u));
             v = Math.Min(255, Math.Max(0, v));
 
-            Color retval = Color.FromArgb(0, y, u, v);
-            return retval;
+            return Color.FromArgb(0, y, u, v);
         }
 
         /// <summary>
@@ -459,8 +457,7 @@ namespace Bradavan
             i = Math.Min(255, Math.Max(0, i));
             q = Math.Min(255, Math.Max(0, q));
 
-            Color retval = Color.FromArgb(0, y, i, q);
-            return retval;
+            return Color.FromArgb(0, y, i, q);
         }
 
         /// <summary>
@@ -484,8 +481,7 @@ namespace Bradavan
             // stay within 0..255 for FromArgb to accept them.
             Z = (int)((0.019334f * R + 0.119193f * G + 0.950227f * B) * 0.9184837f);
 
-            Color retval = Color.FromArgb(0, X, Y, Z);
-            return retval;
+            return Color.FromArgb(0, X, Y, Z);
         }
 
         /// <summary>
@@ -573,8 +569,7 @@ namespace Bradavan
 
             // Alpha is copied from the input. RGBtoHSL writes 0 there, so a round trip through
             // both yields a fully transparent colour.
-            Color retval = Color.FromArgb((int)(c.A), (int)r, (int)g, (int)b);
-            return retval;
+            return Color.FromArgb((int)(c.A), (int)r, (int)g, (int)b);
 
         }
         /// <summary>
@@ -599,8 +594,7 @@ namespace Bradavan
             G = Math.Min(255, Math.Max(0, G));
             B = Math.Min(255, Math.Max(0, B));
 
-            Color retval = Color.FromArgb((int)(c.A), R, G, B);
-            return retval;
+            return Color.FromArgb((int)(c.A), R, G, B);
 
         }
         /// <summary>
@@ -624,8 +618,7 @@ namespace Bradavan
             G = Math.Min(255, Math.Max(0, G));
             B = Math.Min(255, Math.Max(0, B));
 
-            Color retval = Color.FromArgb((int)(c.A), R, G, B);
-            return retval;
+            return Color.FromArgb((int)(c.A), R, G, B);
         }
         /// <summary>
         /// Convert a Color from XYZ to RGB.
@@ -652,8 +645,7 @@ namespace Bradavan
             G = Math.Min(255, Math.Max(0, G));
             B = Math.Min(255, Math.Max(0, B));
 
-            Color retval = Color.FromArgb((int)(c.A), R, G, B);
-            return retval;
+            return Color.FromArgb((int)(c.A), R, G, B);
         }
 
         /// <summary>

@@ -188,12 +188,10 @@ namespace Bradavan
         Color clrBL = GetSourcePixelColor(xIntPart, yIntPart + 1, width, height, Color.FromArgb(0, 0, 0, 0), basicSrcPtr);
         Color clrBR = GetSourcePixelColor(xIntPart + 1, yIntPart + 1, width, height, Color.FromArgb(0, 0, 0, 0), basicSrcPtr);
 
-        Color clr = Color.FromArgb((byte)(f3 * clrTL.A + f1 * clrTR.A + f2 * clrBL.A + f * clrBR.A),
+        return Color.FromArgb((byte)(f3 * clrTL.A + f1 * clrTR.A + f2 * clrBL.A + f * clrBR.A),
          (byte)(f3 * clrTL.R + f1 * clrTR.R + f2 * clrBL.R + f * clrBR.R),
          (byte)(f3 * clrTL.G + f1 * clrTR.G + f2 * clrBL.G + f * clrBR.G),
          (byte)(f3 * clrTL.B + f1 * clrTR.B + f2 * clrBL.B + f * clrBR.B));
-
-        return clr;
        }
 
        private Color GetPixelColorWithOverflow(int x, int y, int width, int height, Color rplColor)

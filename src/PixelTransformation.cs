@@ -323,9 +323,8 @@ namespace Bradavan
         /// <returns>True: in the backup image region.</returns>
         private bool IsInside( int x, int y )
         {
-            bool bResult = ( x >= 0 && x < bwidth &&
+            return ( x >= 0 && x < bwidth &&
                 y >= 0 && y < bheight );
-            return bResult;
         }
         // Check whether two pixel is equal, with RGB comparison.
         private unsafe bool IsRGBEqual( byte* p1, byte* p2 )

@@ -1051,8 +1051,7 @@ namespace Bradavan
         public bool Start()
         {
             
-             bool ret = CommonVariables.layersAndImagesForm.layerManager1.panello1.Go();
-            return ret;
+            return CommonVariables.layersAndImagesForm.layerManager1.panello1.Go();
         }
         public bool Pause()
         {
