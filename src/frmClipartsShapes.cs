@@ -443,7 +443,7 @@ namespace Bradavan
             if (clipartLayers.Count > 0)
             {
                 for (int i = 0; i < pnlLayers.Controls.Count; i++)
-                    if (((SingleLayer)pnlLayers.Controls[i]).type == 8 && ((SingleLayer)pnlLayers.Controls[i]).selected)
+                    if (((SingleLayer)pnlLayers.Controls[i]).type == SHAPES_VALUE && ((SingleLayer)pnlLayers.Controls[i]).selected)
                         if (clipartLayers.Contains(((SingleLayer)pnlLayers.Controls[i]).LayerIndex))
                         {
                             index = ((SingleLayer)pnlLayers.Controls[i]).LayerIndex;

@@ -337,9 +337,9 @@ namespace Bradavan
             else if (sender == btnFrameSetup)
             {
                 FrameSettings obj = new FrameSettings();
-                // 2 is the same code as FRAMES_VALUE. The dialog receives the shared layer list
-                // itself, so its changes apply to the live layers.
-                obj.FrameValue = 2;
+                // The dialog receives the shared layer list itself, so its changes apply to the
+                // live layers.
+                obj.FrameValue = FRAMES_VALUE;
                 obj.lstFrames = CommonVariables.lstFramesLayer;
                 obj.TableID = TableID;
                 obj.ShowDialog();
@@ -447,7 +447,7 @@ namespace Bradavan
             if (list.Count > 0)
             {
                 for (int i = 0; i < pnl.Controls.Count; i++)
-                    if (((SingleLayer)pnl.Controls[i]).type == 2 && ((SingleLayer)pnl.Controls[i]).selected == true)
+                    if (((SingleLayer)pnl.Controls[i]).type == FRAMES_VALUE && ((SingleLayer)pnl.Controls[i]).selected == true)
                         if (list.Contains(((SingleLayer)pnl.Controls[i]).LayerIndex))
                         {
                             index = ((SingleLayer)pnl.Controls[i]).LayerIndex;

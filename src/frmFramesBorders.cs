@@ -164,7 +164,7 @@ namespace Bradavan
                     // The Count > 0 check above keeps an empty list from being indexed.
                     CommonVariables
                         .lstBordersLayer[
-                        CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count, 7,
+                        CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count, BORDERS_VALUE,
                                                          TableID)].view =
                         ((SingleLayer) sender).View;
                 }
@@ -184,8 +184,7 @@ namespace Bradavan
 
         private void LoadData(int type)
         {
-            // 7 is the same value as BORDERS_VALUE.
-            if (type == 7)
+            if (type == BORDERS_VALUE)
             {
                 FrameLayer curlayer =
                     CommonVariables.lstBordersLayer[CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count,
@@ -281,20 +280,20 @@ namespace Bradavan
             {
                 // frameIndex becomes -1 when no border layer matches. Both uses below check for
                 // that before indexing the list.
-                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count, 7, TableID);
+                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count, BORDERS_VALUE, TableID);
                 if (CommonVariables.lstBordersLayer.Count > 0 && frameIndex != -1)
                     objFrameLayer = CommonVariables.lstBordersLayer[frameIndex];
             }
 
             if (CommonVariables.lstBordersLayer.Count > 0 && frameIndex != -1)
-                SetSelectedLayer(7, CommonVariables.lstBordersLayer[frameIndex].LayerIndex);
+                SetSelectedLayer(BORDERS_VALUE, CommonVariables.lstBordersLayer[frameIndex].LayerIndex);
 
             if (ReferenceEquals(sender, btnAddFrameLayer))
             {
                 CommonVariables.ValueSelected = -1;
                 // The index is taken before the new layer is added, so it is the lowest index not
                 // yet used by a border layer in the layer panel.
-                CommonVariables.LayerIndex = getNewIndex(7);
+                CommonVariables.LayerIndex = getNewIndex(BORDERS_VALUE);
                 objFrameLayer = new FrameLayer();
                 CommonVariables.lstBordersLayer.Add(objFrameLayer);
                 objFrameLayer.framedImage = new Bitmap(CommonVariables.OriginalImage);
@@ -351,10 +350,10 @@ namespace Bradavan
                 // its default thumbnail.
                 if (frame != null) sLayer.image = new Bitmap(frame, 26, 26);
                 CommonVariables.layersAndImagesForm.layerManager1.AddLayer(sLayer);
-                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count, 7, TableID);
+                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count, BORDERS_VALUE, TableID);
                 // Sliders, rotation and fit mode are reset only after the layer is registered, so
                 // the new layer starts from the defaults.
-                RestoreDefaults(7);
+                RestoreDefaults(BORDERS_VALUE);
             }
             else if (ReferenceEquals(sender, btnDeleteLayer))
             {
@@ -524,7 +523,7 @@ namespace Bradavan
             {
                 for (int i = 0; i < layerPanel.Controls.Count; i++)
                 {
-                    if (((SingleLayer) layerPanel.Controls[i]).type == 7 &&
+                    if (((SingleLayer) layerPanel.Controls[i]).type == BORDERS_VALUE &&
                         ((SingleLayer) layerPanel.Controls[i]).selected)
                         if (lstLayers.Contains(((SingleLayer) layerPanel.Controls[i]).LayerIndex))
                         {
@@ -792,7 +791,7 @@ namespace Bradavan
         /// </summary>
         private void SetTreeFrames(System.Windows.Forms.TreeNode node)
         {
-            SetSelectedLayer(7, CommonVariables.LayerIndex);
+            SetSelectedLayer(BORDERS_VALUE, CommonVariables.LayerIndex);
             string tagg = node.Tag.ToString();
             ImageIndex = 0;
             loadFrames(tagg);
@@ -804,7 +803,7 @@ namespace Bradavan
 
         private void MoreFrames()
         {
-            SetSelectedLayer(7, CommonVariables.LayerIndex);
+            SetSelectedLayer(BORDERS_VALUE, CommonVariables.LayerIndex);
             FillTree();
             if (tv_Categories.SelectedNode != null) SetTreeFrames(tv_Categories.SelectedNode);
         }
@@ -815,7 +814,7 @@ namespace Bradavan
         /// </summary>
         private void picFrames_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(7, CommonVariables.LayerIndex);
+            SetSelectedLayer(BORDERS_VALUE, CommonVariables.LayerIndex);
 
             if (tv_Categories.SelectedNode.Nodes.Count > 0)
             {
@@ -833,7 +832,7 @@ namespace Bradavan
             {
                 // Frame and framedframe both point to the clicked PictureBox image, and the labels
                 // are recomputed from its size.
-                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count, 7, TableID);
+                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstBordersLayer.Count, BORDERS_VALUE, TableID);
                 objFrameLayer = CommonVariables.lstBordersLayer[frameIndex];
                 CommonVariables.lstBordersLayer[frameIndex].Frame =
                     CommonVariables.lstBordersLayer[frameIndex].framedframe = ((PictureBox) sender).Image;
@@ -849,7 +848,7 @@ namespace Bradavan
 
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(7, CommonVariables.LayerIndex);
+            SetSelectedLayer(BORDERS_VALUE, CommonVariables.LayerIndex);
             // Pages move in steps of 5. With 12 items, Next stays enabled at offset 5 (5 + 5 < 12)
             // and turns off at offset 10.
             ImageIndex += 5;
@@ -871,7 +870,7 @@ namespace Bradavan
 
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(7, CommonVariables.LayerIndex);
+            SetSelectedLayer(BORDERS_VALUE, CommonVariables.LayerIndex);
             // Back turns itself off on reaching the first page, and always turns Next back on.
             ImageIndex -= 5;
             string inTable = "";
@@ -906,7 +905,7 @@ namespace Bradavan
         {
             if (pnlFrames.Enabled)
             {
-                SetSelectedLayer(7, CommonVariables.LayerIndex);
+                SetSelectedLayer(BORDERS_VALUE, CommonVariables.LayerIndex);
                 FillTree();
                 tv_Categories.SelectedNode = tv_Categories.Nodes[0];
                 if (tv_Categories.SelectedNode != null) SetTreeFrames(tv_Categories.SelectedNode);

@@ -66,11 +66,11 @@ namespace Bradavan
         /// </summary>
         private void viewChecked(object sender, EventArgs e)
         {
-            if (((SingleLayer)sender).type == 5)
+            if (((SingleLayer)sender).type == COMBINATIONS_VALUE)
             {
                 if (CommonVariables.lstCombinationsLayer.Count > 0)
                 {
-                    CommonVariables.lstCombinationsLayer[CommonVariables.getLayerPosition(CommonVariables.lstCombinationsLayer.Count, 5, TableID)].view = ((SingleLayer)sender).View;
+                    CommonVariables.lstCombinationsLayer[CommonVariables.getLayerPosition(CommonVariables.lstCombinationsLayer.Count, COMBINATIONS_VALUE, TableID)].view = ((SingleLayer)sender).View;
                 }
             }
             VariablesSetup(null, null);
@@ -83,7 +83,7 @@ namespace Bradavan
         private void LockControls(object sender, EventArgs e)
         {
             SingleLayer objSingleLayer = (SingleLayer)sender;
-            if (objSingleLayer.type == 5)
+            if (objSingleLayer.type == COMBINATIONS_VALUE)
                 pnlFrameSetup.Enabled = objSingleLayer.Editable;
         }
 
@@ -93,9 +93,9 @@ namespace Bradavan
         /// </summary>
         private void LoadData(int type)
         {
-            if (type == 5)
+            if (type == COMBINATIONS_VALUE)
             {
-                FrameLayer objFramedLayer = CommonVariables.lstCombinationsLayer[CommonVariables.getLayerPosition(CommonVariables.lstCombinationsLayer.Count, 5, TableID)];
+                FrameLayer objFramedLayer = CommonVariables.lstCombinationsLayer[CommonVariables.getLayerPosition(CommonVariables.lstCombinationsLayer.Count, COMBINATIONS_VALUE, TableID)];
 
                 bool newValue;
                 btnDeleteLayer.Enabled = btnDuplicateLayer.Enabled = lblMore.Enabled = pnlFrameSetup.Enabled = newValue = objFramedLayer.frameenable;
@@ -143,7 +143,7 @@ namespace Bradavan
         /// </summary>
         private void RestoreDefaults(int type)
         {
-            if (type == 5)
+            if (type == COMBINATIONS_VALUE)
             {
                 objFrameLayer.framedImage = new System.Drawing.Bitmap(CommonVariables.OriginalImage);
 
@@ -432,7 +432,7 @@ namespace Bradavan
             if (lstcount.Count > 0)
             {
                 for (int i = 0; i < pnlLayers.Controls.Count; i++)
-                    if (((SingleLayer)pnlLayers.Controls[i]).type == 5 && ((SingleLayer)pnlLayers.Controls[i]).selected == true)
+                    if (((SingleLayer)pnlLayers.Controls[i]).type == COMBINATIONS_VALUE && ((SingleLayer)pnlLayers.Controls[i]).selected == true)
                         if (lstcount.Contains(((SingleLayer)pnlLayers.Controls[i]).LayerIndex))
                         {
                             index = ((SingleLayer)pnlLayers.Controls[i]).LayerIndex;
@@ -713,7 +713,7 @@ namespace Bradavan
         /// </summary>
         private void SetTreeFrames(System.Windows.Forms.TreeNode node)
         {
-            SetSelectedLayer(5, CommonVariables.LayerIndex);
+            SetSelectedLayer(COMBINATIONS_VALUE, CommonVariables.LayerIndex);
             string tag = node.Tag.ToString();
             ImageIndex = 0;
             loadFrames(tag);
@@ -726,7 +726,7 @@ namespace Bradavan
 
         private void MoreFrames()
         {
-            SetSelectedLayer(5, CommonVariables.LayerIndex);
+            SetSelectedLayer(COMBINATIONS_VALUE, CommonVariables.LayerIndex);
             FillTree();
             SetTreeFrames(tv_Categories.SelectedNode);
         }
@@ -738,7 +738,7 @@ namespace Bradavan
         /// </summary>
         private void picFrames_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(5, CommonVariables.LayerIndex);
+            SetSelectedLayer(COMBINATIONS_VALUE, CommonVariables.LayerIndex);
             if (tv_Categories.SelectedNode.Nodes.Count > 0)
             {
                 string temp = ((PictureBox)sender).Tag.ToString();
@@ -755,7 +755,7 @@ namespace Bradavan
             {
                 // frameIndex must point at a valid entry here. Frame and framedframe are both set
                 // to the same Image instance.
-                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstCombinationsLayer.Count, 5, TableID);
+                frameIndex = CommonVariables.getLayerPosition(CommonVariables.lstCombinationsLayer.Count, COMBINATIONS_VALUE, TableID);
                 objFrameLayer = CommonVariables.lstCombinationsLayer[frameIndex];
                 CommonVariables.lstCombinationsLayer[frameIndex].Frame = CommonVariables.lstCombinationsLayer[frameIndex].framedframe = ((PictureBox)sender).Image;
                 lblFrameWidth.Text = (((int)(float)trbFrameWidth.Value * objFrameLayer.Frame.Width / 100).ToString());
@@ -777,7 +777,7 @@ namespace Bradavan
         /// </summary>
         private void btnNext_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(5, CommonVariables.LayerIndex);
+            SetSelectedLayer(COMBINATIONS_VALUE, CommonVariables.LayerIndex);
             ImageIndex += 5;
 
             string tableName = "";
@@ -805,7 +805,7 @@ namespace Bradavan
         /// </summary>
         private void btnBack_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(5, CommonVariables.LayerIndex);
+            SetSelectedLayer(COMBINATIONS_VALUE, CommonVariables.LayerIndex);
             ImageIndex -= 5;
             string tableName = "";
             string tableField = "";
@@ -841,7 +841,7 @@ namespace Bradavan
         {
             if (pnlFrames.Enabled)
             {
-                SetSelectedLayer(5, CommonVariables.LayerIndex);
+                SetSelectedLayer(COMBINATIONS_VALUE, CommonVariables.LayerIndex);
                 FillTree();
                 tv_Categories.SelectedNode = tv_Categories.Nodes[0];
                 if (tv_Categories.SelectedNode != null)

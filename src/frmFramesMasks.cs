@@ -129,7 +129,7 @@ namespace Bradavan
 
         private void RestoreDefaults(int type)
         {
-            if (type == 6)//Masks
+            if (type == MASKS_VALUE)//Masks
             {
                 objFrameLayer.framedImage = new Bitmap(CommonVariables.OriginalImage);
                 pnlFrameSetup.Enabled = lblMore.Enabled = true;

@@ -164,7 +164,7 @@ namespace Bradavan
                 #region Layer Manager
                 // The basic layer is index 0 and not editable. It mirrors the selected image
                 // rather than holding its own content.
-                BasicLayer = new SingleLayer(0);
+                BasicLayer = new SingleLayer(BASIC_VALUE);
                 BasicLayer.color = Color.White;
                 // When no original image exists yet, the viewer's current image seeds it, so the
                 // basic layer always gets a thumbnail.

@@ -174,7 +174,7 @@ namespace Bradavan
             }
 
             if (CommonVariables.lstFramesLayer.Count > 0 & frameIndex != -1)
-                SetSelectedLayer(2, CommonVariables.lstFramesLayer[frameIndex].LayerIndex);
+                SetSelectedLayer(FRAME_VALUE, CommonVariables.lstFramesLayer[frameIndex].LayerIndex);
             #endregion
             #region Add Layer
             if ((Control)sender == btnAddFrameLayer)
@@ -719,7 +719,7 @@ namespace Bradavan
         /// </summary>
         private void SetTreeFrames(TreeNode node)
         {
-            SetSelectedLayer(2, CommonVariables.LayerIndex);
+            SetSelectedLayer(FRAME_VALUE, CommonVariables.LayerIndex);
             string val = node.Tag.ToString();
             ImageIndex = 0;
             loadFrames(val);
