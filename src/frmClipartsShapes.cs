@@ -14,7 +14,7 @@ namespace Bradavan
     {
         private int itemsCount = 0;
         private string where = "";
-        public int TableID = 6;
+        public int TableID = SHAPES;
         public bool Loaded = false;
         private const int SHAPES_VALUE = 8;
         private const int SHAPES = 6;

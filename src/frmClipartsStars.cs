@@ -25,7 +25,7 @@ namespace Bradavan
         private int itemsCount = 0;
         private string @where = "";
         private DataTable dtbCliparts;
-        public int TableID = 7;
+        public int TableID = STARS;
         private int clipartTreeIndex = 0;
         private bool mouseDown = false;
         #endregion

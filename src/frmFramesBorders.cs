@@ -28,7 +28,7 @@ namespace Bradavan
         /// page through the same category that loadFrames chose.
         /// </summary>
         private string @where = "";
-        public int TableID = 4;
+        public int TableID = BORDERFRAME;
 
         private Image frame = null;
 

@@ -21,7 +21,7 @@ namespace Bradavan
 
         private int itemsCount = 0;
         private string where = "";
-        public int TableID = 2;
+        public int TableID = COMBINATIONFRAME;
         private System.Drawing.Image frame = null;
         private int ImageIndex = 0;
         private bool mouseDown = false;

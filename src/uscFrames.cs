@@ -17,7 +17,7 @@ namespace Bradavan
         /// is Combinations, MASKFRAME (3) is Masks and BORDERFRAME (4) is Borders. It also becomes
         /// the FrameType of every layer added here, so layer lookups are filtered by it.
         /// </summary>
-        public int TableID = 1;
+        public int TableID = FRAME;
         /// <summary>
         /// Layer type shared with SingleLayer and the layer manager to mark frame layers. It is a
         /// separate axis from the FRAME..BORDERFRAME table ids, even though 2 also equals

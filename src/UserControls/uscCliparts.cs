@@ -10,7 +10,7 @@ namespace Bradavan.UserControls
     {
         #region variables
 
-        public int TableID = 5;
+        public int TableID = CLIPART;
         public int clipartIndex;
 
         const int CLIPART_VALUE = 3;
