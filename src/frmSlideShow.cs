@@ -154,7 +154,7 @@ namespace Bradavan
                 RunSlidesWithInput();
                 timer.Enabled = false;
             }
-            else if (bitmapListCount != SlideShowProperties.lstBitmaps.Count - 1)
+            else if (bitmapListCount < SlideShowProperties.lstBitmaps.Count - 1)
             {
                 back = false;
                 RunSlidesWithInput();

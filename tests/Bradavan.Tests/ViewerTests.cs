@@ -275,6 +275,16 @@ namespace Bradavan.Tests
             Assert.True(closed, "the show did not reach its end");
         }
 
+        [Fact]
+        public void SlideShowWithAStepForwardOnTheLastSlideStillCloses()
+        {
+            // One slide, so the first is the last; the user presses the right arrow on it.
+            bool closed = PlayInOwnThread(new List<Bitmap> { TestImages.Filled(60, 40, Color.Red) }, 1, false,
+                show => show.GetType().GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(show, new object[] { new KeyEventArgs(Keys.Right) }), false);
+
+            Assert.True(closed, "the show did not reach its end");
+        }
+
         [Theory]
         [InlineData(9)]
         [InlineData(11)]
