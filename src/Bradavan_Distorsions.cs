@@ -807,6 +807,10 @@ namespace Bradavan
                 if (un_y < 0) un_y += dH;
             }
 
+            // Clamps to the last column and row, so no sample blends in the clear edge beyond them.
+            un_x = FClamp(un_x, 0, bwidth - 1);
+            un_y = FClamp(un_y, 0, bheight - 1);
+
             // Every pixel is reported as mapped.
             return true;
         }

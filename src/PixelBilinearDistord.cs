@@ -45,10 +45,10 @@ namespace Bradavan
             double		ix_floor_inc= ix_floor + 1.0f;
             double		iy_floor_inc= iy_floor + 1.0f;
 
-            // Each entry points into the backup image, or at basicPtr when the neighbour is
-            // outside. In that case the transparent-white background is written into basicPtr,
-            // which overwrites the first source pixel.
-            byte*[]	crPixel	= new byte*[]{	basicPtr, basicPtr, basicPtr, basicPtr };
+            // Each entry points into the backup image, or at outside when the neighbour is
+            // outside. In that case the transparent-white background is written into outside.
+            byte*	outside	= stackalloc byte[4];
+            byte*[]	crPixel	= new byte*[]{	outside, outside, outside, outside };
 
             crPixel[0]	= IsInside((int)ix_floor, (int)iy_floor) ? 
                 (basicPtr + GetBits((int)ix_floor, (int)iy_floor)) : CopyPixel(crPixel[0], crBackgrnd);

@@ -456,6 +456,19 @@ namespace Bradavan.Tests
         }
 
         [Fact]
+        public void FractalTraceKeepsAnOpaquePhotoOpaque()
+        {
+            using (PipelinePhoto photo = new PipelinePhoto(program, Bands(120, 90)))
+            {
+                photo.Open("distortToolStripMenuItem");
+                photo.Tick(CommonVariables.distortForm, "chkFractalTrace");
+
+                Bitmap shown = photo.Shown;
+                Assert.DoesNotContain(Enumerable.Range(0, 120 * 90), i => shown.GetPixel(i % 120, i / 120).A < 255);
+            }
+        }
+
+        [Fact]
         public void ColourBorderKeepsItsShareOfThePhotoInTheSmallerPreviewAndTheFullSizeOutput()
         {
             using (PipelinePhoto photo = new PipelinePhoto(program, TestImages.Filled(800, 600, Color.White)))
