@@ -360,6 +360,10 @@ namespace Bradavan
                 MainLayerClick_delegate(this, e);
                 MainViewChecked_delegate(this, e);
             }
+            // The panels loaded above take the focus; a click on the name box gives it back so the
+            // name can be typed.
+            if (sender == txtLayerName)
+                txtLayerName.Focus();
         }
     }
 }

@@ -199,6 +199,34 @@ namespace Bradavan.Tests
             }
         }
 
+        [Fact]
+        public void ClickOnAClipartLayersNameKeepsTheKeyboardInTheNameBox()
+        {
+            try
+            {
+                TextBox name = program.Ui(() =>
+                {
+                    TestImages.Field<ToolStripMenuItem>(program.Main, "toolStripMenuItem17").PerformClick();
+                    TestImages.Field<Button>(CommonVariables.clipartsForm, "btnAddClipartLayer").PerformClick();
+                    TestImages.Field<TabControl>(CommonVariables.layersAndImagesForm.layerManager1, "tbcImagesLayers").SelectedIndex = 1;
+                    SingleLayer row = CommonVariables.layersAndImagesForm.layerManager1.pnlLayers1.Controls.Cast<SingleLayer>().Single(l => l.LayerName == "Clipart 1");
+                    TextBox box = TestImages.Field<TextBox>(row, "txtLayerName");
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+                    return box;
+                });
+
+                Assert.True(program.Ui(() => name.Focused), "the clicked name box lost the keyboard");
+            }
+            finally
+            {
+                program.Ui(() =>
+                {
+                    CommonVariables.clipartsForm.Hide();
+                    TestImages.Field<TabControl>(CommonVariables.layersAndImagesForm.layerManager1, "tbcImagesLayers").SelectedIndex = 0;
+                });
+            }
+        }
+
         /// <summary>
         /// Adds a text layer through the New layer menu, runs edit with the text screen, answering
         /// the editor dialog of type TDialog with answer, and puts OverlayText.xml back afterwards.
