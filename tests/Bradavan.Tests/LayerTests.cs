@@ -155,10 +155,19 @@ namespace Bradavan.Tests
             Assert.Equal(Grey.ToArgb(), one.GetPixel(one.Width * 3 / 4, one.Height / 2).ToArgb());
         }
 
+        private static SingleLayer Row(string name)
+        {
+            return CommonVariables.layersAndImagesForm.layerManager1.pnlLayers1.Controls.Cast<SingleLayer>().Single(l => l.LayerName == name);
+        }
+
+        private static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
         private static void ClickLayer(string name)
         {
-            SingleLayer row = CommonVariables.layersAndImagesForm.layerManager1.pnlLayers1.Controls.Cast<SingleLayer>().Single(l => l.LayerName == name);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(row, new object[] { EventArgs.Empty });
+            Click(Row(name));
         }
 
         [Theory]
@@ -202,16 +211,16 @@ namespace Bradavan.Tests
         [Fact]
         public void ClickOnAClipartLayersNameKeepsTheKeyboardInTheNameBox()
         {
+            TabControl tabs = TestImages.Field<TabControl>(CommonVariables.layersAndImagesForm.layerManager1, "tbcImagesLayers");
             try
             {
                 TextBox name = program.Ui(() =>
                 {
                     TestImages.Field<ToolStripMenuItem>(program.Main, "toolStripMenuItem17").PerformClick();
                     TestImages.Field<Button>(CommonVariables.clipartsForm, "btnAddClipartLayer").PerformClick();
-                    TestImages.Field<TabControl>(CommonVariables.layersAndImagesForm.layerManager1, "tbcImagesLayers").SelectedIndex = 1;
-                    SingleLayer row = CommonVariables.layersAndImagesForm.layerManager1.pnlLayers1.Controls.Cast<SingleLayer>().Single(l => l.LayerName == "Clipart 1");
-                    TextBox box = TestImages.Field<TextBox>(row, "txtLayerName");
-                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+                    tabs.SelectedIndex = 1;
+                    TextBox box = TestImages.Field<TextBox>(Row("Clipart 1"), "txtLayerName");
+                    Click(box);
                     return box;
                 });
 
@@ -222,7 +231,7 @@ namespace Bradavan.Tests
                 program.Ui(() =>
                 {
                     CommonVariables.clipartsForm.Hide();
-                    TestImages.Field<TabControl>(CommonVariables.layersAndImagesForm.layerManager1, "tbcImagesLayers").SelectedIndex = 0;
+                    tabs.SelectedIndex = 0;
                 });
             }
         }

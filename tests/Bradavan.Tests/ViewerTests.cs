@@ -263,24 +263,17 @@ namespace Bradavan.Tests
             }
         }
 
-        [Fact]
-        public void SlideShowWithAStepBackStillReachesItsEndAndCloses()
+        [Theory]
+        [InlineData(Keys.Left, 3)]
+        [InlineData(Keys.Right, 1)]
+        public void SlideShowWithAStepStillReachesItsEndAndCloses(Keys key, int count)
         {
-            List<Bitmap> slides = new List<Bitmap> { TestImages.Filled(60, 40, Color.Red), TestImages.Filled(60, 40, Color.Lime), TestImages.Filled(60, 40, Color.Blue) };
+            // Timed show, closing after the last slide; the user presses the arrow key once on the
+            // first slide. With one slide, the first is the last.
+            List<Bitmap> slides = new[] { Color.Red, Color.Lime, Color.Blue }.Take(count).Select(c => TestImages.Filled(60, 40, c)).ToList();
 
-            // Timed show, closing after the last slide; the user presses the left arrow once.
             bool closed = PlayInOwnThread(slides, 1, false,
-                show => show.GetType().GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(show, new object[] { new KeyEventArgs(Keys.Left) }), false);
-
-            Assert.True(closed, "the show did not reach its end");
-        }
-
-        [Fact]
-        public void SlideShowWithAStepForwardOnTheLastSlideStillCloses()
-        {
-            // One slide, so the first is the last; the user presses the right arrow on it.
-            bool closed = PlayInOwnThread(new List<Bitmap> { TestImages.Filled(60, 40, Color.Red) }, 1, false,
-                show => show.GetType().GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(show, new object[] { new KeyEventArgs(Keys.Right) }), false);
+                show => show.GetType().GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(show, new object[] { new KeyEventArgs(key) }), false);
 
             Assert.True(closed, "the show did not reach its end");
         }
