@@ -42,6 +42,7 @@ namespace Bradavan
 			try
 			{
 				BinaryFormatter bft2 = new BinaryFormatter();
+				bft2.Binder = new SavedDataBinder();
 				myProps = (AlphaImagerData)bft2.Deserialize(strmR); // Perform deserialization
 				strmR.Close();	// Close the file.
 				return myProps;
