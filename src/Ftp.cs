@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -20,8 +21,8 @@ namespace Bradavan
         public Ftp()
         {
             ftpServerIP = "203.0.113.10";
-            ftpUserID = "ftpuser";
-            ftpPassword = "<password>";
+            ftpUserID = ConfigurationManager.AppSettings["FtpUserID"];
+            ftpPassword = ConfigurationManager.AppSettings["FtpPassword"];
         }
 
         public Ftp(string username, string pwd)
