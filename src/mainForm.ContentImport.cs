@@ -436,7 +436,7 @@ namespace Bradavan
                     AlphaSerializer.Serialize(savefile.FileName, FillAlphaImagerData());
 
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         
