@@ -103,6 +103,8 @@ namespace Bradavan
                     ProcessPixel(x, y, dstPtr, srcPtr);
                 }
             }
+            backupImage.UnlockBits(bdata);
+            backupImage.Dispose();
         }
         /// <summary>
         /// The window is centred on (x, y); samples past the edges take the nearest edge pixel.
