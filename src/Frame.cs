@@ -100,7 +100,7 @@ namespace Bradavan
          public static Bitmap SelectPartOfImage(Bitmap srcImg,Rectangle rectSelection, List<Point> lstPoints)
         {
            
-            BitmapData bmData = srcImg.LockBits(new Rectangle(0, 0, srcImg.Width, srcImg.Height),
+            BitmapData bmData = srcImg.LockBits(rectSelection,
                 ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);            
 
             // Only pixels listed in lstPoints keep their alpha; all other pixels become 0, so the
@@ -112,8 +112,8 @@ namespace Bradavan
             Rectangle boundsRect = new Rectangle();
             ArrayList rectList = new ArrayList();
             Point seedPt = new Point(rectSelection.Width / 2, rectSelection.Height / 2);
-            // The mask spans the whole bitmap, but the fill is limited to the selection size from
-            // the top-left corner, and the seed is the selection centre in those coordinates.
+            // The mask spans only the selection, so the points, the seed and the fill are all in
+            // selection coordinates.
             UpdateRectListFromAlpha(rectList, ref boundsRect, new Point(rectSelection.Width / 2, rectSelection.Height / 2),
                 AlphaArr, rectSelection.Width, rectSelection.Height, 4);
 
@@ -121,7 +121,7 @@ namespace Bradavan
             Graphics g = Graphics.FromImage(matte);
             Region rgn = RegionFromRectList(rectList, boundsRect);
             g.SetClip(rgn, System.Drawing.Drawing2D.CombineMode.Replace);
-            g.DrawImage(srcImg, new Point(0, 0));
+            g.DrawImage(srcImg, new Rectangle(0, 0, rectSelection.Width, rectSelection.Height), rectSelection, GraphicsUnit.Pixel);
             return matte;
 
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -97,6 +98,18 @@ namespace Bradavan.Tests
             Assert.Equal(Color.Red.ToArgb(), framed.GetPixel(20, 40).ToArgb());
             Assert.Equal(0, framed.GetPixel(3, 3).A);
             Assert.Equal(0, framed.GetPixel(96, 76).A);
+        }
+
+        [Fact]
+        public void SelectPartOfImageShowsTheSelectedRectangleNotTheImagesTopLeftCorner()
+        {
+            Bitmap picture = PipelineTests.Halves(100, 60, Color.Red, Color.Blue);
+
+            Bitmap part = Frame.SelectPartOfImage(picture, new Rectangle(60, 10, 30, 40), new List<Point>());
+
+            Assert.Equal(new Size(30, 40), part.Size);
+            Assert.Equal(Color.Blue.ToArgb(), part.GetPixel(15, 20).ToArgb());
+            Assert.Equal(Color.Blue.ToArgb(), part.GetPixel(1, 1).ToArgb());
         }
     }
 }
