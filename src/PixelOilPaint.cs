@@ -72,15 +72,17 @@ namespace Bradavan
             {
                 for (var x = 0; x < dstData.Width; ++x)
                 {
+                    nMax = 0;
+                    Array.Clear(nArray, 0, nArray.Length);
                     // 最大灰度值检测
                     for (var j = 0; j < this.m_nLength; j++)
                     {
                         for (var i = 0; i < this.m_nLength; i++)
                         {
                             pGrayPixel = pBkGrayPixel + this.GetBits(grayData.Width, x + i, y + j, 1);
-                            // The count is compared before increment, so a grey level replaces the
-                            // current pick only after it has been seen more than nMax times.
-                            if (nArray[*pGrayPixel]++ > nMax)
+                            // A grey level becomes the pick when its count passes the highest count
+                            // so far, so a tie keeps the level that reached that count first.
+                            if (++nArray[*pGrayPixel] > nMax)
                             {
                                 nMax = nArray[*pGrayPixel];
                                 pSrcPixel = pBkSrcPixel + this.GetBits(srcData.Width, x + i, y + j, 4);
