@@ -52,6 +52,7 @@ namespace Bradavan
 
             backupImg.UnlockBits(dstData);
             srcImg.UnlockBits(srcData);
+            tempImage.UnlockBits(grayData);
 
             return backupImg;
         }
@@ -79,7 +80,7 @@ namespace Bradavan
                     {
                         for (var i = 0; i < this.m_nLength; i++)
                         {
-                            pGrayPixel = pBkGrayPixel + this.GetBits(grayData.Width, x + i, y + j, 1);
+                            pGrayPixel = pBkGrayPixel + this.GetBits(grayData.Stride, x + i, y + j, 1);
                             // A grey level becomes the pick when its count passes the highest count
                             // so far, so a tie keeps the level that reached that count first.
                             if (++nArray[*pGrayPixel] > nMax)
