@@ -103,8 +103,13 @@ namespace Bradavan
 
         private void OnEnterProcess(ref Bitmap BackupImg)
         {
-            BackupImg = new Bitmap(BackupImg, BackupImg.Width + m_nRadius + m_nRadius,
-                                              BackupImg.Height + m_nRadius + m_nRadius);
+            Bitmap enlarged = new Bitmap(BackupImg.Width + m_nRadius + m_nRadius, BackupImg.Height + m_nRadius + m_nRadius);
+            // The original sits at (radius, radius); the border repeats the nearest edge pixel.
+            for (var y = 0; y < enlarged.Height; ++y)
+                for (var x = 0; x < enlarged.Width; ++x)
+                    enlarged.SetPixel(x, y, BackupImg.GetPixel(Math.Min(Math.Max(x - m_nRadius, 0), BackupImg.Width - 1),
+                                                               Math.Min(Math.Max(y - m_nRadius, 0), BackupImg.Height - 1)));
+            BackupImg = enlarged;
         }
 
         /// <summary>

@@ -330,6 +330,25 @@ namespace Bradavan.Tests
         }
 
         [Fact]
+        public void PixelOilPaintKeepsAStepInPlaceAndPaintsOverALonePixel()
+        {
+            // 7 wide, so the enlarged grey rows carry stride padding.
+            Bitmap expected = TestImages.Filled(7, 5, Color.Blue);
+            using (Graphics g = Graphics.FromImage(expected))
+            {
+                g.FillRectangle(Brushes.Red, 0, 0, 7, 2);
+                g.FillRectangle(Brushes.Red, 0, 2, 3, 1);
+            }
+            Bitmap picture = (Bitmap)expected.Clone();
+            picture.SetPixel(5, 3, Color.Lime);
+
+            Bitmap painted = new PixelOilPaint(1).Apply(picture);
+
+            Func<Bitmap, int[]> argb = b => Enumerable.Range(0, 7 * 5).Select(i => b.GetPixel(i % 7, i / 7).ToArgb()).ToArray();
+            Assert.Equal(argb(expected), argb(painted));
+        }
+
+        [Fact]
         public void PerlinCloudsShadeAWhitePhotoUnevenlyDownToThePreservedLevel()
         {
             using (PipelinePhoto photo = new PipelinePhoto(program, TestImages.Filled(60, 40, Color.White)))
