@@ -2085,13 +2085,16 @@ namespace Bradavan
         /// </summary>
         public void CheckAfterDeleteLayers()
         {
-            // This only resets when the last text layer is gone. objTextOverlayLayer is set in
-            // Load, so the check mainly skips calls that come before Load.
+            // This resets when the last text layer is gone, and otherwise brings textIndex back
+            // into the list when it pointed past its end. objTextOverlayLayer is set in Load, so
+            // the check mainly skips calls that come before Load.
             if (CommonVariables.lstTextOverlayLayer.Count == 0 && objTextOverlayLayer!=null)
             {
                 textIndex = 0;
                 DisableControls();
             }
+            else if (CommonVariables.lstTextOverlayLayer.Count > 0 && textIndex >= CommonVariables.lstTextOverlayLayer.Count)
+                textIndex = CommonVariables.lstTextOverlayLayer.Count - 1;
         }
 
         private void DisableControls()

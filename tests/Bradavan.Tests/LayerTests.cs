@@ -371,5 +371,25 @@ namespace Bradavan.Tests
                 });
             }
         }
+
+        [Fact]
+        public void TypingOnTheTextScreenAfterDeletingTheLastTextLayerBelowAWatermarkSelectsTheTextLayerLeft()
+        {
+            program.Ui(() =>
+            {
+                TestImages.Field<ToolStripMenuItem>(program.Main, "textToolStripMenuItem").PerformClick();
+                TestImages.Field<Button>(CommonVariables.textoverlayForm, "btnAddTextLayer").PerformClick();
+            });
+            AddWatermarkLayer();
+
+            program.Ui(() =>
+            {
+                ClickLayer("Text 2");
+                TestImages.Field<Button>(CommonVariables.textoverlayForm, "btnDeleteLayer").PerformClick();
+                TestImages.Field<TextBox>(CommonVariables.textoverlayForm, "textBox_Overlay_text").Text = "ONE";
+            });
+
+            Assert.True(program.Ui(() => Row("Text 1").selected));
+        }
     }
 }
