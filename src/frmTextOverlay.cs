@@ -1693,15 +1693,19 @@ namespace Bradavan
                 }
                 
                 textBox_Overlay_text.Text = tol.textoverlay.Text;
-                cmbFontName.Text = tol.textoverlay.font.FontFamily.Name;
-                Bold = tol.textoverlay.font.Bold;
-                if( tol.textoverlay.font.Bold )
+                // Setting either font box runs setFont on this layer, so its style and size are
+                // read before the boxes are set.
+                System.Drawing.Font font = tol.textoverlay.font;
+                Bold = font.Bold;
+                Italic = font.Italic;
+                cmbFontSize.Text = font.Size.ToString();
+                cmbFontName.Text = font.FontFamily.Name;
+                if( font.Bold )
                     lblBold.Image = Properties.Resources.Bold_Selected;
-                else if (!tol.textoverlay.font.Bold)
+                else if (!font.Bold)
                     lblBold.Image = Properties.Resources.Bold;
 
-                Italic = tol.textoverlay.font.Italic;
-                if( tol.textoverlay.font.Italic )
+                if( font.Italic )
                     lblItalic.Image =Properties.Resources.Italic_Selected;
                 else lblItalic.Image = Properties.Resources.Italic;
 

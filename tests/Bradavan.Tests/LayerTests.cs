@@ -391,5 +391,28 @@ namespace Bradavan.Tests
 
             Assert.True(program.Ui(() => Row("Text 1").selected));
         }
+
+        [Fact]
+        public void ClickingABoldTextLayerInAnotherFontKeepsItsStyleAndSizeAndShowsTheSize()
+        {
+            frmTextOverlay screen = CommonVariables.textoverlayForm;
+            ComboBox size = TestImages.Field<ComboBox>(screen, "cmbFontSize");
+            Font font = program.Ui(() =>
+            {
+                TestImages.Field<ToolStripMenuItem>(program.Main, "textToolStripMenuItem").PerformClick();
+                ComboBox name = TestImages.Field<ComboBox>(screen, "cmbFontName");
+                name.SelectedIndex = 0;
+                size.Text = "30";
+                screen.VariablesSetup(TestImages.Field<Label>(screen, "lblBold"), null);
+                TestImages.Field<Button>(screen, "btnAddTextLayer").PerformClick();
+                name.SelectedIndex = 1;
+                ClickLayer("Text 1");
+                return CommonVariables.lstTextOverlayLayer.Single(l => l.LayerIndex == 0).textoverlay.font;
+            });
+
+            Assert.True(font.Bold);
+            Assert.Equal(30f, font.Size);
+            Assert.Equal("30", program.Ui(() => size.Text));
+        }
     }
 }
