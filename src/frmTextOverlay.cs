@@ -2151,7 +2151,7 @@ namespace Bradavan
 
         private void textBox_Overlay_text_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            SetSelectedLayer(TEXT_VALUE, textIndex);
+            SetSelectedLayer(TEXT_VALUE, CommonVariables.lstTextOverlayLayer[textIndex].LayerIndex);
             // The placeholder text is cleared on the first click so the user starts with an empty
             // box. Other text is kept.
             if (textBox_Overlay_text.Text.Equals("Add your text here"))
@@ -2160,13 +2160,13 @@ namespace Bradavan
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(TEXT_VALUE, textIndex);
+            SetSelectedLayer(TEXT_VALUE, CommonVariables.lstTextOverlayLayer[textIndex].LayerIndex);
             textBox_Overlay_text.Text = "";
         }
 
         private void btnEditCopyRight_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(TEXT_VALUE, textIndex);
+            SetSelectedLayer(TEXT_VALUE, CommonVariables.lstTextOverlayLayer[textIndex].LayerIndex);
             Edit_Copy_Right frm = new Edit_Copy_Right();
             DataTable dt = DBAL.loadXml(Application.StartupPath + "\\OverlayText.xml").Tables[0];
             string str = dt.Rows[0][0].ToString();
@@ -2195,7 +2195,7 @@ namespace Bradavan
 
         private void chkSignature_CheckedChanged(object sender, EventArgs e)
         {
-            SetSelectedLayer(TEXT_VALUE, textIndex);
+            SetSelectedLayer(TEXT_VALUE, CommonVariables.lstTextOverlayLayer[textIndex].LayerIndex);
             btnEditSignature.Enabled = chkSignature.Checked;
             DataTable dt = DBAL.loadXml(Application.StartupPath + "\\OverlayText.xml").Tables[1];
             DataRow dr = dt.Rows[0];
@@ -2214,7 +2214,7 @@ namespace Bradavan
 
         private void btnEditSignature_Click(object sender, EventArgs e)
         {
-            SetSelectedLayer(TEXT_VALUE, textIndex);
+            SetSelectedLayer(TEXT_VALUE, CommonVariables.lstTextOverlayLayer[textIndex].LayerIndex);
             EditSignature frm = new EditSignature();
             DataTable dt = DBAL.loadXml(Application.StartupPath + "\\OverlayText.xml").Tables[1];
             DataRow dr = dt.Rows[0];
@@ -2235,7 +2235,7 @@ namespace Bradavan
         private void chbCopyRight_CheckedChanged(object sender, EventArgs e)
         {
             btnEditCopyRight.Enabled = chbCopyRight.Checked;
-            SetSelectedLayer(TEXT_VALUE, textIndex);
+            SetSelectedLayer(TEXT_VALUE, CommonVariables.lstTextOverlayLayer[textIndex].LayerIndex);
             if (chbCopyRight.Checked)
             {
                 if (textBox_Overlay_text.Text.Equals("Add your text here"))
@@ -2248,7 +2248,7 @@ namespace Bradavan
 
         private void chbDateStamp_CheckedChanged(object sender, EventArgs e)
         {
-            SetSelectedLayer(TEXT_VALUE, textIndex);
+            SetSelectedLayer(TEXT_VALUE, CommonVariables.lstTextOverlayLayer[textIndex].LayerIndex);
             if (chbDateStamp.Checked)
             {
                 if (textBox_Overlay_text.Text.Equals("Add your text here"))
@@ -2261,7 +2261,7 @@ namespace Bradavan
 
         private void chbTimeStamp_CheckedChanged(object sender, EventArgs e)
         {
-            SetSelectedLayer(TEXT_VALUE, textIndex);
+            SetSelectedLayer(TEXT_VALUE, CommonVariables.lstTextOverlayLayer[textIndex].LayerIndex);
             if (chbTimeStamp.Checked)
             {
                 if (textBox_Overlay_text.Text.Equals("Add your text here"))

@@ -414,5 +414,29 @@ namespace Bradavan.Tests
             Assert.Equal(30f, font.Size);
             Assert.Equal("30", program.Ui(() => size.Text));
         }
+
+        [Fact]
+        public void CopyrightStampedAndEditedOnTheThirdTextLayerAfterTheFirstIsDeletedGoesToThatLayer()
+        {
+            WithTextScreen<Edit_Copy_Right>(dialog =>
+            {
+                TestImages.Field<TextBox>(dialog, "txtCopyRight").Text = "Jane Roe";
+                TestImages.Field<Button>(dialog, "btnOK").PerformClick();
+            }, screen =>
+            {
+                Button add = TestImages.Field<Button>(screen, "btnAddTextLayer");
+                add.PerformClick();
+                add.PerformClick();
+                ClickLayer("Text 1");
+                TestImages.Field<Button>(screen, "btnDeleteLayer").PerformClick();
+                ClickLayer("Text 3");
+                TestImages.Field<CheckBox>(screen, "chbCopyRight").Checked = true;
+                TestImages.Field<Button>(screen, "btnEditCopyRight").PerformClick();
+            });
+
+            Func<int, string> textOf = index => program.Ui(() => CommonVariables.lstTextOverlayLayer.Single(l => l.LayerIndex == index).textoverlay.Text);
+            Assert.Equal("Copyright \u00a9 Jane Roe All Rights Reserved", textOf(2));
+            Assert.DoesNotContain("Copyright", textOf(1));
+        }
     }
 }
